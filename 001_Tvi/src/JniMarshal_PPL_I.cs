@@ -1,0 +1,3 @@
+using System;
+
+delegate int _JniMarshal_PPL_I (IntPtr jnienv, IntPtr klass, IntPtr p0);

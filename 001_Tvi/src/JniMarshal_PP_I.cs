@@ -1,0 +1,3 @@
+using System;
+
+delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);

@@ -1,0 +1,6 @@
+internal delegate void _JniMarshal_PPLI_V (nint jnienv, nint klass, nint p0, int p1);
+internal delegate nint _JniMarshal_PPLLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2);
+internal delegate nint _JniMarshal_PPLL_L (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);
+internal delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
+internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);

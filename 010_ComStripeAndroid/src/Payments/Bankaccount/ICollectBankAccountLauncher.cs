@@ -1,0 +1,23 @@
+using System;
+using Kotlin.Jvm.Functions;
+
+namespace Com.Stripe.Android.Payments.Bankaccount
+{
+	public partial interface ICollectBankAccountLauncher
+	{
+		/// <summary>
+		/// The JNI signature lists six parameters in the same order as the managed ones and returns
+		/// void, so reordering or retyping either side breaks the Java method lookup. The connector
+		/// string must name ICollectBankAccountLauncherInvoker in the StripePaymentCore assembly,
+		/// or the handler cannot be resolved.
+		/// </summary>
+		[global::Android.Runtime.Register ("presentWithDeferredSetup", "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/payments/bankaccount/CollectBankAccountConfiguration;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetPresentWithDeferredSetup_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Stripe.Android.Payments.Bankaccount.ICollectBankAccountLauncherInvoker, StripePaymentCore")]
+		[System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
+		void PresentWithDeferredSetup (string publishableKey, string? stripeAccountId, ICollectBankAccountConfiguration configuration, string? elementsSessionId, string customerId, string? onBehalfOf);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.payments.bankaccount']/interface[@name='CollectBankAccountLauncher']/method[@name='unregister' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("unregister", "()V", "GetUnregisterHandler:Com.Stripe.Android.Payments.Bankaccount.ICollectBankAccountLauncherInvoker, StripePaymentCore")]
+		[System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
+		void Unregister ();
+	}
+}

@@ -1,0 +1,9 @@
+namespace BellaVel
+{
+	public class Resource : _Microsoft.Android.Resource.Designer.Resource
+	{
+		public Resource()
+		{
+		}
+	}
+}
