@@ -1,0 +1,24 @@
+// Stand-in for the android.content bindings of .NET for Android: the bound types the parts name,
+// with only the members they call. Their Java side is the stand-in VM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract partial class Context : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	internal partial class ContextInvoker : Context
+	{
+		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
