@@ -9,14 +9,10 @@ using StandIn;
 
 Vm.Start ();
 
-// Objects the Java side hands over.
-T FromJava<T> (string javaClass) where T : class, IJavaObject =>
-	Java.Lang.Object.GetObject<T> (Vm.NewObject (javaClass), JniHandleOwnership.TransferLocalRef)!;
-
 // ---- 015: emoji popup ----
 Console.WriteLine ("== 015 emoji popup ==");
-var root = FromJava<View> ("android/view/View");
-var context = FromJava<Context> ("android/content/Context");
+var root = Host.FromJava<View> ("android/view/View");
+var context = Host.FromJava<Context> ("android/content/Context");
 var popup = new Developer.SEmojis.Helper.EmojiconsPopup (root, context);
 popup.EmojiconClicked += (s, e) => Console.WriteLine ($"EmojiconClicked: {e.Emojicon}");
 popup.EmojiconBackspaceClicked += (s, e) => Console.WriteLine ($"EmojiconBackspaceClicked: view {e.V}");
@@ -36,9 +32,18 @@ Vm.Invoke (keyboard, "onKeyboardClose", "()V");
 
 // ---- 003: theme adapter ----
 Console.WriteLine ("== 003 theme adapter ==");
-var parameters = FromJava<Com.Google.Accompanist.Themeadapter.Material3.Theme3Parameters> ("com/google/accompanist/themeadapter/material3/Theme3Parameters");
+var parameters = Host.FromJava<Com.Google.Accompanist.Themeadapter.Material3.Theme3Parameters> ("com/google/accompanist/themeadapter/material3/Theme3Parameters");
 Console.WriteLine ($"Theme3Parameters wraps {parameters} as {parameters.GetType ().FullName}");
+
+// ---- the other parts, each in its own file ----
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
 	Console.WriteLine ("  " + call);
+
+static class Host
+{
+	/// <summary>An object the Java side hands over: a new object of the Java class, wrapped as T.</summary>
+	public static T FromJava<T> (string javaClass) where T : class, IJavaObject =>
+		Java.Lang.Object.GetObject<T> (Vm.NewObject (javaClass), JniHandleOwnership.TransferLocalRef)!;
+}
