@@ -109,7 +109,7 @@ namespace Com.ObviNo {
 			}
 		}
 
-		public HCaptchaError HCaptchaError {
+		public unsafe HCaptchaError HCaptchaError {
 			[Register ("getHCaptchaError", "()Lcom/stripe/hcaptcha/HCaptchaError;", "")] get {
 				const string __id = "getHCaptchaError.()Lcom/stripe/hcaptcha/HCaptchaError;";
 				// A nonvirtual call is enough because the class is sealed. Each read crosses JNI
@@ -119,7 +119,7 @@ namespace Com.ObviNo {
 			}
 		}
 
-		public string? HCaptchaMessage {
+		public unsafe string? HCaptchaMessage {
 			[Register ("getHCaptchaMessage", "()Ljava/lang/String;", "")] get {
 				const string __id = "getHCaptchaMessage.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
@@ -127,7 +127,7 @@ namespace Com.ObviNo {
 			}
 		}
 
-		public int StatusCode {
+		public unsafe int StatusCode {
 			[Register ("getStatusCode", "()I", "")] get {
 				const string __id = "getStatusCode.()I";
 				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);

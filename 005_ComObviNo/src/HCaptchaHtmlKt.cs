@@ -45,7 +45,7 @@ namespace Com.ObviNo {
 		/// Each read calls the Java static getter and wraps a new reference, so nothing is cached
 		/// here. The result is nullable, so check it before invoking the provider.
 		/// </summary>
-		public static global::Kotlin.Jvm.Functions.IFunction0? HCAPTCHA_WEBVIEW_HTML_PROVIDER {
+		public static unsafe global::Kotlin.Jvm.Functions.IFunction0? HCAPTCHA_WEBVIEW_HTML_PROVIDER {
 			[Register ("getHCAPTCHA_WEBVIEW_HTML_PROVIDER", "()Lkotlin/jvm/functions/Function0;", "")] get {
 				const string __id = "getHCAPTCHA_WEBVIEW_HTML_PROVIDER.()Lkotlin/jvm/functions/Function0;";
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);

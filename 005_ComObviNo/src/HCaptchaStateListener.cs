@@ -78,7 +78,7 @@ namespace Com.ObviNo {
 		/// Each read crosses JNI and returns a wrapper around the callback that Java currently
 		/// stores.
 		/// </summary>
-		public global::Kotlin.Jvm.Functions.IFunction1 OnFailure {
+		public unsafe global::Kotlin.Jvm.Functions.IFunction1 OnFailure {
 			[Register ("getOnFailure", "()Lkotlin/jvm/functions/Function1;", "")] get {
 				const string __id = "getOnFailure.()Lkotlin/jvm/functions/Function1;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
@@ -86,7 +86,7 @@ namespace Com.ObviNo {
 			}
 		}
 
-		public global::Kotlin.Jvm.Functions.IFunction0 OnOpen {
+		public unsafe global::Kotlin.Jvm.Functions.IFunction0 OnOpen {
 			[Register ("getOnOpen", "()Lkotlin/jvm/functions/Function0;", "")] get {
 				const string __id = "getOnOpen.()Lkotlin/jvm/functions/Function0;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
@@ -94,7 +94,7 @@ namespace Com.ObviNo {
 			}
 		}
 
-		public global::Kotlin.Jvm.Functions.IFunction1 OnSuccess {
+		public unsafe global::Kotlin.Jvm.Functions.IFunction1 OnSuccess {
 			[Register ("getOnSuccess", "()Lkotlin/jvm/functions/Function1;", "")] get {
 				const string __id = "getOnSuccess.()Lkotlin/jvm/functions/Function1;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);

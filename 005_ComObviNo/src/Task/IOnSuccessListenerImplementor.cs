@@ -13,7 +13,7 @@ namespace Com.ObviNo.Task {
         /// The base gets no handle so the Java instance can be created below with the "()V"
         /// constructor.
         /// </summary>
-        public IOnSuccessListenerImplementor (object sender)
+        public unsafe IOnSuccessListenerImplementor (object sender)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (this.Handle != IntPtr.Zero) {

@@ -1,0 +1,1 @@
+internal delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
