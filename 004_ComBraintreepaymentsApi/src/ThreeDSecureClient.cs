@@ -583,6 +583,42 @@ namespace Com.Braintreepayments.Api {
 			}
 		}
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<ThreeDSecureFailureEventArgs> ThreeDSecureFailure {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Braintreepayments.Api.IThreeDSecureListener, global::Com.Braintreepayments.Api.IThreeDSecureListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIThreeDSecureListenerImplementor,
+						SetListener,
+						__h => __h.OnThreeDSecureFailureHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Braintreepayments.Api.IThreeDSecureListener, global::Com.Braintreepayments.Api.IThreeDSecureListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Braintreepayments.Api.IThreeDSecureListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnThreeDSecureFailureHandler -= value);
+			}
+		}
+
+		public event EventHandler<ThreeDSecureSuccessEventArgs> ThreeDSecureSuccess {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Braintreepayments.Api.IThreeDSecureListener, global::Com.Braintreepayments.Api.IThreeDSecureListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIThreeDSecureListenerImplementor,
+						SetListener,
+						__h => __h.OnThreeDSecureSuccessHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Braintreepayments.Api.IThreeDSecureListener, global::Com.Braintreepayments.Api.IThreeDSecureListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Braintreepayments.Api.IThreeDSecureListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnThreeDSecureSuccessHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Builds the implementor that carries managed listener callbacks into Java; the
 		/// implementor holds this client as its sender.

@@ -1,0 +1,18 @@
+// Stand-in for the AndroidX Activity binding that part 004 (Braintree 3DS) needs as a base of
+// FragmentActivity: ComponentActivity. Its Java side is the stand-in VM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Activity
+{
+	[Register ("androidx/activity/ComponentActivity", DoNotGenerateAcw = true)]
+	public partial class ComponentActivity : Android.App.Activity
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/activity/ComponentActivity", typeof (ComponentActivity));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
