@@ -21,4 +21,24 @@ namespace Android.Content
 	{
 		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
+
+	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
+	public partial class ContextWrapper : Context
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/ContextWrapper", typeof (ContextWrapper));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public partial class Intent : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }

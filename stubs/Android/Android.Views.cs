@@ -15,4 +15,14 @@ namespace Android.Views
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
+	public partial class ContextThemeWrapper : Android.Content.ContextWrapper
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ContextThemeWrapper", typeof (ContextThemeWrapper));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }

@@ -1,5 +1,5 @@
-// Stand-in for the java.io binding of .NET for Android, for part 005: the marker interface its
-// configuration and error types implement.
+// Stand-in for the Java.IO bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,8 +1,8 @@
-// Stand-in for the AndroidX Fragment binding, for part 005: the dialog fragment its captcha
-// dialog extends and the activity it is shown from.
-using System;
+// Stand-in for the AndroidX.Fragment.App bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace AndroidX.Fragment.App
 {

@@ -1,8 +1,8 @@
-// Stand-in for the android.app binding of .NET for Android, for part 005: the base class of
-// the activity its dialog is shown from.
-using System;
+// Stand-in for the Android.App bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace Android.App
 {

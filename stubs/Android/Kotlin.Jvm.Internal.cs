@@ -1,8 +1,8 @@
-// Stand-in for the Kotlin standard library binding (kotlin.jvm.internal), for part 005: the
-// marker type of Kotlin's synthetic constructors.
-using System;
+// Stand-in for the Kotlin.Jvm.Internal bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace Kotlin.Jvm.Internal
 {

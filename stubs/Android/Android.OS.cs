@@ -1,8 +1,8 @@
-// Stand-in for the android.os binding of .NET for Android, for part 005: the parcel types its
-// state listener implements and takes.
-using System;
+// Stand-in for the Android.OS bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace Android.OS
 {

@@ -1,9 +1,8 @@
-// Stand-in for the Kotlin standard library binding (kotlin.jvm.functions), for part 005: the
-// function types it takes and hands out, with the invoke members a C# implementation receives
-// from Java.
-using System;
+// Stand-in for the Kotlin.Jvm.Functions bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace Kotlin.Jvm.Functions
 {

@@ -1,8 +1,8 @@
-// Stand-in for the AndroidX Activity binding, for part 005: the base class of the fragment
-// activity its dialog is shown from.
-using System;
+// Stand-in for the AndroidX.Activity bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace AndroidX.Activity
 {

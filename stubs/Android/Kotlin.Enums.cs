@@ -1,8 +1,8 @@
-// Stand-in for the Kotlin standard library binding (kotlin.enums), for part 005: the entries
-// list that Kotlin enums hand out.
-using System;
+// Stand-in for the Kotlin.Enums bindings: the bound types the parts name, with only the members
+// they call. Their Java side is the stand-in VM.
 using Android.Runtime;
 using Java.Interop;
+using System;
 
 namespace Kotlin.Enums
 {
