@@ -18,7 +18,7 @@ namespace Com.Stripe.Android.Core.Injection
     [global::System.Obsolete("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 #pragma warning disable 0419, 1574, 1587
 
-    public interface IInjectable : Android.Runtime.IJavaObject, IDisposable, IJavaPeerable {
+    public interface IInjectable : global::Android.Runtime.IJavaObject, IDisposable, IJavaPeerable {
     #if NET7_0_OR_GREATER
         /// <summary>
         /// Initializes via fallback to the `Application` object.
@@ -33,7 +33,7 @@ namespace Com.Stripe.Android.Core.Injection
         /// <java-name>
         /// fallbackInitialize
         /// </java-name>
-        [global::Android.Runtime.Register("fallbackInitialize", "(Ljava/lang/Object;)Lcom/stripe/android/core/injection/Injector;", "GetFallbackInitialize_Ljava_lang_Object_Handler:Com.Stripe.Android.Core.Injection.IInjectableInvoker, ZenvaVia")]
+        [global::Android.Runtime.Register("fallbackInitialize", "(Ljava/lang/Object;)Lcom/stripe/android/core/injection/Injector;", "GetFallbackInitialize_Ljava_lang_Object_Handler:Com.Stripe.Android.Core.Injection.IInjectableInvoker, StripeCore")]
         Com.Stripe.Android.Core.Injection.IInjector FallbackInitialize(Java.Lang.Object arg);
     #endif
 }

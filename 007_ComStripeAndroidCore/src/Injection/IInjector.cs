@@ -15,7 +15,7 @@ namespace Com.Stripe.Android.Core.Injection
     [global::System.Obsolete("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 #pragma warning disable 0419, 1574, 1587
 
-    public interface IInjector : Android.Runtime.IJavaObject, IDisposable, IJavaPeerable {
+    public interface IInjector : global::Android.Runtime.IJavaObject, IDisposable, IJavaPeerable {
 #if NET7_0_OR_GREATER
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Com.Stripe.Android.Core.Injection
         /// <java-name>
         /// inject
         /// </java-name>
-        [global::Android.Runtime.Register("inject", "(Lcom/stripe/android/core/injection/Injectable;)V", "GetInject_Lcom_stripe_android_core_injection_Injectable_Handler:Com.Stripe.Android.Core.Injection.IInjectorInvoker, ZenvaVia")]
+        [global::Android.Runtime.Register("inject", "(Lcom/stripe/android/core/injection/Injectable;)V", "GetInject_Lcom_stripe_android_core_injection_Injectable_Handler:Com.Stripe.Android.Core.Injection.IInjectorInvoker, StripeCore")]
         void Inject(Com.Stripe.Android.Core.Injection.IInjectable injectable);
 #endif
 }

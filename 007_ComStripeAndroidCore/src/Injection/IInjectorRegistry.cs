@@ -20,7 +20,7 @@ namespace Com.Stripe.Android.Core.Injection
     [global::System.Obsolete("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 #pragma warning disable 0419, 1574, 1587
 
-    public interface IInjectorRegistry : Android.Runtime.IJavaObject, IDisposable, IJavaPeerable {
+    public interface IInjectorRegistry : global::Android.Runtime.IJavaObject, IDisposable, IJavaPeerable {
 #if NET7_0_OR_GREATER
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Com.Stripe.Android.Core.Injection
         /// <java-name>
         /// nextKey
         /// </java-name>
-        [global::Android.Runtime.Register("nextKey", "(Ljava/lang/String;)Ljava/lang/String;", "GetNextKey_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Injection.IInjectorRegistryInvoker, ZenvaVia")]
+        [global::Android.Runtime.Register("nextKey", "(Ljava/lang/String;)Ljava/lang/String;", "GetNextKey_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Injection.IInjectorRegistryInvoker, StripeCore")]
         string NextKey(string prefix);
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Com.Stripe.Android.Core.Injection
         /// <java-name>
         /// register
         /// </java-name>
-        [global::Android.Runtime.Register("register", "(Lcom/stripe/android/core/injection/Injector;Ljava/lang/String;)V", "GetRegister_Lcom_stripe_android_core_injection_Injector_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Injection.IInjectorRegistryInvoker, ZenvaVia")]
+        [global::Android.Runtime.Register("register", "(Lcom/stripe/android/core/injection/Injector;Ljava/lang/String;)V", "GetRegister_Lcom_stripe_android_core_injection_Injector_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Injection.IInjectorRegistryInvoker, StripeCore")]
         void Register(Com.Stripe.Android.Core.Injection.IInjector injector, string key);
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Com.Stripe.Android.Core.Injection
         /// <java-name>
         /// retrieve
         /// </java-name>
-        [global::Android.Runtime.Register("retrieve", "(Ljava/lang/String;)Lcom/stripe/android/core/injection/Injector;", "GetRetrieve_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Injection.IInjectorRegistryInvoker, ZenvaVia")]
+        [global::Android.Runtime.Register("retrieve", "(Ljava/lang/String;)Lcom/stripe/android/core/injection/Injector;", "GetRetrieve_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Injection.IInjectorRegistryInvoker, StripeCore")]
         Com.Stripe.Android.Core.Injection.IInjector? Retrieve(string? injectorKey);
 #endif
 }

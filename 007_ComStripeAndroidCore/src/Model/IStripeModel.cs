@@ -14,13 +14,13 @@ namespace Com.Stripe.Android.Core.Model
 		/// <java-name>
 		/// equals
 		/// </java-name>
-		[global::Android.Runtime.Register("equals", "(Ljava/lang/Object;)Z", "GetEquals_Ljava_lang_Object_Handler:Com.Stripe.Android.Core.Model.IStripeModelInvoker, ZenvaVia")]
+		[global::Android.Runtime.Register("equals", "(Ljava/lang/Object;)Z", "GetEquals_Ljava_lang_Object_Handler:Com.Stripe.Android.Core.Model.IStripeModelInvoker, StripeCore")]
 		bool Equals(Java.Lang.Object? other);
 
 		/// <java-name>
 		/// hashCode
 		/// </java-name>
-		[global::Android.Runtime.Register("hashCode", "()I", "GetGetHashCodeHandler:Com.Stripe.Android.Core.Model.IStripeModelInvoker, ZenvaVia")]
+		[global::Android.Runtime.Register("hashCode", "()I", "GetGetHashCodeHandler:Com.Stripe.Android.Core.Model.IStripeModelInvoker, StripeCore")]
 		int GetHashCode();
 	#endif
 }

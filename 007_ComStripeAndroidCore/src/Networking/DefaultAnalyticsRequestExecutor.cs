@@ -39,7 +39,7 @@ namespace Com.Stripe.Android.Core.Networking {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.core.networking']/class[@name='DefaultAnalyticsRequestExecutor']/constructor[@name='DefaultAnalyticsRequestExecutor' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DefaultAnalyticsRequestExecutor ()
+		public unsafe DefaultAnalyticsRequestExecutor ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when a subclass has already set the handle.

@@ -29,7 +29,7 @@ namespace Com.Stripe.Android.Core.Networking
 			/// <remarks>
 			///   <para>Name of the event.</para>
 			/// </remarks>
-			[Register("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler:Com.Stripe.Android.Core.Networking.IAnalyticsEventInvoker, ZenvaVia")] get;
+			[Register("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler:Com.Stripe.Android.Core.Networking.IAnalyticsEventInvoker, StripeCore")] get;
 		}
 }
 }

@@ -19,7 +19,7 @@ namespace Com.Stripe.Android.Core.Networking
 		/// <summary>
 		/// Execute [AnalyticsRequest] on a background thread without blocking the calling thread.
 		/// </summary>
-		[Register ("executeAsync", "(Lcom/stripe/android/core/networking/AnalyticsRequest;)V", "GetExecuteAsync_Lcom_stripe_android_core_networking_AnalyticsRequest_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestExecutorInvoker, ZenvaVia")]
+		[Register ("executeAsync", "(Lcom/stripe/android/core/networking/AnalyticsRequest;)V", "GetExecuteAsync_Lcom_stripe_android_core_networking_AnalyticsRequest_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestExecutorInvoker, StripeCore")]
 		void ExecuteAsync (Com.Stripe.Android.Core.Networking.AnalyticsRequest request);
 #endif
 	}

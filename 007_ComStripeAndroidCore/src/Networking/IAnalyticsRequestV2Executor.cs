@@ -17,7 +17,7 @@ namespace Com.Stripe.Android.Core.Networking
 		/// <java-name>
 		/// enqueue
 		/// </java-name>
-		[global::Android.Runtime.Register ("enqueue", "(Lcom/stripe/android/core/networking/AnalyticsRequestV2;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetEnqueue_Lcom_stripe_android_core_networking_AnalyticsRequestV2_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2ExecutorInvoker, ZenvaVia")]
+		[global::Android.Runtime.Register ("enqueue", "(Lcom/stripe/android/core/networking/AnalyticsRequestV2;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetEnqueue_Lcom_stripe_android_core_networking_AnalyticsRequestV2_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2ExecutorInvoker, StripeCore")]
 		Java.Lang.Object? Enqueue (Com.Stripe.Android.Core.Networking.AnalyticsRequestV2 request, IContinuation p1);
 #endif
 	}

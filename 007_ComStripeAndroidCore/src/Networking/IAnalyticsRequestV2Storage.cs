@@ -28,19 +28,19 @@ namespace Com.Stripe.Android.Core.Networking
 		/// <java-name>
 		/// delete
 		/// </java-name>
-		[global::Android.Runtime.Register ("delete", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetDelete_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2StorageInvoker, ZenvaVia")]
+		[global::Android.Runtime.Register ("delete", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetDelete_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2StorageInvoker, StripeCore")]
 		Java.Lang.Object? Delete (string id, IContinuation p1);
 
 		/// <java-name>
 		/// retrieve
 		/// </java-name>
-		[global::Android.Runtime.Register ("retrieve", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetRetrieve_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2StorageInvoker, ZenvaVia")]
+		[global::Android.Runtime.Register ("retrieve", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetRetrieve_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2StorageInvoker, StripeCore")]
 		Java.Lang.Object? Retrieve (string id, IContinuation p1);
 
 		/// <java-name>
 		/// store
 		/// </java-name>
-		[global::Android.Runtime.Register ("store", "(Lcom/stripe/android/core/networking/AnalyticsRequestV2;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetStore_Lcom_stripe_android_core_networking_AnalyticsRequestV2_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2StorageInvoker, ZenvaVia")]
+		[global::Android.Runtime.Register ("store", "(Lcom/stripe/android/core/networking/AnalyticsRequestV2;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetStore_Lcom_stripe_android_core_networking_AnalyticsRequestV2_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.Core.Networking.IAnalyticsRequestV2StorageInvoker, StripeCore")]
 		Java.Lang.Object? Store (Com.Stripe.Android.Core.Networking.AnalyticsRequestV2 request, IContinuation p1);
 	#endif
 }

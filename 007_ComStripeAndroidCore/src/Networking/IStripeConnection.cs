@@ -19,7 +19,7 @@ namespace Com.Stripe.Android.Core.Networking
 	#if NET7_0_OR_GREATER
 
 		Com.Stripe.Android.Core.Networking.StripeResponse Response {
-			[global::Android.Runtime.Register("getResponse", "()Lcom/stripe/android/core/networking/StripeResponse;", "GetGetResponseHandler:Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker, ZenvaVia")] get;
+			[global::Android.Runtime.Register("getResponse", "()Lcom/stripe/android/core/networking/StripeResponse;", "GetGetResponseHandler:Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker, StripeCore")] get;
 		}
 
 		/// <summary>
@@ -29,7 +29,7 @@ namespace Com.Stripe.Android.Core.Networking
 			/// <summary>
 			/// Support Method for Response
 			/// </summary>
-			[Register("getResponseCode", "()I", "GetGetResponseCodeHandler:Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker, ZenvaVia")] get;
+			[Register("getResponseCode", "()I", "GetGetResponseCodeHandler:Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker, StripeCore")] get;
 		}
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace Com.Stripe.Android.Core.Networking
 		///   <para>Construct a body from the given responseStream.</para>
 		///   <para>If a call to <c>response</c> resulted in an error this function will typically be called with the content of an [InputStream] for the <c>errorStream</c>. This means the result of <c>createBodyFromResponseStream</c> will then be the body of a [Response] representing an error. It might be desirable to parse the stream for this use-case.</para>
 		/// </remarks>
-		[Register ("createBodyFromResponseStream", "(Ljava/io/InputStream;)Ljava/lang/Object;", "GetCreateBodyFromResponseStream_Ljava_io_InputStream_Handler:Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker, ZenvaVia")]
+		[Register ("createBodyFromResponseStream", "(Ljava/io/InputStream;)Ljava/lang/Object;", "GetCreateBodyFromResponseStream_Ljava_io_InputStream_Handler:Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker, StripeCore")]
 		Java.Lang.Object? CreateBodyFromResponseStream (global::System.IO.Stream? responseStream);
 	#endif
 }

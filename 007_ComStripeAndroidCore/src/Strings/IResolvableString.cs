@@ -10,7 +10,7 @@ namespace Com.Stripe.Android.Core.Strings {
 	public interface IResolvableString : IJavaObject, IDisposable, IJavaPeerable, IParcelable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.core.strings']/interface[@name='ResolvableString']/method[@name='resolve' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("resolve", "(Landroid/content/Context;)Ljava/lang/String;", "GetResolve_Landroid_content_Context_Handler:Com.Stripe.Android.Core.Strings.IResolvableStringInvoker, ZenvaVia")]
+		[Register ("resolve", "(Landroid/content/Context;)Ljava/lang/String;", "GetResolve_Landroid_content_Context_Handler:Com.Stripe.Android.Core.Strings.IResolvableStringInvoker, StripeCore")]
 		string? Resolve (global::Android.Content.Context context);
 	}
 }

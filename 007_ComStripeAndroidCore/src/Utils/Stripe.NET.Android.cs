@@ -155,7 +155,7 @@ namespace Com.Stripe.Android.Core.Utils
 			/// </summary>
 			internal Key (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			public static global::Kotlin.Enums.IEnumEntries? Entries {
+			public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 				// An empty connector means the getter is not a callback target and cannot be
 				// overridden from managed code.
 				[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]

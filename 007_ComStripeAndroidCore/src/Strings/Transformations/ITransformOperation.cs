@@ -10,7 +10,7 @@ namespace Com.Stripe.Android.Core.Strings.Transformations {
 	public interface ITransformOperation : IJavaObject, IDisposable, IJavaPeerable, IParcelable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.core.strings.transformations']/interface[@name='TransformOperation']/method[@name='transform' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("transform", "(Ljava/lang/String;)Ljava/lang/String;", "GetTransform_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Strings.Transformations.ITransformOperationInvoker, ZenvaVia")]
+		[Register ("transform", "(Ljava/lang/String;)Ljava/lang/String;", "GetTransform_Ljava_lang_String_Handler:Com.Stripe.Android.Core.Strings.Transformations.ITransformOperationInvoker, StripeCore")]
 		string Transform (string value);
 	}
 }
