@@ -53,6 +53,17 @@ namespace Com.Stripe.Android.Core {
 			_members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/core/Logger", typeof (ILogger), isInterface: true);
 		}
 
+		// The Kotlin companion object, held in the interface's static field "Companion". The
+		// property takes another name than the nested Companion class that it hands out.
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::Com.Stripe.Android.Core.ILogger.Companion? CompanionInstance {
+			get {
+				const string __id = "Companion.Lcom/stripe/android/core/Logger$Companion;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Core.ILogger.Companion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		/// <summary>
 		/// Companion factory for logger instances.
 		/// </summary>

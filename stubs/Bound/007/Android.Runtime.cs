@@ -24,3 +24,12 @@ namespace Android.Runtime
 		}
 	}
 }
+
+namespace Android.Runtime
+{
+	// A float-returning call with arguments, as part 007's Invokers make it.
+	public static partial class JNIEnv
+	{
+		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms, true)!;
+	}
+}
