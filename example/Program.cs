@@ -38,6 +38,7 @@ Console.WriteLine ($"Theme3Parameters wraps {parameters} as {parameters.GetType 
 // ---- the other parts, each in its own file ----
 ComObviNo.Run ();
 Braintree.Run ();
+Financialconnections.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

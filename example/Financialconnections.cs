@@ -1,0 +1,21 @@
+using System;
+using Com.Stripe.Android.Financialconnections.DI;
+using Com.Stripe.Android.Financialconnections.Features.Accountupdate;
+
+/// <summary>008: a screen's view model from its factory, and the image loader from the module.</summary>
+static class Financialconnections
+{
+	public static void Run ()
+	{
+		Console.WriteLine ("== 008 financial connections ==");
+		var p = new JavaX.Inject.IProvider [6];
+		for (int i = 0; i < p.Length; i++)
+			p [i] = Host.FromJava<JavaX.Inject.IProvider> ("javax/inject/Provider");
+		var factory = AccountUpdateRequiredViewModel_Factory.Create (p [0], p [1], p [2], p [3], p [4], p [5]);
+		var model = factory.Get (Host.FromJava<Java.Lang.Object> ("java/lang/Object"));
+		Console.WriteLine ($"view model: {model} as {model?.GetType ().Name}");
+		Console.WriteLine ($"view model provider: {AccountUpdateRequiredViewModel_Factory_Impl.Create (factory)?.GetType ().Name}");
+		var loader = FinancialConnectionsSheetNativeModule_Companion_ProvidesImageLoaderFactory.ProvidesImageLoader (Host.FromJava<Android.App.Application> ("android/app/Application"));
+		Console.WriteLine ($"image loader: {loader?.GetType ().FullName}");
+	}
+}
