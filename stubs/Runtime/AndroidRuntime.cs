@@ -241,4 +241,18 @@ namespace Android.Runtime
 				values [i] = Vm.ToJava (src [i]);
 		}
 	}
+
+	/// <summary>A java.util.ArrayList made from a managed list: the VM holds the Java values of its elements.</summary>
+	public partial class JavaList<T>
+	{
+		public static IntPtr ToLocalJniHandle (System.Collections.Generic.IList<T>? items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var values = new System.Collections.Generic.List<object?> ();
+			foreach (var item in items)
+				values.Add (Vm.ToJava (item));
+			return Vm.NewObject ("java/util/ArrayList", values);
+		}
+	}
 }

@@ -213,7 +213,7 @@ namespace Com.Stripe.Android.Velritec.Transaction
 		}
 
 		[Register ("describeContents", "()I", "")]
-		public int DescribeContents ()
+		public unsafe int DescribeContents ()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method ("describeContents.()I", this, null);
 		}
@@ -235,13 +235,13 @@ namespace Com.Stripe.Android.Velritec.Transaction
 		/// Shared helper for the String getters; the local reference returned by Java is released
 		/// once it has been converted to a managed string.
 		/// </summary>
-		string InvokeStringMethod (string methodId)
+		unsafe string InvokeStringMethod (string methodId)
 		{
 			var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod (methodId, this, null);
 			return JNIEnv.GetString (result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		SdkTransactionId InvokeTransactionIdMethod (string methodId)
+		unsafe SdkTransactionId InvokeTransactionIdMethod (string methodId)
 		{
 			var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod (methodId, this, null);
 			return Java.Lang.Object.GetObject<SdkTransactionId> (result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -283,7 +283,7 @@ namespace Com.Stripe.Android.Velritec.Transaction
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Creator ()
+			public unsafe Creator ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

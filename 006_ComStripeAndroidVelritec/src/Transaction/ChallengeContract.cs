@@ -43,7 +43,7 @@ namespace Com.Stripe.Android.Velritec.Transaction
 		}
 
 		[Register (".ctor", "()V", "")]
-		public ChallengeContract ()
+		public unsafe ChallengeContract ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

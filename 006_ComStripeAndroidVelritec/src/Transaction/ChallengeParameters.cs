@@ -88,7 +88,7 @@ namespace Com.Stripe.Android.Velritec.Transaction {
     /// Shared getter for all string accessors. The id is "javaName.signature", and it must match a
     /// method on the Java class exactly or the lookup fails at run time.
     /// </summary>
-    static string GetStringProperty (ChallengeParameters self, string id)
+    static unsafe string GetStringProperty (ChallengeParameters self, string id)
     {
       var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (id, self, null);
       // The returned local reference is taken over and freed while it is converted to a managed
@@ -223,7 +223,7 @@ namespace Com.Stripe.Android.Velritec.Transaction {
     }
 
     [global::Android.Runtime.Register ("describeContents", "()I", "")]
-    public int DescribeContents ()
+    public unsafe int DescribeContents ()
     {
       // Called through the abstract (virtual) path, because describeContents belongs to the
       // Parcelable interface.

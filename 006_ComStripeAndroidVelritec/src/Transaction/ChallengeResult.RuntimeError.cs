@@ -55,7 +55,7 @@ namespace Com.Stripe.Android.Velritec.Transaction {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					// A null throwable reaches Java as a null reference, and the Java constructor
 					// decides whether that is accepted.
-					__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+					__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 					__args [1] = new JniArgumentValue (initialUiType == null ? IntPtr.Zero : ((global::Java.Lang.Object) initialUiType).Handle);
 					__args [2] = new JniArgumentValue (intentData == null ? IntPtr.Zero : ((global::Java.Lang.Object) intentData).Handle);
 					// The handle is attached between allocation and the Java constructor, so a
@@ -156,7 +156,7 @@ namespace Com.Stripe.Android.Velritec.Transaction {
 				// be passed, so pass the current ones to keep them.
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-					__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+					__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 					__args [1] = new JniArgumentValue (initialUiType == null ? IntPtr.Zero : ((global::Java.Lang.Object) initialUiType).Handle);
 					__args [2] = new JniArgumentValue (intentData == null ? IntPtr.Zero : ((global::Java.Lang.Object) intentData).Handle);
 					const string __id = "copy.(Ljava/lang/Throwable;Lcom/stripe/android/velritec/transactions/UiType;Lcom/stripe/android/velritec/transaction/IntentData;)Lcom/stripe/android/velritec/transaction/ChallengeResult$RuntimeError;";

@@ -6,7 +6,7 @@ namespace Com.Stripe.Android.Velritec.Init.UI {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.android.velritec.init.ui']/interface[@name='UiCustomization']"
 	[Register ("com/stripe/android/velritec/init/ui/UiCustomization", "", "Com.Stripe.Android.Velritec.Init.UI.IUiCustomizationInvoker")]
-	internal partial interface IUiCustomization : IJavaObject, IDisposable, IJavaPeerable
+	public partial interface IUiCustomization : IJavaObject, IDisposable, IJavaPeerable
 	{
 
 		string? AccentColor {

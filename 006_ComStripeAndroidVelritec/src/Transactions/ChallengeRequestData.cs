@@ -1,0 +1,37 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.Velritec.Transactions {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.velritec.transactions']/class[@name='ChallengeRequestData']"
+	[global::Android.Runtime.Register ("com/stripe/android/velritec/transactions/ChallengeRequestData", DoNotGenerateAcw=true)]
+	public sealed partial class ChallengeRequestData : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/velritec/transactions/ChallengeRequestData", typeof (ChallengeRequestData));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal ChallengeRequestData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

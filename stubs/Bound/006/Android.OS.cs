@@ -1,0 +1,34 @@
+// Stand-in for the android.os bindings of .NET for Android: Parcel and the Parcelable contract, as part 006 names them, with only the members it calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS
+{
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed partial class Parcel : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public partial interface IParcelable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Flags]
+	public enum ParcelableWriteFlags
+	{
+		None = 0,
+		ReturnValue = 1,
+	}
+}

@@ -1,0 +1,103 @@
+// Stand-in for the AndroidX bindings (Activity, Fragment, AppCompat, ViewBinding), as part 006 names them, with only the members it calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Activity
+{
+	[Register ("androidx/activity/ComponentActivity", DoNotGenerateAcw = true)]
+	public partial class ComponentActivity : global::Android.App.Activity
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/activity/ComponentActivity", typeof (ComponentActivity));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace AndroidX.Activity.Result.Contract
+{
+	[Register ("androidx/activity/result/contract/ActivityResultContract", DoNotGenerateAcw = true)]
+	public abstract partial class ActivityResultContract : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/activity/result/contract/ActivityResultContract", typeof (ActivityResultContract));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ActivityResultContract (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("createIntent", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/content/Intent;", "")]
+		public abstract global::Android.Content.Intent CreateIntent (global::Android.Content.Context context, global::Java.Lang.Object? input);
+
+		[Register ("parseResult", "(ILandroid/content/Intent;)Ljava/lang/Object;", "")]
+		public abstract global::Java.Lang.Object? ParseResult (int resultCode, global::Android.Content.Intent? intent);
+	}
+}
+
+namespace AndroidX.Fragment.App
+{
+	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
+	public partial class Fragment : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/Fragment", typeof (Fragment));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw = true)]
+	public partial class FragmentActivity : global::AndroidX.Activity.ComponentActivity
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentActivity", typeof (FragmentActivity));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/fragment/app/FragmentFactory", DoNotGenerateAcw = true)]
+	public partial class FragmentFactory : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentFactory", typeof (FragmentFactory));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected FragmentFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace AndroidX.AppCompat.App
+{
+	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
+	public partial class AppCompatActivity : global::AndroidX.Fragment.App.FragmentActivity
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/app/AppCompatActivity", typeof (AppCompatActivity));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace AndroidX.AppCompat.Widget
+{
+	[Register ("androidx/appcompat/widget/AppCompatImageView", DoNotGenerateAcw = true)]
+	public partial class AppCompatImageView : global::Android.Widget.ImageView
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/widget/AppCompatImageView", typeof (AppCompatImageView));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected AppCompatImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace AndroidX.ViewBinding
+{
+	[Register ("androidx/viewbinding/ViewBinding", "", "AndroidX.ViewBinding.IViewBindingInvoker")]
+	public partial interface IViewBinding : IJavaObject, IJavaPeerable
+	{
+	}
+}

@@ -1,0 +1,114 @@
+// Stand-in for the Kotlin standard library and KotlinX coroutines bindings, as part 006 names them, with only the members it calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Kotlin.Coroutines
+{
+	[Register ("kotlin/coroutines/Continuation", "", "Kotlin.Coroutines.IContinuationInvoker")]
+	public partial interface IContinuation : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("kotlin/coroutines/Continuation", DoNotGenerateAcw = true)]
+	internal partial class IContinuationInvoker : global::Java.Lang.Object, IContinuation
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlin/coroutines/Continuation", typeof (IContinuationInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public IContinuationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) { }
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'kotlin.coroutines.Continuation'.");
+			return handle;
+		}
+	}
+
+	[Register ("kotlin/coroutines/CoroutineContext", "", "Kotlin.Coroutines.ICoroutineContextInvoker")]
+	public partial interface ICoroutineContext : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("kotlin/coroutines/CoroutineContext", DoNotGenerateAcw = true)]
+	internal partial class ICoroutineContextInvoker : global::Java.Lang.Object, ICoroutineContext
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlin/coroutines/CoroutineContext", typeof (ICoroutineContextInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public ICoroutineContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) { }
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'kotlin.coroutines.CoroutineContext'.");
+			return handle;
+		}
+	}
+}
+
+namespace Kotlin.Enums
+{
+	[Register ("kotlin/enums/EnumEntries", "", "Kotlin.Enums.IEnumEntriesInvoker")]
+	public partial interface IEnumEntries : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("kotlin/enums/EnumEntries", DoNotGenerateAcw = true)]
+	internal partial class IEnumEntriesInvoker : global::Java.Lang.Object, IEnumEntries
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlin/enums/EnumEntries", typeof (IEnumEntriesInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public IEnumEntriesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) { }
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'kotlin.enums.EnumEntries'.");
+			return handle;
+		}
+	}
+}
+
+namespace Kotlin.Jvm.Internal
+{
+	[Register ("kotlin/jvm/internal/DefaultConstructorMarker", DoNotGenerateAcw = true)]
+	public sealed partial class DefaultConstructorMarker : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlin/jvm/internal/DefaultConstructorMarker", typeof (DefaultConstructorMarker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		internal DefaultConstructorMarker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Xamarin.KotlinX.Coroutines.Flow
+{
+	[Register ("kotlinx/coroutines/flow/Flow", "", "Xamarin.KotlinX.Coroutines.Flow.IFlowInvoker")]
+	public partial interface IFlow : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("kotlinx/coroutines/flow/Flow", DoNotGenerateAcw = true)]
+	internal partial class IFlowInvoker : global::Java.Lang.Object, IFlow
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlinx/coroutines/flow/Flow", typeof (IFlowInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public IFlowInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) { }
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'kotlinx.coroutines.flow.Flow'.");
+			return handle;
+		}
+	}
+}
