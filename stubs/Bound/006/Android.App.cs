@@ -1,4 +1,4 @@
-// Stand-in for the android.app bindings of .NET for Android: Activity, Application, Dialog, as part 006 names them, with only the members it calls.
+// Stand-in for the android.app bindings of .NET for Android: Activity, Dialog, as part 006 names them, with only the members it calls.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -13,16 +13,6 @@ namespace Android.App
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/app/Application", DoNotGenerateAcw = true)]
-	public partial class Application : global::Android.Content.ContextWrapper
-	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Application", typeof (Application));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]

@@ -27,11 +27,11 @@ namespace AndroidX.Activity.Result.Contract
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected ActivityResultContract (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register ("createIntent", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/content/Intent;", "")]
-		public abstract global::Android.Content.Intent CreateIntent (global::Android.Content.Context context, global::Java.Lang.Object? input);
+		[Register ("createIntent", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/content/Intent;", "GetCreateIntent_Landroid_content_Context_Ljava_lang_Object_Handler")]
+		public abstract Android.Content.Intent CreateIntent (Android.Content.Context context, Java.Lang.Object? input);
 
-		[Register ("parseResult", "(ILandroid/content/Intent;)Ljava/lang/Object;", "")]
-		public abstract global::Java.Lang.Object? ParseResult (int resultCode, global::Android.Content.Intent? intent);
+		[Register ("parseResult", "(ILandroid/content/Intent;)Ljava/lang/Object;", "GetParseResult_ILandroid_content_Intent_Handler")]
+		public abstract Java.Lang.Object? ParseResult (int resultCode, Android.Content.Intent? intent);
 	}
 }
 

@@ -1,4 +1,5 @@
-// Stand-in for the android.os bindings of .NET for Android: Parcel and the Parcelable contract, as part 006 names them, with only the members it calls.
+// Stand-in for android.os bindings of .NET for Android that part 007 (StripeCore) names:
+// Parcel, Parcelable and its Creator, with only the members the part calls.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -6,7 +7,7 @@ using Java.Interop;
 namespace Android.OS
 {
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
-	public sealed partial class Parcel : global::Java.Lang.Object
+	public sealed partial class Parcel : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
 		public override JniPeerMembers JniPeerMembers => _members;
