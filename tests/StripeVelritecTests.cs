@@ -16,17 +16,17 @@ using Kotlin.Coroutines;
 using StandIn;
 using Xunit;
 
-public class VelriTecTests
+public class StripeVelritecTests
 {
 	const string Tx = "com/stripe/android/velritec/transaction/";
 
-	static VelriTecTests ()
+	static StripeVelritecTests ()
 	{
 		// The runtime registers each assembly's type table at start-up.
 		typeof (ChallengeContract).Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
 	}
 
-	public VelriTecTests () => Vm.Start ();
+	public StripeVelritecTests () => Vm.Start ();
 
 	static JavaObject? J (IJavaObject o) => Vm.Get (o.Handle);
 
