@@ -2,16 +2,7 @@ using System;
 
 namespace Com.Stripe.Android.Model;
 
-/// <summary>
-/// Binds the Java interface; DoNotGenerateAcw means no Java callable wrapper is emitted, so Java
-/// never gets a generated subclass for this type.
-/// </summary>
-[global::Android.Runtime.RegisterAttribute("com/stripe/android/model/StripeParamsModel", DoNotGenerateAcw = true)]
-internal interface IStripeParamsModel : global::Android.OS.IParcelable
-{
-    [global::Android.Runtime.Register("toParamMap", "()Ljava/util/Map;", "GetToParamMapHandler")]
-    global::System.Collections.Generic.IDictionary<string, Java.Lang.Object> ToParamMap();
-}
+// The interface IStripeParamsModel stands in StripeParamsModel.cs; this file adds its Invoker.
 
 [global::Android.Runtime.RegisterAttribute("com/stripe/android/model/StripeParamsModel", DoNotGenerateAcw = true)]
 internal class IStripeParamsModelInvoker : Java.Lang.Object, IStripeParamsModel

@@ -2,18 +2,7 @@ using System;
 
 namespace Com.Stripe.Android.Model;
 
-/// <summary>
-/// Binds the Java payment source interface; no Java wrapper is generated for it.
-/// </summary>
-[global::Android.Runtime.RegisterAttribute("com/stripe/android/model/StripePaymentSource", DoNotGenerateAcw = true)]
-internal interface IStripePaymentSource : global::Android.OS.IParcelable
-{
-    public string Id
-    {
-        [global::Android.Runtime.RegisterAttribute("getId", "()Ljava/lang/String;", "GetGetIdHandler")]
-        get;
-    }
-}
+// The interface IStripePaymentSource stands in StripePaymentSource.cs; this file adds its Invoker.
 
 /// <summary>
 /// Calls the Java object through this interface using per-instance cached JNI method IDs.
