@@ -93,7 +93,7 @@ namespace Com.Stripe.Android.Model {
 		internal ConsumerSignUpConsentAction (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-		public static global::Kotlin.Enums.IEnumEntries? Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 			[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {
 				const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -107,7 +107,7 @@ namespace Com.Stripe.Android.Model {
 			}
 		}
 
-		public string? Value {
+		public unsafe string? Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='ConsumerSignUpConsentAction']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()Ljava/lang/String;", "")]
 			get {
@@ -219,7 +219,7 @@ namespace Com.Stripe.Android.Model {
 		internal CustomEmailType (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
-		public static global::Kotlin.Enums.IEnumEntries? Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 			[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {
 				const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -231,7 +231,7 @@ namespace Com.Stripe.Android.Model {
 			}
 		}
 
-		public string? Value {
+		public unsafe string? Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='CustomEmailType']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()Ljava/lang/String;", "")]
 			get {
@@ -350,7 +350,7 @@ namespace Com.Stripe.Android.Model {
 
 		internal CvcCheck (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public string? Code {
+		public unsafe string? Code {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='CvcCheck']/method[@name='getCode' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getCode", "()Ljava/lang/String;", "")]
 			get {
@@ -365,7 +365,7 @@ namespace Com.Stripe.Android.Model {
 			}
 		}
 
-		public static global::Kotlin.Enums.IEnumEntries? Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 			[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {
 				const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -377,7 +377,7 @@ namespace Com.Stripe.Android.Model {
 			}
 		}
 
-		public bool RequiresRecollection {
+		public unsafe bool RequiresRecollection {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='CvcCheck']/method[@name='getRequiresRecollection' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getRequiresRecollection", "()Z", "")]
 			get {
