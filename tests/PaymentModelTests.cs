@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Runtime;
+using Com.Stripe.Android.Core.Networking;
+using Com.Stripe.Android.Model;
+using Com.Stripe.Android.Repository;
+using Kotlin.Coroutines;
+using StandIn;
+using Xunit;
+
+public class PaymentModelTests
+{
+	const string Lookup = "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;";
+	readonly ApiRequest.Options options;
+	readonly IContinuation continuation;
+
+	public PaymentModelTests ()
+	{
+		Vm.Start ();
+		options = FromJava.Make<ApiRequest.Options> ("com/stripe/android/core/networking/ApiRequest$Options");
+		continuation = FromJava.Make<IContinuation> ("kotlin/coroutines/Continuation");
+	}
+
+	[Fact]
+	public void CardParamsAreBuiltMappedAndCopiedOnTheJavaSide ()
+	{
+		var map = new Dictionary<string, Java.Lang.Object> { ["type"] = "card" };
+		var card = new IConsumerPaymentDetailsCreateParams.Card (map, "jo@example.com", true);
+		var bank = new IConsumerPaymentDetailsCreateParams.BankAccount ("ba_1", null, "jo@example.com");
+		card.ToParamMap ();
+		var copy = card.Copy (map, "al@example.com", false);
+
+		var init = Assert.Single (Vm.Calls, c => c.Class == "com/stripe/android/model/ConsumerPaymentDetailsCreateParams$Card" && c.Name == "<init>");
+		Assert.Equal (new object? [] { "jo@example.com", true }, new [] { ((JavaObject) init.Args [1]!).Value, init.Args [2] });
+		Assert.Contains (Vm.Calls, c => c.Name == "<init>" && c.Class.EndsWith ("$BankAccount") && c.Args [1] == null && ((JavaObject) c.Args [0]!).Value is "ba_1");
+		Assert.Contains (Vm.Calls, c => c.Member == "toParamMap.()Ljava/util/Map;" && c.Target == Vm.Get (card.Handle));
+		Assert.Contains (Vm.Calls, c => c.Name == "copy" && c.Target == Vm.Get (card.Handle) && (bool) c.Args [2]! == false);
+		Assert.IsType<IConsumerPaymentDetailsCreateParams.Card> (copy);
+	}
+
+	class Service : Java.Lang.Object, IConsumersApiService
+	{
+		public readonly List<string> Seen = new List<string> ();
+		public Java.Lang.Object? AttachLinkConsumerToLinkAccountSession (string? s, string? c, string? r, ApiRequest.Options? o, IContinuation? k) => null;
+		public Java.Lang.Object? ConfirmConsumerVerification (string? s, string? code, string? r, VerificationType? t, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("confirm " + code + " " + (t != null)); return null; }
+		public Java.Lang.Object? CreatePaymentDetails (string? s, IConsumerPaymentDetailsCreateParams? p, string? r, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("create " + p!.GetType ().Name); return null; }
+		public Java.Lang.Object? LookupConsumerSession (string? email, string? r, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("lookup " + email + " " + r + " " + (k != null)); return "session"; }
+		public Java.Lang.Object? SharePaymentDetails (string? s, string? id, string? t, string? phone, string? r, ApiRequest.Options? o, IDictionary<string, Java.Lang.Object>? extra, IContinuation? k) => null;
+		public Java.Lang.Object? SignUp (string? email, string? phone, string? country, string? name, Java.Util.Locale? l, Java.Lang.Long? amount, string? currency, string? pi, string? si, string? r, ConsumerSignUpConsentAction? a, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("signUp " + email + " " + amount!.LongValue ()); return null; }
+		public Java.Lang.Object? StartConsumerVerification (string? s, Java.Util.Locale? l, string? r, VerificationType? t, CustomEmailType? e, string? m, ApiRequest.Options? o, IContinuation? k) => null;
+	}
+
+	[Fact]
+	public void ConsumersApiCallsReachACSharpServiceFromJava ()
+	{
+		var service = new Service ();
+		var result = Vm.Invoke (service.Handle, "lookupConsumerSession", Lookup, "jo@example.com", "android_payment_element", options, continuation);
+		Vm.Invoke (service.Handle, "confirmConsumerVerification", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/model/VerificationType;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
+			"secret", "123456", "surface", Vm.NewObject ("com/stripe/android/model/VerificationType"), options, continuation);
+		Vm.Invoke (service.Handle, "createPaymentDetails-yxL6bBk", "(Ljava/lang/String;Lcom/stripe/android/model/ConsumerPaymentDetailsCreateParams;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
+			"secret", Vm.NewObject ("com/stripe/android/model/ConsumerPaymentDetailsCreateParams$Card"), "surface", options, continuation);
+		Vm.Invoke (service.Handle, "signUp-1iavgos", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Locale;Ljava/lang/Long;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/model/ConsumerSignUpConsentAction;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
+			"jo@example.com", "+1555", "US", "Jo", null, new Java.Lang.Long (1099), "usd", "pi_1", null, "surface", null, options, continuation);
+
+		Assert.Equal (new [] { "lookup jo@example.com android_payment_element True", "confirm 123456 True", "create Card", "signUp jo@example.com 1099" }, service.Seen);
+		Assert.Equal ("session", ((JavaObject) result!).Value);
+	}
+
+	[Fact]
+	public void ConsumersApiImplCallsTheJavaLibrary ()
+	{
+		var api = new ConsumersApiServiceImpl (null, "2020-03-02", "AndroidBindings/1.0", null);
+		var locale = FromJava.Make<Java.Util.Locale> ("java/util/Locale");
+		api.LookupConsumerSession ("jo@example.com", "surface", options, continuation);
+		api.StartConsumerVerification ("secret", locale, "surface", FromJava.Make<VerificationType> ("com/stripe/android/model/VerificationType"), CustomEmailType.LinkOtpEmail, null, options, continuation);
+		api.SharePaymentDetails ("secret", "csmrpd_1", "card", null, "surface", options, new Dictionary<string, Java.Lang.Object> { ["payment_method_options"] = "x" }, continuation);
+
+		var lookup = Assert.Single (Vm.Calls, c => c.Class == "com/stripe/android/repository/ConsumersApiServiceImpl" && c.Member == "lookupConsumerSession." + Lookup);
+		Assert.Equal (new object? [] { "jo@example.com", "surface", Vm.Get (options.Handle), Vm.Get (continuation.Handle) },
+			new [] { ((JavaObject) lookup.Args [0]!).Value, ((JavaObject) lookup.Args [1]!).Value, lookup.Args [2], lookup.Args [3] });
+		var start = Assert.Single (Vm.Calls, c => c.Name == "startConsumerVerification");
+		Assert.Same (Vm.Get (locale.Handle), start.Args [1]);
+		Assert.Null (start.Args [5]);
+		var share = Assert.Single (Vm.Calls, c => c.Name == "sharePaymentDetails-eH_QyT8");
+		Assert.Equal ("csmrpd_1", ((JavaObject) share.Args [1]!).Value);
+		Assert.NotNull (share.Args [6]);
+	}
+
+	[Fact]
+	public void AJavaConsumersApiIsCalledThroughItsInvoker ()
+	{
+		var api = FromJava.Make<IConsumersApiService> ("com/stripe/android/repository/ConsumersApiService");
+		api.LookupConsumerSession ("jo@example.com", "surface", options, continuation);
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/repository/ConsumersApiService" && c.Member == "lookupConsumerSession." + Lookup);
+	}
+
+	[Fact]
+	public void SharePaymentDetailsIsMadeReadAndCopied ()
+	{
+		var details = new SharePaymentDetails ("pm_1", "{}");
+		_ = details.PaymentMethodId;
+		var copy = details.Copy ("pm_2", null);
+
+		var init = Assert.Single (Vm.Calls, c => c.Class == "com/stripe/android/model/SharePaymentDetails" && c.Name == "<init>");
+		Assert.Equal (new object? [] { "pm_1", "{}" }, new [] { ((JavaObject) init.Args [0]!).Value, ((JavaObject) init.Args [1]!).Value });
+		Assert.Contains (Vm.Calls, c => c.Member == "getPaymentMethodId.()Ljava/lang/String;");
+		Assert.IsType<SharePaymentDetails> (copy);
+	}
+
+	[Fact]
+	public void EnumConstantsAreStableAndReadFromJava ()
+	{
+		Assert.Equal (LinkMode.Passthrough, LinkMode.Passthrough);
+		Assert.NotEqual (LinkMode.Passthrough, LinkMode.LinkPaymentMethod);
+		Assert.IsType<ConsumerSignUpConsentAction> (ConsumerSignUpConsentAction.Implied);
+		Assert.IsType<CustomEmailType> (CustomEmailType.NetworkedConnectionsOtpEmail);
+		var unchecked_ = CvcCheck.Unchecked;
+		Assert.False (unchecked_.RequiresRecollection);
+		_ = LinkMode.LinkCardBrand.Value;
+		Assert.Contains (Vm.Calls, c => c.Member == "getRequiresRecollection.()Z" && c.Target == Vm.Get (unchecked_.Handle));
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/model/LinkMode" && c.Member == "getValue.()Ljava/lang/String;");
+	}
+
+	class ParamsModel : Java.Lang.Object, IStripeParamsModel, IStripePaymentSource
+	{
+		public IDictionary<string, Java.Lang.Object>? ToParamMap () => new Dictionary<string, Java.Lang.Object> { ["id"] = "src_1" };
+		public string? Id => "src_1";
+		public int DescribeContents () => 0;
+		public void WriteToParcel (Parcel? dest, ParcelableWriteFlags flags) { }
+	}
+
+	[Fact]
+	public void JavaReadsParamMapAndIdFromACSharpModel ()
+	{
+		var model = new ParamsModel ();
+		var map = (JavaObject) Vm.Invoke (model.Handle, "toParamMap", "()Ljava/util/Map;")!;
+		var id = (JavaObject) Vm.Invoke (model.Handle, "getId", "()Ljava/lang/String;")!;
+
+		Assert.Equal ("src_1", id.Value);
+		var entry = Assert.Single ((Dictionary<object, object?>) map.Value!);
+		Assert.Equal (new object? [] { "id", "src_1" }, new [] { ((JavaObject) entry.Key).Value, ((JavaObject) entry.Value!).Value });
+	}
+
+	[Fact]
+	public void InvokerRefusesAHandleOfAnotherJavaType ()
+	{
+		var other = FromJava.Make<Java.Util.Locale> ("java/util/Locale");
+		var e = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IStripeParamsModel> (other.Handle, JniHandleOwnership.DoNotTransfer));
+		Assert.Contains ("java.util.Locale", e.Message);
+	}
+}
