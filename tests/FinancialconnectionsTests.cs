@@ -84,9 +84,14 @@ public class FinancialconnectionsTests
 		FinancialConnectionsSheetConfigurationModule_ProvidesPublishableKeyFactory.ProvidesPublishableKey (configuration);
 		FinancialConnectionsSheetConfigurationModule_ProvidesStripeAccountIdFactory.ProvidesStripeAccountId (configuration);
 		var loader = FinancialConnectionsSheetNativeModule_Companion_ProvidesImageLoaderFactory.ProvidesImageLoader (FromJava.Make<Android.App.Application> ("android/app/Application"));
+		var version = FromJava.Make<Com.Stripe.Android.Core.ApiVersion> ("com/stripe/android/core/ApiVersion");
+		var client = FromJava.Make<Com.Stripe.Android.Core.Networking.DefaultStripeNetworkClient> ("com/stripe/android/core/networking/DefaultStripeNetworkClient");
+		var service = FinancialConnectionsSheetNativeModule_Companion_ProvideConsumersApiServiceFactory.ProvideConsumersApiService (version, client);
 
 		Assert.IsType<Com.Stripe.Android.Uicore.Image.StripeImageLoader> (loader);
-		Assert.Equal (new [] { "providesPublishableKey", "providesStripeAccountId", "providesImageLoader" }, Vm.Calls.Select (r => r.Name));
+		Assert.IsAssignableFrom<Com.Stripe.Android.Repository.IConsumersApiService> (service);
+		Assert.Equal (new [] { "providesPublishableKey", "providesStripeAccountId", "providesImageLoader", "provideConsumersApiService" }, Vm.Calls.Select (r => r.Name));
+		Assert.Equal (Objects (version, client), Vm.Calls [3].Args);
 		Assert.All (Vm.Calls.Take (2), r => Assert.Same (Vm.Get (configuration.Handle), r.Args [0]));
 	}
 
