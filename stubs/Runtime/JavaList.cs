@@ -8,7 +8,9 @@ using StandIn;
 
 namespace Android.Runtime
 {
-	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	// Without DoNotGenerateAcw, so that the VM's type table does not map java/util/ArrayList to
+	// this open generic type (which it could not make for a list wrapped as Java.Lang.Object).
+	[Register ("java/util/ArrayList")]
 	public partial class JavaList<T> : Java.Lang.Object, IList<T>
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

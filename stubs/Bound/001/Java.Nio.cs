@@ -12,7 +12,7 @@ namespace Java.Nio
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
-		internal Buffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Buffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
