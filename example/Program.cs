@@ -41,6 +41,7 @@ Braintree.Run ();
 StripeVelritec.Run ();
 PaymentModel.Run ();
 StripeCore.Run ();
+TwilioVideo.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

@@ -174,6 +174,7 @@ namespace Android.Runtime
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null, true)!;
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms, true)!;
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, null, true)!;
+		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms, true)!;
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null, true)!;
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Vm.NewRef (Call (jobject, jmethod, parms, false) as JavaObject);
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, false);
@@ -239,20 +240,6 @@ namespace Android.Runtime
 			var values = (object? []) Vm.Require (dest).Value!;
 			for (int i = 0; i < src.Length && i < values.Length; i++)
 				values [i] = Vm.ToJava (src [i]);
-		}
-	}
-
-	/// <summary>A java.util.ArrayList made from a managed list: the VM holds the Java values of its elements.</summary>
-	public partial class JavaList<T>
-	{
-		public static IntPtr ToLocalJniHandle (System.Collections.Generic.IList<T>? items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var values = new System.Collections.Generic.List<object?> ();
-			foreach (var item in items)
-				values.Add (Vm.ToJava (item));
-			return Vm.NewObject ("java/util/ArrayList", values);
 		}
 	}
 }
