@@ -17,7 +17,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		string? DebugLabel
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getDebugLabel' and count(parameter)=0]"
-			[Register("getDebugLabel", "()Ljava/lang/String;", "GetGetDebugLabelHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+			[Register("getDebugLabel", "()Ljava/lang/String;", "GetGetDebugLabelHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 			get;
 		}
 
@@ -28,7 +28,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		bool DisableDropdownWithSingleElement
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getDisableDropdownWithSingleElement' and count(parameter)=0]"
-			[Register("getDisableDropdownWithSingleElement", "()Z", "GetGetDisableDropdownWithSingleElementHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+			[Register("getDisableDropdownWithSingleElement", "()Z", "GetGetDisableDropdownWithSingleElementHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 			get;
 		}
 
@@ -39,7 +39,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		global::System.Collections.Generic.IList<string?>? DisplayItems
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getDisplayItems' and count(parameter)=0]"
-			[Register("getDisplayItems", "()Ljava/util/List;", "GetGetDisplayItemsHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+			[Register("getDisplayItems", "()Ljava/util/List;", "GetGetDisplayItemsHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 			get;
 		}
 
@@ -50,30 +50,30 @@ namespace Com.Stripe.Android.Uicore.Elements
 		int Label
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getLabel' and count(parameter)=0]"
-			[Register("getLabel", "()I", "GetGetLabelHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+			[Register("getLabel", "()I", "GetGetLabelHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 			get;
 		}
 
 		global::System.Collections.Generic.IList<string?>? RawItems
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getRawItems' and count(parameter)=0]"
-			[Register("getRawItems", "()Ljava/util/List;", "GetGetRawItemsHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+			[Register("getRawItems", "()Ljava/util/List;", "GetGetRawItemsHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 			get;
 		}
 
 		bool TinyMode
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getTinyMode' and count(parameter)=0]"
-			[Register("getTinyMode", "()Z", "GetGetTinyModeHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+			[Register("getTinyMode", "()Z", "GetGetTinyModeHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='convertFromRaw' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register("convertFromRaw", "(Ljava/lang/String;)Ljava/lang/String;", "GetConvertFromRaw_Ljava_lang_String_Handler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+		[Register("convertFromRaw", "(Ljava/lang/String;)Ljava/lang/String;", "GetConvertFromRaw_Ljava_lang_String_Handler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 		string? ConvertFromRaw(string? rawValue);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='DropdownConfig']/method[@name='getSelectedItemLabel' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register("getSelectedItemLabel", "(I)Ljava/lang/String;", "GetGetSelectedItemLabel_IHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, StripeUiCore")]
+		[Register("getSelectedItemLabel", "(I)Ljava/lang/String;", "GetGetSelectedItemLabel_IHandler:Com.Stripe.Android.Uicore.Elements.IDropdownConfigInvoker, BrinoRex")]
 		string? GetSelectedItemLabel(int index);
 		[global::Android.Runtime.Register("com/stripe/android/uicore/elements/DropdownConfig$DefaultImpls", DoNotGenerateAcw = true)]
 		public sealed partial class DefaultImpls : global::Java.Lang.Object

@@ -17,7 +17,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		bool AllowsUserInteraction
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='FormElement']/method[@name='getAllowsUserInteraction' and count(parameter)=0]"
-			[Register("getAllowsUserInteraction", "()Z", "GetGetAllowsUserInteractionHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, StripeUiCore")]
+			[Register("getAllowsUserInteraction", "()Z", "GetGetAllowsUserInteractionHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, BrinoRex")]
 			get;
 		}
 
@@ -27,7 +27,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		global::Com.Stripe.Android.Uicore.Elements.IController Controller
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='FormElement']/method[@name='getController' and count(parameter)=0]"
-			[Register("getController", "()Lcom/stripe/android/uicore/elements/Controller;", "GetGetControllerHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, StripeUiCore")]
+			[Register("getController", "()Lcom/stripe/android/uicore/elements/Controller;", "GetGetControllerHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, BrinoRex")]
 			get;
 		}
 
@@ -38,7 +38,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		global::Xamarin.KotlinX.Coroutines.Flow.IStateFlow FormFieldValueFlow
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='FormElement']/method[@name='getFormFieldValueFlow' and count(parameter)=0]"
-			[Register("getFormFieldValueFlow", "()Lkotlinx/coroutines/flow/StateFlow;", "GetGetFormFieldValueFlowHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, StripeUiCore")]
+			[Register("getFormFieldValueFlow", "()Lkotlinx/coroutines/flow/StateFlow;", "GetGetFormFieldValueFlowHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, BrinoRex")]
 			get;
 		}
 
@@ -48,21 +48,21 @@ namespace Com.Stripe.Android.Uicore.Elements
 		global::Com.Stripe.Android.Uicore.Elements.IdentifierSpec? Identifier
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='FormElement']/method[@name='getIdentifier' and count(parameter)=0]"
-			[Register("getIdentifier", "()Lcom/stripe/android/uicore/elements/IdentifierSpec;", "GetGetIdentifierHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, StripeUiCore")]
+			[Register("getIdentifier", "()Lcom/stripe/android/uicore/elements/IdentifierSpec;", "GetGetIdentifierHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, BrinoRex")]
 			get;
 		}
 
 		global::Com.Stripe.Android.Core.Strings.IResolvableString? MandateText
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='FormElement']/method[@name='getMandateText' and count(parameter)=0]"
-			[Register("getMandateText", "()Lcom/stripe/android/core/strings/ResolvableString;", "GetGetMandateTextHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, StripeUiCore")]
+			[Register("getMandateText", "()Lcom/stripe/android/core/strings/ResolvableString;", "GetGetMandateTextHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, BrinoRex")]
 			get;
 		}
 
 		global::Xamarin.KotlinX.Coroutines.Flow.IStateFlow TextFieldIdentifiers
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='FormElement']/method[@name='getTextFieldIdentifiers' and count(parameter)=0]"
-			[Register("getTextFieldIdentifiers", "()Lkotlinx/coroutines/flow/StateFlow;", "GetGetTextFieldIdentifiersHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, StripeUiCore")]
+			[Register("getTextFieldIdentifiers", "()Lkotlinx/coroutines/flow/StateFlow;", "GetGetTextFieldIdentifiersHandler:Com.Stripe.Android.Uicore.Elements.IFormElementInvoker, BrinoRex")]
 			get;
 		}
 		[global::Android.Runtime.Register("com/stripe/android/uicore/elements/FormElement$DefaultImpls", DoNotGenerateAcw = true)]

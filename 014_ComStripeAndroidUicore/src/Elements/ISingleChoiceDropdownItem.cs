@@ -10,7 +10,7 @@ public interface ISingleChoiceDropdownItem : IJavaObject, System.IDisposable, Ja
     /// Java Integer rather than int, because the Java getter returns a boxed Integer. This lets the
     /// value be null when the item has no icon.
     /// </summary>
-    Java.Lang.Integer Icon { [Register("getIcon", "()Ljava/lang/Integer;", "GetGetIconHandler:Com.Stripe.Android.Uicore.Elements.ISingleChoiceDropdownItemInvoker, StripeUiCore")] get; }
+    Java.Lang.Integer Icon { [Register("getIcon", "()Ljava/lang/Integer;", "GetGetIconHandler:Com.Stripe.Android.Uicore.Elements.ISingleChoiceDropdownItemInvoker, BrinoRex")] get; }
 
-    Com.Stripe.Android.Core.Strings.IResolvableString Label { [Register("getLabel", "()Lcom/stripe/android/core/strings/ResolvableString;", "GetGetLabelHandler:Com.Stripe.Android.Uicore.Elements.ISingleChoiceDropdownItemInvoker, StripeUiCore")] get; }
+    Com.Stripe.Android.Core.Strings.IResolvableString Label { [Register("getLabel", "()Lcom/stripe/android/core/strings/ResolvableString;", "GetGetLabelHandler:Com.Stripe.Android.Uicore.Elements.ISingleChoiceDropdownItemInvoker, BrinoRex")] get; }
 }

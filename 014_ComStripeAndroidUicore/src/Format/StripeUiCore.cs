@@ -365,7 +365,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 		/// The marshalling delegate is created on the first request and then reused. Java looks it
 		/// up through the connector method named in the Register attribute on the property.
 		/// </summary>
-		static global::Delegate? cb_getAllowsUserInteraction;
+		static global::System.Delegate? cb_getAllowsUserInteraction;
 #pragma warning disable 0169
 
 		/// <summary>
@@ -441,7 +441,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			}
 		}
 		
-		static global::Delegate? cb_getFormFieldValueFlow;
+		static global::System.Delegate? cb_getFormFieldValueFlow;
 #pragma warning disable 0169
 
 		/// <summary>
@@ -479,7 +479,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			}
 		}
 		
-		static global::Delegate? cb_getMandateText;
+		static global::System.Delegate? cb_getMandateText;
 #pragma warning disable 0169
 
 		static Delegate GetGetMandateTextHandler ()
@@ -526,7 +526,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			}
 		}
 		
-		static global::Delegate? cb_getTextFieldIdentifiers;
+		static global::System.Delegate? cb_getTextFieldIdentifiers;
 #pragma warning disable 0169
 
 		static Delegate GetGetTextFieldIdentifiersHandler ()
@@ -558,7 +558,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			}
 		}
 		
-		static global::Delegate? cb_sectionFieldErrorController;
+		static global::System.Delegate? cb_sectionFieldErrorController;
 #pragma warning disable 0169
 
 		static Delegate GetSectionFieldErrorControllerHandler ()
@@ -591,7 +591,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Uicore.Elements.ISectionFieldErrorController> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 		
-		static global::Delegate? cb_setRawValue_Ljava_util_Map_;
+		static global::System.Delegate? cb_setRawValue_Ljava_util_Map_;
 #pragma warning disable 0169
 
 		static Delegate GetSetRawValue_Ljava_util_Map_Handler ()

@@ -218,7 +218,7 @@ namespace Com.Stripe.Android.Uicore.Elements.Bottomsheet {
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Trimmable app can't call this but still needs to provide support for it")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "Trimmable app can't call this but still needs to provide support for it")]
-			public static new global::Kotlin.Enums.IEnumEntries? Entries {
+			public static new unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 				[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 				get {
 					const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";

@@ -1,0 +1,18 @@
+// Stand-in for the AndroidX Activity binding (androidx.activity): the activity part 014 hands
+// back, with only its handle constructor.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Activity
+{
+	[Register ("androidx/activity/ComponentActivity", DoNotGenerateAcw = true)]
+	public partial class ComponentActivity : Android.App.Activity
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/activity/ComponentActivity", typeof (ComponentActivity));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ComponentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
