@@ -36,6 +36,7 @@ var parameters = Host.FromJava<Com.Google.Accompanist.Themeadapter.Material3.The
 Console.WriteLine ($"Theme3Parameters wraps {parameters} as {parameters.GetType ().FullName}");
 
 // ---- the other parts, each in its own file ----
+StripeUicore.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

@@ -1,3 +1,4 @@
+#pragma warning disable XAOBS001
 using System;
 using System.Collections.Generic;
 using System.Linq;
