@@ -278,6 +278,9 @@ public class StripeUicoreTests
 		RegisterTypeTable ();
 		Assert.IsType<IParameterDestination.Api> (FromJava.Make<IParameterDestination> (E + "ParameterDestination$Api"));
 		Assert.IsAssignableFrom<IParameterDestination> (FromJava.Make<IParameterDestination> (E + "ParameterDestination"));
+		var parcel = FromJava.Make<Android.OS.Parcel> ("android/os/Parcel");
+		IParameterDestination.Api.Params!.WriteToParcel (parcel, Android.OS.ParcelableWriteFlags.ReturnValue);
+		Assert.Equal (new object? [] { Vm.Get (parcel.Handle), 1 }, Logged (E + "ParameterDestination$Api", "writeToParcel.(Landroid/os/Parcel;I)V").Args);
 		Assert.Equal ("PhoneNumberTextField", PhoneNumberElementUIKt.PhoneNumberTextFieldTag);
 	}
 
