@@ -42,6 +42,7 @@ StripeVelritec.Run ();
 PaymentModel.Run ();
 StripeCore.Run ();
 TwilioVideo.Run ();
+StripeUicore.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

@@ -1,7 +1,7 @@
 // Stand-in for the Java collections of Android.Runtime in .NET for Android: JavaList<T> (a
 // java.util.List seen from C#, whose elements the stand-in VM holds, as Java values, in the list
 // object's Value) and JavaDictionary<K, V> (a java.util.Map read into, or made from, a managed
-// dictionary of its entries).
+// dictionary of its entries) and JavaSet<T> (a java.util.Set, likewise).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -82,6 +82,30 @@ namespace Android.Runtime
 			foreach (var e in dictionary)
 				entries [Vm.ToJava (e.Key)!] = Vm.ToJava (e.Value);
 			return Vm.NewObject ("java/util/HashMap", entries);
+		}
+	}
+
+	public partial class JavaSet
+	{
+		public static IntPtr ToLocalJniHandle (ICollection? items) =>
+			items == null ? IntPtr.Zero : Vm.NewObject ("java/util/LinkedHashSet", items.Cast<object?> ().Select (Vm.ToJava).ToList ());
+	}
+
+	public partial class JavaSet<T> : HashSet<T>
+	{
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => JavaSet.ToLocalJniHandle ((ICollection?) items?.ToList ());
+
+		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var result = new JavaSet<T> ();
+			if (Vm.Get (handle)?.Value is IEnumerable elements)
+				foreach (var e in elements)
+					result.Add ((T) Vm.FromJava (e, typeof (T))!);
+			if (transfer != JniHandleOwnership.DoNotTransfer)
+				JNIEnv.DeleteLocalRef (handle);
+			return result;
 		}
 	}
 }
