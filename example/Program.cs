@@ -41,6 +41,8 @@ Braintree.Run ();
 StripeVelritec.Run ();
 PaymentModel.Run ();
 StripeCore.Run ();
+TwilioVideo.Run ();
+StripeUicore.Run ();
 Financialconnections.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
