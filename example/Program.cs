@@ -39,6 +39,7 @@ Console.WriteLine ($"Theme3Parameters wraps {parameters} as {parameters.GetType 
 ComObviNo.Run ();
 Braintree.Run ();
 StripeVelritec.Run ();
+PaymentModel.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
