@@ -193,7 +193,7 @@ namespace Com.Stripe.Android {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;ZLjava/util/Set;)V", "")]
-		public unsafe Stripe (global::Android.Content.Context context, string publishableKey, string stripeAccountId, bool enableLogging, global::System.Collections.Generic.ICollection<StripeApiBeta>? betas) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Stripe (global::Android.Content.Context context, string publishableKey, string stripeAccountId, bool enableLogging, global::System.Collections.Generic.ICollection<global::Com.Stripe.Android.Networking.StripeApiBeta>? betas) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This overload also wraps an existing instance without constructing it again when a
 			// handle is already set.
@@ -207,7 +207,7 @@ namespace Com.Stripe.Android {
 			// ToLocalJniHandle turns the managed collection into a Java Set and returns a local
 			// reference to it. The parameter is declared nullable, so null is an expected input
 			// here.
-			IntPtr native_betas = JavaSet<StripeApiBeta>.ToLocalJniHandle (betas);
+			IntPtr native_betas = JavaSet<global::Com.Stripe.Android.Networking.StripeApiBeta>.ToLocalJniHandle (betas);
 			try {
 				var __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);

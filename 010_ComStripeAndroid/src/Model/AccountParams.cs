@@ -446,7 +446,7 @@ namespace Com.Stripe.Android.Model {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.model']/class[@name='AccountParams.BusinessTypeParams.Company']"
 			[global::Android.Runtime.Register ("com/stripe/android/model/AccountParams$BusinessTypeParams$Company", DoNotGenerateAcw=true)]
 			public sealed partial class Company : global::Com.Stripe.Android.Model.AccountParams.BusinessTypeParams {
-				static readonly JniPeerMembers _members;
+				static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/model/AccountParams$BusinessTypeParams$Company", typeof (Company));
 
 				internal static new IntPtr class_ref {
 					get {

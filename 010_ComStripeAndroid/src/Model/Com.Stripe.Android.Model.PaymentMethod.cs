@@ -8,6 +8,8 @@ namespace Com.Stripe.Android.Model {
 		/// The JNI class reference comes from the shared member table, so every instance uses one
 		/// lookup for the Java class.
 		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/model/PaymentMethod", typeof (PaymentMethod));
+
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

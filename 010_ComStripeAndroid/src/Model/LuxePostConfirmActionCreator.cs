@@ -198,7 +198,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='LuxePostConfirmActionCreator.RedirectActionCreator']/method[@name='getRedirectPagePath' and count(parameter)=0]"
-			public string? RedirectPagePath {
+			public unsafe string? RedirectPagePath {
 				// This calls getRedirectPagePath nonvirtually, which is fine because the class is
 				// sealed. A null Java string comes back as null.
 				[Register ("getRedirectPagePath", "()Ljava/lang/String;", "")]
@@ -212,7 +212,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='LuxePostConfirmActionCreator.RedirectActionCreator']/method[@name='getReturnToUrlPath' and count(parameter)=0]"
-			public string? ReturnToUrlPath {
+			public unsafe string? ReturnToUrlPath {
 				// This follows the same pattern as RedirectPagePath, but for getReturnToUrlPath.
 				[Register ("getReturnToUrlPath", "()Ljava/lang/String;", "")]
 				get {
@@ -226,7 +226,7 @@ namespace Com.Stripe.Android.Model {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='LuxePostConfirmActionCreator.RedirectActionCreator']/method[@name='component1' and count(parameter)=0]"
 			[Register ("component1", "()Ljava/lang/String;", "")]
-			public string? Component1 ()
+			public unsafe string? Component1 ()
 			{
 				// This is the Kotlin destructuring accessor for the first constructor property. It
 				// invokes the Java component1 method, not getRedirectPagePath.
@@ -239,7 +239,7 @@ namespace Com.Stripe.Android.Model {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='LuxePostConfirmActionCreator.RedirectActionCreator']/method[@name='component2' and count(parameter)=0]"
 			[Register ("component2", "()Ljava/lang/String;", "")]
-			public string? Component2 ()
+			public unsafe string? Component2 ()
 			{
 				// This is the destructuring accessor for the second constructor property, and it
 				// invokes the Java component2 method.

@@ -53,7 +53,7 @@ namespace Com.Stripe.Android.Model {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.model']/class[@name='LuxePostConfirmActionRepository']/constructor[@name='LuxePostConfirmActionRepository' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LuxePostConfirmActionRepository () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LuxePostConfirmActionRepository () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means a Java object already backs this peer, so no second one is
 			// created.

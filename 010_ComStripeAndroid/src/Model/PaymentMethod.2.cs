@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.Stripe.Android.Model {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethod']"
-	[global::Android.Runtime.Register ("com/stripe/android/model/PaymentMethod", DoNotGenerateAcw=true)]
 	public sealed partial class PaymentMethod : global::Java.Lang.Object, global::Com.Stripe.Android.Core.Model.IStripeModel, global::Android.OS.IParcelable {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethod.USBankAccount']"
@@ -171,12 +170,12 @@ namespace Com.Stripe.Android.Model {
 				get { return _members; }
 			}
 
-			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'Android.Runtime.JavaObjectExtensions.JavaCast<T>(Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'global::Android.Runtime.JavaObjectExtensions.JavaCast<T>(global::Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
 			protected override IntPtr ThresholdClass {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 
-			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'Android.Runtime.JavaObjectExtensions.JavaCast<T>(Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'global::Android.Runtime.JavaObjectExtensions.JavaCast<T>(global::Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
 			protected override global::System.Type ThresholdType {
 				get { return _members.ManagedPeerType; }
 			}
@@ -405,12 +404,12 @@ namespace Com.Stripe.Android.Model {
 					get { return _members; }
 				}
 
-				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'Android.Runtime.JavaObjectExtensions.JavaCast<T>(Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
+				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'global::Android.Runtime.JavaObjectExtensions.JavaCast<T>(global::Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
 				protected override IntPtr ThresholdClass {
 					get { return _members.JniPeerType.PeerReference.Handle; }
 				}
 
-				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'Android.Runtime.JavaObjectExtensions.JavaCast<T>(Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
+				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'global::Android.Runtime.JavaObjectExtensions.JavaCast<T>(global::Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
 				protected override global::System.Type ThresholdType {
 					get { return _members.ManagedPeerType; }
 				}
@@ -515,12 +514,12 @@ namespace Com.Stripe.Android.Model {
 					get { return _members; }
 				}
 
-				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'Android.Runtime.JavaObjectExtensions.JavaCast<T>(Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
+				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'global::Android.Runtime.JavaObjectExtensions.JavaCast<T>(global::Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
 				protected override IntPtr ThresholdClass {
 					get { return _members.JniPeerType.PeerReference.Handle; }
 				}
 
-				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'Android.Runtime.JavaObjectExtensions.JavaCast<T>(Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
+				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:'T' generic argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in 'member'. The generic parameter 'T' of 'global::Android.Runtime.JavaObjectExtensions.JavaCast<T>(global::Android.Runtime.IJavaObject)' cannot be statically discovered.", Justification = "<Pending>")]
 				protected override global::System.Type ThresholdType {
 					get { return _members.ManagedPeerType; }
 				}

@@ -158,8 +158,8 @@ namespace Com.Stripe.Android.Model
 			/// Constructs an instance of <see cref="PaymentMethod.BillingDetails"/> with the specified arguments.
 			/// </summary>
 			/// <param name="javaReference">A reference to an existing Java object.</param>
-			/// <param name="transfer">How to handle the Java instance; see <see cref="Android.Runtime.JniHandleOwnership" />.</param>
-			internal BillingDetails (nint javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+			/// <param name="transfer">How to handle the Java instance; see <see cref="global::Android.Runtime.JniHandleOwnership" />.</param>
+			internal BillingDetails (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			/// <summary>
 			/// The JNI name uses '$' for the nested Java class. This must stay in step with the
@@ -306,7 +306,7 @@ namespace Com.Stripe.Android.Model
 			/// Constructs an instance of <see cref="PaymentMethod.BillingDetails"/>.
 			/// </summary>
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public BillingDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe BillingDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returns early when a Java-side peer is already attached. The no-argument
 				// signature passes a null argument pointer.
@@ -325,7 +325,7 @@ namespace Com.Stripe.Android.Model
 			/// <summary>
 			/// This method is deemed internal and thus should be hidden
 			/// </summary>
-			public bool IsFilledOut {
+			public unsafe bool IsFilledOut {
 				[global::Android.Runtime.Register ("isFilledOut", "()Z", "")]
 				[global::System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 				get {
@@ -346,7 +346,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The component1.</returns>
 			[global::Android.Runtime.Register ("component1", "()Lcom/stripe/android/model/Address;", "")]
-			public global::Com.Stripe.Android.Model.Address? Component1 ()
+			public unsafe global::Com.Stripe.Android.Model.Address? Component1 ()
 			{
 				const string __id = "component1.()Lcom/stripe/android/model/Address;";
 				
@@ -364,7 +364,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The component2.</returns>
 			[global::Android.Runtime.Register ("component2", "()Ljava/lang/String;", "")]
-			public string? Component2 ()
+			public unsafe string? Component2 ()
 			{
 				const string __id = "component2.()Ljava/lang/String;";
 				
@@ -380,7 +380,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The component3.</returns>
 			[global::Android.Runtime.Register ("component3", "()Ljava/lang/String;", "")]
-			public string? Component3 ()
+			public unsafe string? Component3 ()
 			{
 				const string __id = "component3.()Ljava/lang/String;";
 				
@@ -396,7 +396,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The component4.</returns>
 			[global::Android.Runtime.Register ("component4", "()Ljava/lang/String;", "")]
-			public string? Component4 ()
+			public unsafe string? Component4 ()
 			{
 				const string __id = "component4.()Ljava/lang/String;";
 				
@@ -448,7 +448,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The contents.</returns>
 			[global::Android.Runtime.Register ("describeContents", "()I", "")]
-			public int DescribeContents ()
+			public unsafe int DescribeContents ()
 			{
 				const string __id = "describeContents.()I";
 				
@@ -461,7 +461,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The builder.</returns>
 			[global::Android.Runtime.Register ("toBuilder", "()Lcom/stripe/android/model/PaymentMethod$BillingDetails$Builder;", "")]
-			public global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails.Builder? ToBuilder ()
+			public unsafe global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails.Builder? ToBuilder ()
 			{
 				const string __id = "toBuilder.()Lcom/stripe/android/model/PaymentMethod$BillingDetails$Builder;";
 				
@@ -476,7 +476,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The parameter map.</returns>
 			[global::Android.Runtime.Register ("toParamMap", "()Ljava/util/Map;", "")]
-			public global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? ToParamMap ()
+			public unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? ToParamMap ()
 			{
 				const string __id = "toParamMap.()Ljava/util/Map;";
 				
@@ -554,7 +554,7 @@ namespace Com.Stripe.Android.Model
 				/// Initialize a builder object for modification
 				/// </summary>
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// Returns early when a Java-side peer is already attached.
 					if (Handle != IntPtr.Zero)
@@ -573,7 +573,7 @@ namespace Com.Stripe.Android.Model
 				/// </summary>
 				/// <returns>The build.</returns>
 				[global::Android.Runtime.Register ("build", "()Lcom/stripe/android/model/PaymentMethod$BillingDetails;", "")]
-				public global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? Build ()
+				public unsafe global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? Build ()
 				{
 					const string __id = "build.()Lcom/stripe/android/model/PaymentMethod$BillingDetails;";
 					
@@ -671,7 +671,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The component2.</returns>
 			[global::Android.Runtime.Register ("component2", "()Ljava/lang/String;", "")]
-			public string? Component2 ()
+			public unsafe string? Component2 ()
 			{
 				// Only the second and third components are bound here. Each returns a Java String
 				// field, or null.
@@ -686,7 +686,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The component3.</returns>
 			[global::Android.Runtime.Register ("component3", "()Ljava/lang/String;", "")]
-			public string? Component3 ()
+			public unsafe string? Component3 ()
 			{
 				const string __id = "component3.()Ljava/lang/String;";
 				
@@ -700,7 +700,7 @@ namespace Com.Stripe.Android.Model
 			/// </summary>
 			/// <returns>The contents.</returns>
 			[global::Android.Runtime.Register ("describeContents", "()I", "")]
-			public override int DescribeContents ()
+			public override unsafe int DescribeContents ()
 			{
 				const string __id = "describeContents.()I";
 				
@@ -771,7 +771,7 @@ namespace Com.Stripe.Android.Model
 				/// Creates a new instance of the creator.
 				/// </summary>
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public Creator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe Creator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// Returns early when a Java-side peer is already attached.
 					if (Handle != IntPtr.Zero)

@@ -85,11 +85,11 @@ namespace Com.Stripe.Android.Model {
 			/// The runtime uses this constructor to wrap a reference that already exists on the
 			/// Java side. It creates no Java object.
 			/// </summary>
-			new internal CancellationReason (global::System.IntPtr javaReference, JniHandleOwnership transfer)
+			internal CancellationReason (global::System.IntPtr javaReference, JniHandleOwnership transfer)
 			:   base (javaReference, transfer) {}
 
 
-			public static global::Kotlin.Enums.IEnumEntries Entries {
+			public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 				[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 				get {
 					const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -177,7 +177,7 @@ namespace Com.Stripe.Android.Model {
 
 #pragma warning disable 0109
 		
-			new internal Companion (global::System.IntPtr javaReference, JniHandleOwnership transfer)
+			internal Companion (global::System.IntPtr javaReference, JniHandleOwnership transfer)
 			:   base (javaReference, transfer) {}
 
 
@@ -265,13 +265,13 @@ namespace Com.Stripe.Android.Model {
 
 #pragma warning disable 0109
 		
-			new internal Creator (global::System.IntPtr javaReference, JniHandleOwnership transfer)
+			internal Creator (global::System.IntPtr javaReference, JniHandleOwnership transfer)
 			:   base (javaReference, transfer) {}
 
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent.Creator']/constructor[@name='SetupIntent.Creator' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Creator ()
+			public unsafe Creator ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -361,11 +361,11 @@ namespace Com.Stripe.Android.Model {
 
 #pragma warning disable 0109
 		
-			new internal Error (global::System.IntPtr javaReference, JniHandleOwnership transfer)
+			internal Error (global::System.IntPtr javaReference, JniHandleOwnership transfer)
 			:   base (javaReference, transfer) {}
 
 			/// <java-name>code</java-name>
-			public string? Code {
+			public unsafe string? Code {
 				[global::Android.Runtime.Register ("getCode", "()Ljava/lang/String;", "")]
 				get {
 					const string __id = "getCode.()Ljava/lang/String;";
@@ -376,7 +376,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			/// <java-name>declineCode</java-name>
-			public string? DeclineCode {
+			public unsafe string? DeclineCode {
 				[global::Android.Runtime.Register ("getDeclineCode", "()Ljava/lang/String;", "")]
 				get {
 					const string __id = "getDeclineCode.()Ljava/lang/String;";
@@ -387,7 +387,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			/// <java-name>docUrl</java-name>
-			public string? DocUrl {
+			public unsafe string? DocUrl {
 				[global::Android.Runtime.Register ("getDocUrl", "()Ljava/lang/String;", "")]
 				get {
 					const string __id = "getDocUrl.()Ljava/lang/String;";
@@ -398,7 +398,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			/// <java-name>message</java-name>
-			public string? Message {
+			public unsafe string? Message {
 				[global::Android.Runtime.Register ("getMessage", "()Ljava/lang/String;", "")]
 				get {
 					const string __id = "getMessage.()Ljava/lang/String;";
@@ -409,7 +409,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			/// <java-name>param</java-name>
-			public string? Param {
+			public unsafe string? Param {
 				[global::Android.Runtime.Register ("getParam", "()Ljava/lang/String;", "")]
 				get {
 					const string __id = "getParam.()Ljava/lang/String;";
@@ -420,7 +420,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			/// <java-name>paymentMethod</java-name>
-			public global::Com.Stripe.Android.Model.PaymentMethod? PaymentMethod {
+			public unsafe global::Com.Stripe.Android.Model.PaymentMethod? PaymentMethod {
 				[global::Android.Runtime.Register ("getPaymentMethod", "()Lcom/stripe/android/model/PaymentMethod;", "")]
 				get {
 					const string __id = "getPaymentMethod.()Lcom/stripe/android/model/PaymentMethod;";
@@ -582,13 +582,13 @@ namespace Com.Stripe.Android.Model {
 
 #pragma warning disable 0109
 		
-				new internal Creator (global::System.IntPtr javaReference, JniHandleOwnership transfer)
+				internal Creator (global::System.IntPtr javaReference, JniHandleOwnership transfer)
 				:   base (javaReference, transfer) {}
 
 
 				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent.Error.Creator']/constructor[@name='SetupIntent.Error.Creator' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public Creator ()
+				public unsafe Creator ()
 					: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					if (Handle != IntPtr.Zero)
@@ -728,11 +728,11 @@ namespace Com.Stripe.Android.Model {
 
 #pragma warning disable 0109
 		
-				new internal Type (global::System.IntPtr javaReference, JniHandleOwnership transfer)
+				internal Type (global::System.IntPtr javaReference, JniHandleOwnership transfer)
 				:   base (javaReference, transfer) {}
 
 				/// <java-name>code</java-name>
-				public string? Code {
+				public unsafe string? Code {
 					[global::Android.Runtime.Register ("getCode", "()Ljava/lang/String;", "")]
 					get {
 						const string __id = "getCode.()Ljava/lang/String;";
@@ -745,7 +745,7 @@ namespace Com.Stripe.Android.Model {
 				}
 
 
-				public static global::Kotlin.Enums.IEnumEntries Entries {
+				public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 					[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 					get {
 						const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -924,7 +924,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>clientSecret</java-name>
-		public string? ClientSecret {
+		public unsafe string? ClientSecret {
 			[global::Android.Runtime.Register ("getClientSecret", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getClientSecret.()Ljava/lang/String;";
@@ -937,7 +937,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>countryCode</java-name>
-		public string? CountryCode {
+		public unsafe string? CountryCode {
 			[global::System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 			[global::Android.Runtime.Register ("getCountryCode", "()Ljava/lang/String;", "")]
 			get {
@@ -949,7 +949,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>created</java-name>
-		public long Created {
+		public unsafe long Created {
 			[global::Android.Runtime.Register ("getCreated", "()J", "")]
 			get {
 				const string __id = "getCreated.()J";
@@ -960,7 +960,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>description</java-name>
-		public string? Description {
+		public unsafe string? Description {
 			[global::Android.Runtime.Register ("getDescription", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getDescription.()Ljava/lang/String;";
@@ -971,7 +971,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>id</java-name>
-		public string? Id {
+		public unsafe string? Id {
 			[global::Android.Runtime.Register ("getId", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getId.()Ljava/lang/String;";
@@ -982,7 +982,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>isConfirmed</java-name>
-		public bool IsConfirmed {
+		public unsafe bool IsConfirmed {
 			[global::Android.Runtime.Register ("isConfirmed", "()Z", "")]
 			get {
 				// The result is computed on the Java side each time it is read, so it can differ
@@ -995,7 +995,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>isLiveMode</java-name>
-		public bool IsLiveMode {
+		public unsafe bool IsLiveMode {
 			[global::Android.Runtime.Register ("isLiveMode", "()Z", "")]
 			get {
 				const string __id = "isLiveMode.()Z";
@@ -1006,7 +1006,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>lastErrorMessage</java-name>
-		public string? LastErrorMessage {
+		public unsafe string? LastErrorMessage {
 			[global::Android.Runtime.Register ("getLastErrorMessage", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getLastErrorMessage.()Ljava/lang/String;";
@@ -1017,7 +1017,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>lastSetupError</java-name>
-		public global::Com.Stripe.Android.Model.SetupIntent.Error? LastSetupError {
+		public unsafe global::Com.Stripe.Android.Model.SetupIntent.Error? LastSetupError {
 			[global::Android.Runtime.Register ("getLastSetupError", "()Lcom/stripe/android/model/SetupIntent$Error;", "")]
 			get {
 				const string __id = "getLastSetupError.()Lcom/stripe/android/model/SetupIntent$Error;";
@@ -1030,7 +1030,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>linkFundingSources</java-name>
-		public global::System.Collections.Generic.IList<string?>? LinkFundingSources {
+		public unsafe global::System.Collections.Generic.IList<string?>? LinkFundingSources {
 			[global::Android.Runtime.Register ("getLinkFundingSources", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getLinkFundingSources.()Ljava/util/List;";
@@ -1043,7 +1043,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>nextActionData</java-name>
-		public global::Com.Stripe.Android.Model.IStripeIntent.NextActionData? NextActionData {
+		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.NextActionData? NextActionData {
 			[global::Android.Runtime.Register ("getNextActionData", "()Lcom/stripe/android/model/StripeIntent$NextActionData;", "")]
 			get {
 				const string __id = "getNextActionData.()Lcom/stripe/android/model/StripeIntent$NextActionData;";
@@ -1054,7 +1054,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>nextActionType</java-name>
-		public global::Com.Stripe.Android.Model.IStripeIntent.NextActionType? NextActionType {
+		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.NextActionType? NextActionType {
 			[global::Android.Runtime.Register ("getNextActionType", "()Lcom/stripe/android/model/StripeIntent$NextActionType;", "")]
 			get {
 				const string __id = "getNextActionType.()Lcom/stripe/android/model/StripeIntent$NextActionType;";
@@ -1065,7 +1065,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>paymentMethod</java-name>
-		public global::Com.Stripe.Android.Model.PaymentMethod? PaymentMethod {
+		public unsafe global::Com.Stripe.Android.Model.PaymentMethod? PaymentMethod {
 			[global::Android.Runtime.Register ("getPaymentMethod", "()Lcom/stripe/android/model/PaymentMethod;", "")]
 			get {
 				const string __id = "getPaymentMethod.()Lcom/stripe/android/model/PaymentMethod;";
@@ -1076,7 +1076,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>paymentMethodId</java-name>
-		public string? PaymentMethodId {
+		public unsafe string? PaymentMethodId {
 			[global::Android.Runtime.Register ("getPaymentMethodId", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getPaymentMethodId.()Ljava/lang/String;";
@@ -1087,7 +1087,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>paymentMethodOptions</java-name>
-		public global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? PaymentMethodOptions {
+		public unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? PaymentMethodOptions {
 			[global::System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 			[global::Android.Runtime.Register ("getPaymentMethodOptions", "()Ljava/util/Map;", "")]
 			get {
@@ -1101,7 +1101,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>paymentMethodTypes</java-name>
-		public global::System.Collections.Generic.IList<string?>? PaymentMethodTypes {
+		public unsafe global::System.Collections.Generic.IList<string?>? PaymentMethodTypes {
 			[global::Android.Runtime.Register ("getPaymentMethodTypes", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getPaymentMethodTypes.()Ljava/util/List;";
@@ -1112,7 +1112,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>status</java-name>
-		public global::Com.Stripe.Android.Model.IStripeIntent.Status? Status {
+		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.Status? Status {
 			[global::Android.Runtime.Register ("getStatus", "()Lcom/stripe/android/model/StripeIntent$Status;", "")]
 			get {
 				const string __id = "getStatus.()Lcom/stripe/android/model/StripeIntent$Status;";
@@ -1123,7 +1123,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>unactivatedPaymentMethods</java-name>
-		public global::System.Collections.Generic.IList<string?>? UnactivatedPaymentMethods {
+		public unsafe global::System.Collections.Generic.IList<string?>? UnactivatedPaymentMethods {
 			[global::Android.Runtime.Register ("getUnactivatedPaymentMethods", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getUnactivatedPaymentMethods.()Ljava/util/List;";
@@ -1134,7 +1134,7 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		/// <java-name>usage</java-name>
-		public global::Com.Stripe.Android.Model.IStripeIntent.Usage? Usage {
+		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.Usage? Usage {
 			[global::Android.Runtime.Register ("getUsage", "()Lcom/stripe/android/model/StripeIntent$Usage;", "")]
 			get {
 				const string __id = "getUsage.()Lcom/stripe/android/model/StripeIntent$Usage;";

@@ -262,7 +262,7 @@ namespace Com.Stripe.Android.Model
             /// Calls a no-argument Java getter that returns a string. The result's local reference
             /// is taken over and released once converted; a Java null comes back as a C# null.
             /// </summary>
-            private string GetStringValue(string method)
+            private unsafe string GetStringValue(string method)
             {
                 return JNIEnv.GetString(_members.InstanceMethods.InvokeNonvirtualObjectMethod(method, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
@@ -271,7 +271,7 @@ namespace Com.Stripe.Android.Model
             /// Same pattern as GetStringValue for object results: the wrapper takes ownership of
             /// the returned local reference, and a Java null gives null.
             /// </summary>
-            private T GetObjectValue<T>(string method) where T : class, IJavaObject
+            private unsafe T GetObjectValue<T>(string method) where T : class, IJavaObject
             {
                 return Java.Lang.Object.GetObject<T>(_members.InstanceMethods.InvokeNonvirtualObjectMethod(method, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
@@ -429,7 +429,7 @@ namespace Com.Stripe.Android.Model
             /// dispatches back into this managed override.
             /// </summary>
             [Register("describeContents", "()I", "")]
-            public sealed override int DescribeContents()
+            public sealed override unsafe int DescribeContents()
             {
                 return _members.InstanceMethods.InvokeNonvirtualInt32Method("describeContents.()I", this, null);
             }
@@ -629,7 +629,7 @@ namespace Com.Stripe.Android.Model
                 /// <summary>
                 /// Kotlin EnumEntries list of all constants, in declaration order.
                 /// </summary>
-                public static Kotlin.Enums.IEnumEntries Entries
+                public static unsafe Kotlin.Enums.IEnumEntries Entries
                 {
                     [Register("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
                     get
@@ -666,7 +666,7 @@ namespace Com.Stripe.Android.Model
                 /// Returns a fresh array on each call, so changing it does not affect the enum.
                 /// </summary>
                 [Register("values", "()[Lcom/stripe/android/model/SourceTypeModel$Card$ThreeDSecureStatus;", "")]
-                public static ThreeDSecureStatus[] Values()
+                public static unsafe ThreeDSecureStatus[] Values()
                 {
                     var result = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/stripe/android/model/SourceTypeModel$Card$ThreeDSecureStatus;", null);
                     return (ThreeDSecureStatus[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(ThreeDSecureStatus));
@@ -717,7 +717,7 @@ namespace Com.Stripe.Android.Model
             /// Every SEPA field is a nullable string, so one helper covers all the getters. It
             /// takes ownership of the returned local reference and maps a Java null to null.
             /// </summary>
-            private string GetStringValue(string method)
+            private unsafe string GetStringValue(string method)
             {
                 return JNIEnv.GetString(_members.InstanceMethods.InvokeNonvirtualObjectMethod(method, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
@@ -811,7 +811,7 @@ namespace Com.Stripe.Android.Model
             }
 
             [Register("describeContents", "()I", "")]
-            public sealed override int DescribeContents()
+            public sealed override unsafe int DescribeContents()
             {
                 return _members.InstanceMethods.InvokeNonvirtualInt32Method("describeContents.()I", this, null);
             }

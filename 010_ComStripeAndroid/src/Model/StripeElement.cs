@@ -5,10 +5,8 @@ using Java.Interop;
 namespace Com.Stripe.Android.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethod']"
-	[global::Android.Runtime.Register("com/stripe/android/model/PaymentMethod", DoNotGenerateAcw=true)]
 	public sealed partial class PaymentMethod : global::Java.Lang.Object, global::Com.Stripe.Android.Core.Model.IStripeModel, global::Android.OS.IParcelable {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethod']/class[@name='Card']"
-		[global::Android.Runtime.Register("com/stripe/android/model/PaymentMethod$Card", DoNotGenerateAcw=true)]
 		public sealed partial class Card : global::Com.Stripe.Android.Model.PaymentMethod.TypeData {
 			/// <summary>
 			/// Each property reads or writes the Java field directly through JNI, so no Java getter

@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Stripe.Android.Networking {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.android.networking']/interface[@name='StripeRepository']"
-	[Register ("com/stripe/android/networking/StripeRepository", DoNotGenerateAcw=true)]
 	internal partial class IStripeRepositoryInvoker : global::Java.Lang.Object, global::Com.Stripe.Android.Networking.IStripeRepository {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.networking']/interface[@name='StripeRepository']/method[@name='logOut-BWLJW6A' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.stripe.android.core.networking.ApiRequest.Options'] and parameter[4][@type='kotlin.coroutines.Continuation']]"
 		public unsafe global::Java.Lang.Object LogOut (string? consumerSessionClientSecret, string? consumerAccountPublishableKey, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options? requestOptions, global::Kotlin.Coroutines.IContinuation? p3)

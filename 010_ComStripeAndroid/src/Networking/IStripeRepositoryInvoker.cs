@@ -20,7 +20,7 @@ namespace Com.Stripe.Android.Networking
 			// A managed collection is converted into a java.util.Set here, because the descriptor
 			// declares Ljava/util/Set. It yields a new local reference, which is released after
 			// the call.
-			IntPtr native_productUsageTokens = Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
+			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
 			IntPtr native_sourceType = JNIEnv.NewString (sourceType);
 			// The slot count must equal the Java parameter count, 7 here. The slot order must
@@ -99,7 +99,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
 			IntPtr native_paymentIntentId = JNIEnv.NewString (paymentIntentId);
 			IntPtr native_financialConnectionsSessionId = JNIEnv.NewString (financialConnectionsSessionId);
-			IntPtr native_expandFields = Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
+			IntPtr native_expandFields = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
 			// Six slots, in descriptor order: client secret, intent id, session id, options,
 			// expand list, continuation.
 			JValue* __args = stackalloc JValue [6];
@@ -156,7 +156,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
 			IntPtr native_setupIntentId = JNIEnv.NewString (setupIntentId);
 			IntPtr native_financialConnectionsSessionId = JNIEnv.NewString (financialConnectionsSessionId);
-			IntPtr native_expandFields = Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
+			IntPtr native_expandFields = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
 			JValue* __args = stackalloc JValue [6];
 			__args [0] = new JValue (native_clientSecret);
 			__args [1] = new JValue (native_setupIntentId);
@@ -263,7 +263,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_customerId = JNIEnv.NewString (customerId);
 			// The product usage tokens are marshalled into a java.util.Set local reference. It is
 			// released after the call along with the two strings.
-			IntPtr native_productUsageTokens = Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
+			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_paymentMethodId = JNIEnv.NewString (paymentMethodId);
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_customerId);
@@ -311,7 +311,7 @@ namespace Com.Stripe.Android.Networking
 		{
 			if (id_buildPaymentUserAgent_Ljava_util_Set_ == IntPtr.Zero)
 				id_buildPaymentUserAgent_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "buildPaymentUserAgent", "(Ljava/util/Set;)Ljava/lang/String;");
-			IntPtr native_attribution = Android.Runtime.JavaSet<string>.ToLocalJniHandle (attribution);
+			IntPtr native_attribution = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (attribution);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_attribution);
 			// GetString with TransferLocalRef copies the Java string into managed memory and
