@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.Link {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.link']/class[@name='LinkActivityResult']"
+	[global::Android.Runtime.Register ("com/stripe/android/link/LinkActivityResult", DoNotGenerateAcw=true)]
+	public abstract partial class LinkActivityResult : global::Java.Lang.Object, global::Android.OS.IParcelable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/link/LinkActivityResult", typeof (LinkActivityResult));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected LinkActivityResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.link']/class[@name='LinkActivityResult']/method[@name='describeContents' and count(parameter)=0]"
+		[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+		public abstract int DescribeContents ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.link']/class[@name='LinkActivityResult']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public abstract void WriteToParcel (global::Android.OS.Parcel? dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags);
+	}
+}

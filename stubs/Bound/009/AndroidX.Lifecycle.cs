@@ -1,0 +1,24 @@
+// Stand-in for the androidx.lifecycle binding that part 009 (StripeLink) names: ViewModel, an
+// abstract class the view-model factories hand over, with its Invoker.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Lifecycle
+{
+	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]
+	public abstract partial class ViewModel : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/lifecycle/ViewModel", typeof (ViewModel));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ViewModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/lifecycle/ViewModel", DoNotGenerateAcw = true)]
+	internal partial class ViewModelInvoker : ViewModel
+	{
+		public ViewModelInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
