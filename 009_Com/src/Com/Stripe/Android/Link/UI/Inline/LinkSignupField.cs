@@ -44,7 +44,7 @@ public sealed class LinkSignupField : global::Java.Lang.Enum {
 		}
 	}
 
-	public static global::Kotlin.Enums.IEnumEntries Entries {
+	public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 		[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 		get {
 			// Passing null means the static method takes no arguments.
