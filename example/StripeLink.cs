@@ -1,0 +1,47 @@
+// Part 009 (StripeLink): the "has used Link" store calling into Java, and the Java side signing in
+// through a C# Link configuration coordinator.
+using System;
+using Android.Content;
+using Com.Stripe.Android.Link;
+using Com.Stripe.Android.Link.Account;
+using Com.Stripe.Android.Link.Injection;
+using Com.Stripe.Android.Link.UI.Inline;
+using Com.Stripe.Android.Model;
+using Kotlin.Coroutines;
+using StandIn;
+using Xamarin.KotlinX.Coroutines.Flow;
+
+#pragma warning disable XAOBS001
+
+static class StripeLink
+{
+	class Coordinator : Java.Lang.Object, ILinkConfigurationCoordinator
+	{
+		public IStateFlow? EmailFlow => null;
+		public Java.Lang.Object? AttachNewCardToAccount (LinkConfiguration? c, PaymentMethodCreateParams? p, IContinuation? k) => null;
+		public IFlow? GetAccountStatusFlow (LinkConfiguration? c) => null;
+		public LinkComponent? GetComponent (LinkConfiguration? c) => null;
+		public Java.Lang.Object? LogOut (LinkConfiguration? c, IContinuation? k) => null;
+		public Java.Lang.Object? SignInWithUserInput (LinkConfiguration? c, UserInput? u, IContinuation? k)
+		{
+			Console.WriteLine ($"LinkConfigurationCoordinator.signInWithUserInput: {c?.GetType ().Name}, {u?.GetType ().Name}");
+			return new Java.Lang.Boolean (true);
+		}
+	}
+
+	public static void Run ()
+	{
+		Console.WriteLine ("== 009 Stripe Link ==");
+		typeof (LinkStore).Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
+
+		var store = new LinkStore (Host.FromJava<Context> ("android/content/Context"));
+		store.MarkLinkAsUsed ();
+		Console.WriteLine ($"LinkStore.hasUsedLink: {store.HasUsedLink}");
+
+		// The Java side signs the user in through the coordinator it was given.
+		var signedIn = (JavaObject) Vm.Invoke (new Coordinator ().Handle, "signInWithUserInput-0E7RQCE",
+			"(Lcom/stripe/android/link/LinkConfiguration;Lcom/stripe/android/link/ui/inline/UserInput;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
+			Vm.NewObject ("com/stripe/android/link/LinkConfiguration"), Vm.NewObject ("com/stripe/android/link/ui/inline/UserInput"), Vm.NewObject ("kotlin/coroutines/Continuation"))!;
+		Console.WriteLine ($"signInWithUserInput returned {signedIn.Value}");
+	}
+}
