@@ -1,5 +1,5 @@
-// Stand-in for the KotlinX coroutines flow bindings that part 010 (StripePaymentCore) names: StateFlow
-// as a Flow (its Register and Invoker stand in 014's file).
+// Stand-in for the KotlinX coroutines flow bindings that part 010 (StripePaymentCore) names: StateFlow,
+// a Flow (its [Register] and Invoker are in stubs/Bound/014).
 using System;
 using Android.Runtime;
 using Java.Interop;
