@@ -11,7 +11,7 @@ namespace Com.Stripe.Android.UI.Core.Elements;
 /// </summary>
 [global::Android.Runtime.Register("com/stripe/android/ui/core/elements/PlaceholderSpec", DoNotGenerateAcw=true)]
 [global::System.Obsolete("While this type is \u0027public\u0027, Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId="XAOBS001")]
-public sealed class PlaceholderSpec : global::Com.Stripe.Android.Uicore.Elements.FormItemSpec
+public sealed class PlaceholderSpec : global::Com.Stripe.Android.UI.Core.Elements.FormItemSpec
 {
 
 	/// <summary>

@@ -1,7 +1,7 @@
 namespace Com.Stripe.Android.UI.Core.Elements
 {
     using System;
-    using Android.Runtime;
+    using global::Android.Runtime;
     using Java.Interop;
     using System.ComponentModel;
     using System.Diagnostics;
