@@ -26,7 +26,7 @@ namespace Com.Stripe.Android.UI.Core.Elements {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.ui.core.elements']/class[@name='ContactInformationSpec']/constructor[@name='ContactInformationSpec' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ContactInformationSpec ()
+		public unsafe ContactInformationSpec ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when a peer is already bound.

@@ -105,7 +105,7 @@ namespace Com.Stripe.Android.UI.Core.Elements
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/ui/core/elements/SepaMandateTextSpec", typeof (SepaMandateTextSpec));
 		
-		public override global::Com.Stripe.Android.Uicore.Elements.IdentifierSpec ApiPath {
+		public override unsafe global::Com.Stripe.Android.Uicore.Elements.IdentifierSpec ApiPath {
 			// Metadata.xml XPath method reference: path="/package[@name='com.stripe.android.ui.core.elements']/class[@name='SepaMandateTextSpec']/method[@name='getApiPath' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getApiPath", "()Lcom/stripe/android/uicore/elements/IdentifierSpec;", "")]
 			get {
@@ -117,7 +117,7 @@ namespace Com.Stripe.Android.UI.Core.Elements
 			}
 		}
 		
-		public int StringResId {
+		public unsafe int StringResId {
 			// Metadata.xml XPath method reference: path="/package[@name='com.stripe.android.ui.core.elements']/class[@name='SepaMandateTextSpec']/method[@name='getStringResId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getStringResId", "()I", "")]
 			get {
