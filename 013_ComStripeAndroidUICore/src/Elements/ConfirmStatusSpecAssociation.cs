@@ -27,7 +27,7 @@ namespace Com.Stripe.Android.UI.Core.Elements {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ConfirmStatusSpecAssociation ()
+		public unsafe ConfirmStatusSpecAssociation ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have bound a Java peer before this body runs;
