@@ -3,7 +3,6 @@ using Java.Interop;
 using System;
 
 namespace Com.Stripe.Android.Paymentsheet {
-  [Register("com/stripe/android/paymentsheet/PaymentSheet", DoNotGenerateAcw=true)]
   public sealed partial class PaymentSheet : global::Java.Lang.Object {
     [Register("com/stripe/android/paymentsheet/PaymentSheet$FlowController", DoNotGenerateAcw=true)]
     [Obsolete("Use the 'Com.Stripe.Android.Paymentsheet.PaymentSheet.IFlowController' type. This class will be removed in a future release.")]

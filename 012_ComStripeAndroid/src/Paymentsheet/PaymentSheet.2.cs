@@ -89,24 +89,24 @@ namespace Com.Stripe.Android.Paymentsheet
                         // Each read fetches the static field from Java again and wraps the
                         // returned local reference. Compare constants with Equals rather than
                         // relying on the same managed object coming back.
-                        var field = _members.StaticFields.GetObjectValue("Always.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$CollectionMode;");
-                        return global::Java.Lang.Object.GetObject<PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode>(field.Handle, JniHandleOwnership.TransferLocalRef);
+                        var @field = _members.StaticFields.GetObjectValue("Always.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$CollectionMode;");
+                        return global::Java.Lang.Object.GetObject<PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode>(@field.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
 
                 [Register("Automatic")]
                 public static PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode Automatic {
                     get {
-                        var field = _members.StaticFields.GetObjectValue("Automatic.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$CollectionMode;");
-                        return global::Java.Lang.Object.GetObject<PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode>(field.Handle, JniHandleOwnership.TransferLocalRef);
+                        var @field = _members.StaticFields.GetObjectValue("Automatic.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$CollectionMode;");
+                        return global::Java.Lang.Object.GetObject<PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode>(@field.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
 
                 [Register("Never")]
                 public static PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode Never {
                     get {
-                        var field = _members.StaticFields.GetObjectValue("Never.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$CollectionMode;");
-                        return global::Java.Lang.Object.GetObject<PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode>(field.Handle, JniHandleOwnership.TransferLocalRef);
+                        var @field = _members.StaticFields.GetObjectValue("Never.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$CollectionMode;");
+                        return global::Java.Lang.Object.GetObject<PaymentSheet.BillingDetailsCollectionConfiguration.CollectionMode>(@field.Handle, JniHandleOwnership.TransferLocalRef);
                     }
                 }
 

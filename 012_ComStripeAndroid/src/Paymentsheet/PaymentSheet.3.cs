@@ -5,8 +5,6 @@ using Java.Interop;
 
 namespace Com.Stripe.Android.Paymentsheet
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet']"
-    [Register("com/stripe/android/paymentsheet/PaymentSheet", DoNotGenerateAcw = true)]
     public sealed partial class PaymentSheet : global::Java.Lang.Object
     {
         // Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']"
@@ -20,7 +18,7 @@ namespace Com.Stripe.Android.Paymentsheet
             /// </summary>
             static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheet$Configuration", typeof (global::Com.Stripe.Android.Paymentsheet.PaymentSheet.Configuration));
 
-            public bool AllowsDelayedPaymentMethods {
+            public unsafe bool AllowsDelayedPaymentMethods {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getAllowsDelayedPaymentMethods' and count(parameter)=0]"
                 [Register ("getAllowsDelayedPaymentMethods", "()Z", "")]
                 get {
@@ -33,7 +31,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public bool AllowsPaymentMethodsRequiringShippingAddress {
+            public unsafe bool AllowsPaymentMethodsRequiringShippingAddress {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getAllowsPaymentMethodsRequiringShippingAddress' and count(parameter)=0]"
                 [Register ("getAllowsPaymentMethodsRequiringShippingAddress", "()Z", "")]
                 get {
@@ -43,7 +41,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::Com.Stripe.Android.Paymentsheet.PaymentSheet.Appearance? Appearance {
+            public unsafe global::Com.Stripe.Android.Paymentsheet.PaymentSheet.Appearance? Appearance {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getAppearance' and count(parameter)=0]"
                 [Register ("getAppearance", "()Lcom/stripe/android/paymentsheet/PaymentSheet$Appearance;", "")]
 
@@ -57,7 +55,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration? BillingDetailsCollectionConfiguration {
+            public unsafe global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration? BillingDetailsCollectionConfiguration {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getBillingDetailsCollectionConfiguration' and count(parameter)=0]"
                 [Register ("getBillingDetailsCollectionConfiguration", "()Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration;", "")]
 
@@ -68,7 +66,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CustomerConfiguration? Customer {
+            public unsafe global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CustomerConfiguration? Customer {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getCustomer' and count(parameter)=0]"
                 [Register ("getCustomer", "()Lcom/stripe/android/paymentsheet/PaymentSheet$CustomerConfiguration;", "")]
 
@@ -79,7 +77,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetails? DefaultBillingDetails {
+            public unsafe global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetails? DefaultBillingDetails {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getDefaultBillingDetails' and count(parameter)=0]"
                 [Register ("getDefaultBillingDetails", "()Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetails;", "")]
 
@@ -90,7 +88,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::Com.Stripe.Android.Paymentsheet.PaymentSheet.GooglePayConfiguration? GooglePay {
+            public unsafe global::Com.Stripe.Android.Paymentsheet.PaymentSheet.GooglePayConfiguration? GooglePay {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getGooglePay' and count(parameter)=0]"
                 [Register ("getGooglePay", "()Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration;", "")]
 
@@ -101,7 +99,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public string? MerchantDisplayName {
+            public unsafe string? MerchantDisplayName {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getMerchantDisplayName' and count(parameter)=0]"
                 [Register ("getMerchantDisplayName", "()Ljava/lang/String;", "")]
 
@@ -114,7 +112,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::System.Collections.Generic.IList<global::Com.Stripe.Android.Model.CardBrand>? PreferredNetworks {
+            public unsafe global::System.Collections.Generic.IList<global::Com.Stripe.Android.Model.CardBrand>? PreferredNetworks {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getPreferredNetworks' and count(parameter)=0]"
                 [Register ("getPreferredNetworks", "()Ljava/util/List;", "")]
 
@@ -132,7 +130,7 @@ namespace Com.Stripe.Android.Paymentsheet
             /// wrapper around the Java ColorStateList, which is null when none was set.
             /// </summary>
             [global::System.Obsolete (@"deprecated")]
-            public global::Android.Content.Res.ColorStateList? PrimaryButtonColor {
+            public unsafe global::Android.Content.Res.ColorStateList? PrimaryButtonColor {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getPrimaryButtonColor' and count(parameter)=0]"
                 [Register ("getPrimaryButtonColor", "()Landroid/content/res/ColorStateList;", "")]
 
@@ -143,7 +141,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public string? PrimaryButtonLabel {
+            public unsafe string? PrimaryButtonLabel {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getPrimaryButtonLabel' and count(parameter)=0]"
                 [Register ("getPrimaryButtonLabel", "()Ljava/lang/String;", "")]
 
@@ -154,7 +152,7 @@ namespace Com.Stripe.Android.Paymentsheet
                 }
             }
 
-            public global::Com.Stripe.Android.Paymentsheet.Addresselement.AddressDetails? ShippingDetails {
+            public unsafe global::Com.Stripe.Android.Paymentsheet.Addresselement.AddressDetails? ShippingDetails {
                 // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.Configuration']/method[@name='getShippingDetails' and count(parameter)=0]"
                 [Register ("getShippingDetails", "()Lcom/stripe/android/paymentsheet/addresselement/AddressDetails;", "")]
 

@@ -332,7 +332,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 						try {
 							JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-							__args [0] = new JniArgumentValue ((error == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+							__args [0] = new JniArgumentValue ((error == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
 							// Creation is split in two steps. StartCreateInstance allocates the
 							// Java object for the actual runtime type, SetHandle binds it to this
 							// managed peer, and FinishCreateInstance runs the Java constructor.

@@ -77,7 +77,7 @@ namespace Com.Stripe.Android.Paymentsheet.Databinding
         {
         }
 
-        public unsafe View Root
+        public unsafe global::Android.Views.View Root
         {
             [Register("getRoot", "()Landroid/view/View;", "")]
             get
@@ -85,12 +85,12 @@ namespace Com.Stripe.Android.Paymentsheet.Databinding
                 const string id = "getRoot.()Landroid/view/View;";
                 // Returns the Java root view; repeated calls yield wrappers over the same view.
                 var result = _members.InstanceMethods.InvokeAbstractObjectMethod(id, this, null);
-                return Java.Lang.Object.GetObject<View>(result.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Android.Views.View>(result.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [Register("bind", "(Landroid/view/View;)Lcom/stripe/android/paymentsheet/databinding/FragmentPaymentOptionsPrimaryButtonBinding;", "")]
-        public static unsafe FragmentPaymentOptionsPrimaryButtonBinding Bind(View rootView)
+        public static unsafe FragmentPaymentOptionsPrimaryButtonBinding Bind(global::Android.Views.View rootView)
         {
             const string id = "bind.(Landroid/view/View;)Lcom/stripe/android/paymentsheet/databinding/FragmentPaymentOptionsPrimaryButtonBinding;";
             try
