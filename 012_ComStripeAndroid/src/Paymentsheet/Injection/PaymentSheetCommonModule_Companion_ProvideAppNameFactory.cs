@@ -54,7 +54,7 @@ namespace Com.Stripe.Android.Paymentsheet.Injection
         /// its handle.
         /// </summary>
         [Register(".ctor", "(Ljavax/inject/Provider;)V", "")]
-        public unsafe PaymentSheetCommonModule_Companion_ProvideAppNameFactory(IProvider appContextProvider)
+        public unsafe PaymentSheetCommonModule_Companion_ProvideAppNameFactory(global::JavaX.Inject.IProvider appContextProvider)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "(Ljavax/inject/Provider;)V";
@@ -80,7 +80,7 @@ namespace Com.Stripe.Android.Paymentsheet.Injection
         }
 
         [Register("create", "(Ljavax/inject/Provider;)Lcom/stripe/android/paymentsheet/injection/PaymentSheetCommonModule_Companion_ProvideAppNameFactory;", "")]
-        public static unsafe PaymentSheetCommonModule_Companion_ProvideAppNameFactory Create(IProvider appContextProvider)
+        public static unsafe PaymentSheetCommonModule_Companion_ProvideAppNameFactory Create(global::JavaX.Inject.IProvider appContextProvider)
         {
             const string id = "create.(Ljavax/inject/Provider;)Lcom/stripe/android/paymentsheet/injection/PaymentSheetCommonModule_Companion_ProvideAppNameFactory;";
             try

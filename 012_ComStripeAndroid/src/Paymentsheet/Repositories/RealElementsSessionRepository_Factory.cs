@@ -98,7 +98,7 @@ namespace Com.Stripe.Android.Paymentsheet.Repositories
 
         static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/stripe/android/paymentsheet/repositories/RealElementsSessionRepository_Factory", typeof(RealElementsSessionRepository_Factory));
 
-        [global::Android.Runtime.Register("create", "(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)Lcom/stripe/android/paymentsheet/repositories/RealElementsSessionRepository_Factory;")]
+        [global::Android.Runtime.Register("create", "(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)Lcom/stripe/android/paymentsheet/repositories/RealElementsSessionRepository_Factory;", "")]
         public static unsafe RealElementsSessionRepository_Factory Create(global::JavaX.Inject.IProvider stripeRepositoryProvider, global::JavaX.Inject.IProvider lazyPaymentConfigProvider, global::JavaX.Inject.IProvider workContextProvider)
         {
             try
