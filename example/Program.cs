@@ -43,6 +43,7 @@ PaymentModel.Run ();
 StripeCore.Run ();
 TwilioVideo.Run ();
 StripeUicore.Run ();
+StripePaymentsUiCore.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
