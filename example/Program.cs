@@ -44,6 +44,8 @@ StripeCore.Run ();
 TwilioVideo.Run ();
 StripeUicore.Run ();
 StripePaymentsUiCore.Run ();
+StripeLink.Run ();
+Financialconnections.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

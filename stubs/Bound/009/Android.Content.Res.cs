@@ -1,5 +1,5 @@
-// Stand-in for the android.content.res bindings of .NET for Android: Resources, as 013
-// (StripePaymentsUiCore) names it. Its Java side is the stand-in VM.
+// Stand-in for the android.content.res binding that part 009 (StripeLink) names: Resources, with
+// only its handle constructor.
 using System;
 using Android.Runtime;
 using Java.Interop;
