@@ -108,4 +108,10 @@ namespace Android.Runtime
 			return result;
 		}
 	}
+
+	public partial class JavaList
+	{
+		public static IntPtr ToLocalJniHandle (IList? items) =>
+			items == null ? IntPtr.Zero : Vm.NewObject ("java/util/ArrayList", items.Cast<object?> ().Select (i => Vm.ToJava (i)).ToList ());
+	}
 }
