@@ -12,14 +12,14 @@ namespace Android.OS
 	{
 		private static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcelable", typeof (IParcelable), true);
 
-		[Register ("describeContents", "()I", "GetDescribeContentsHandler:Android.OS.IParcelableInvoker, Mono.Android")]
+		[Register ("describeContents", "()I", "")]
 		virtual unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
 			return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 		}
 
-		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker, Mono.Android")]
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
 		virtual unsafe void WriteToParcel (Parcel? dest, [GeneratedEnum] ParcelableWriteFlags flags)
 		{
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
