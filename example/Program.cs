@@ -40,6 +40,10 @@ ComObviNo.Run ();
 Braintree.Run ();
 StripeVelritec.Run ();
 PaymentModel.Run ();
+StripeCore.Run ();
+TwilioVideo.Run ();
+StripeUicore.Run ();
+Financialconnections.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

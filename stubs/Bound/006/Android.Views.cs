@@ -16,6 +16,7 @@ namespace Android.Views
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	internal partial class LayoutInflaterInvoker : LayoutInflater
 	{

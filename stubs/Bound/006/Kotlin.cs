@@ -23,6 +23,20 @@ namespace Kotlin.Coroutines
 	}
 }
 
+namespace Kotlin.Enums
+{
+	internal partial class IEnumEntriesInvoker
+	{
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'kotlin.enums.EnumEntries'.");
+			return handle;
+		}
+	}
+}
+
 namespace Xamarin.KotlinX.Coroutines.Flow
 {
 	[Register ("kotlinx/coroutines/flow/Flow", "", "Xamarin.KotlinX.Coroutines.Flow.IFlowInvoker")]
