@@ -631,6 +631,8 @@ namespace Com.Stripe.Android.Model {
 				[global::Android.Runtime.Register ("com/stripe/android/model/StripeIntent$NextActionData$DisplayMultibancoDetails$Creator", DoNotGenerateAcw=true)]
 				public sealed partial class Creator : global::Java.Lang.Object, global::Android.OS.IParcelableCreator {
 
+					static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/model/StripeIntent$NextActionData$DisplayMultibancoDetails$Creator", typeof (Creator));
+
 					internal static IntPtr class_ref {
 						get {
 							return _members.JniPeerType.PeerReference.Handle;

@@ -504,6 +504,8 @@ namespace Com.Stripe.Android.Model {
 					}
 				}
 
+				static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/model/PaymentMethod$USBankAccount$USBankAccountHolderType", typeof (USBankAccountHolderType));
+
 				internal static new IntPtr class_ref {
 					get {
 						return _members.JniPeerType.PeerReference.Handle;

@@ -11,7 +11,7 @@ namespace Com.Stripe.Android.Model {
 		public sealed partial class Companion : global::Java.Lang.Object {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=4 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.Sofort'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[3][@type='java.util.Map'] and parameter[4][@type='com.stripe.android.model.PaymentMethod.AllowRedisplay']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Sofort;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_Sofort_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Lcom_stripe_android_model_PaymentMethod_AllowRedisplay_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Sofort;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Sofort? sofort, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata, global::Com.Stripe.Android.Model.PaymentMethod.AllowRedisplay? allowRedisplay)
 			{
 				// This id is the Java method name, a dot, then the JNI signature. It must match
@@ -61,7 +61,7 @@ namespace Com.Stripe.Android.Model {
 			}
 	
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=1 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.Upi']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_Upi_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Upi upi)
 			{
 				// This overload has no map, so there is no local reference to create or delete.
@@ -83,7 +83,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=2 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.Upi'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_Upi_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Upi upi, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails)
 			{
 				// This id must stay identical to the signature in the Register attribute for the
@@ -106,7 +106,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=3 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.Upi'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[3][@type='java.util.Map']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_Upi_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Upi upi, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata)
 			{
 				const string __id = "create.(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -134,7 +134,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=4 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.Upi'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[3][@type='java.util.Map'] and parameter[4][@type='com.stripe.android.model.PaymentMethod.AllowRedisplay']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_Upi_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Lcom_stripe_android_model_PaymentMethod_AllowRedisplay_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Upi upi, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata, global::Com.Stripe.Android.Model.PaymentMethod.AllowRedisplay? allowRedisplay)
 			{
 				const string __id = "create.(Lcom/stripe/android/model/PaymentMethodCreateParams$Upi;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -163,7 +163,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=1 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.USBankAccount']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_USBankAccount_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.USBankAccount usBankAccount)
 			{
 				// This id identifies the single-argument bank-account overload. It must match its
@@ -182,7 +182,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=2 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.USBankAccount'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_USBankAccount_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.USBankAccount usBankAccount, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails)
 			{
 				// The id must match the two-parameter signature exactly.
@@ -203,7 +203,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=3 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.USBankAccount'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[3][@type='java.util.Map']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_USBankAccount_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.USBankAccount usBankAccount, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata)
 			{
 				const string __id = "create.(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -227,7 +227,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='create' and count(parameter)=4 and parameter[1][@type='com.stripe.android.model.PaymentMethodCreateParams.USBankAccount'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[3][@type='java.util.Map'] and parameter[4][@type='com.stripe.android.model.PaymentMethod.AllowRedisplay']]"
-			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreate_Lcom_stripe_android_model_PaymentMethodCreateParams_USBankAccount_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Lcom_stripe_android_model_PaymentMethod_AllowRedisplay_Handler")]
+			[global::Android.Runtime.Register ("create", "(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams Create (global::Com.Stripe.Android.Model.PaymentMethodCreateParams.USBankAccount usBankAccount, global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata, global::Com.Stripe.Android.Model.PaymentMethod.AllowRedisplay? allowRedisplay)
 			{
 				const string __id = "create.(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -255,7 +255,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAffirm' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("createAffirm", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAffirmHandler")]
+			[global::Android.Runtime.Register ("createAffirm", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAffirm ()
 			{
 				// This overload takes no parameters, so it has no argument array, no local
@@ -269,7 +269,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAffirm' and count(parameter)=1 and parameter[1][@type='com.stripe.android.model.PaymentMethod.BillingDetails']]"
-			[global::Android.Runtime.Register ("createAffirm", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAffirm_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Handler")]
+			[global::Android.Runtime.Register ("createAffirm", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAffirm (global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails)
 			{
 				// The id must match the one-argument createAffirm signature.
@@ -287,7 +287,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAffirm' and count(parameter)=2 and parameter[1][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[2][@type='java.util.Map']]"
-			[global::Android.Runtime.Register ("createAffirm", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAffirm_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Handler")]
+			[global::Android.Runtime.Register ("createAffirm", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAffirm (global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata)
 			{
 				const string __id = "createAffirm.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -311,7 +311,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAffirm' and count(parameter)=3 and parameter[1][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[2][@type='java.util.Map'] and parameter[3][@type='com.stripe.android.model.PaymentMethod.AllowRedisplay']]"
-			[global::Android.Runtime.Register ("createAffirm", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAffirm_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Lcom_stripe_android_model_PaymentMethod_AllowRedisplay_Handler")]
+			[global::Android.Runtime.Register ("createAffirm", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAffirm (global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata, global::Com.Stripe.Android.Model.PaymentMethod.AllowRedisplay? allowRedisplay)
 			{
 				const string __id = "createAffirm.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -335,7 +335,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAfterpayClearpay' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("createAfterpayClearpay", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAfterpayClearpayHandler")]
+			[global::Android.Runtime.Register ("createAfterpayClearpay", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAfterpayClearpay ()
 			{
 				// A parameterless call needs no cleanup.
@@ -346,7 +346,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAfterpayClearpay' and count(parameter)=1 and parameter[1][@type='com.stripe.android.model.PaymentMethod.BillingDetails']]"
-			[global::Android.Runtime.Register ("createAfterpayClearpay", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAfterpayClearpay_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Handler")]
+			[global::Android.Runtime.Register ("createAfterpayClearpay", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAfterpayClearpay (global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails)
 			{
 				// The id must match the one-argument createAfterpayClearpay signature.
@@ -364,7 +364,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAfterpayClearpay' and count(parameter)=2 and parameter[1][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[2][@type='java.util.Map']]"
-			[global::Android.Runtime.Register ("createAfterpayClearpay", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAfterpayClearpay_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Handler")]
+			[global::Android.Runtime.Register ("createAfterpayClearpay", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAfterpayClearpay (global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata)
 			{
 				const string __id = "createAfterpayClearpay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -386,7 +386,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAfterpayClearpay' and count(parameter)=3 and parameter[1][@type='com.stripe.android.model.PaymentMethod.BillingDetails'] and parameter[2][@type='java.util.Map'] and parameter[3][@type='com.stripe.android.model.PaymentMethod.AllowRedisplay']]"
-			[global::Android.Runtime.Register ("createAfterpayClearpay", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAfterpayClearpay_Lcom_stripe_android_model_PaymentMethod_BillingDetails_Ljava_util_Map_Lcom_stripe_android_model_PaymentMethod_AllowRedisplay_Handler")]
+			[global::Android.Runtime.Register ("createAfterpayClearpay", "(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAfterpayClearpay (global::Com.Stripe.Android.Model.PaymentMethod.BillingDetails? billingDetails, global::System.Collections.Generic.IDictionary<string, string>? metadata, global::Com.Stripe.Android.Model.PaymentMethod.AllowRedisplay? allowRedisplay)
 			{
 				const string __id = "createAfterpayClearpay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -410,7 +410,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAlipay' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("createAlipay", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAlipayHandler")]
+			[global::Android.Runtime.Register ("createAlipay", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAlipay ()
 			{
 				// Parameterless, so nothing is allocated or released.
@@ -420,7 +420,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAlipay' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
-			[global::Android.Runtime.Register ("createAlipay", "(Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAlipay_Ljava_util_Map_Handler")]
+			[global::Android.Runtime.Register ("createAlipay", "(Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAlipay (global::System.Collections.Generic.IDictionary<string, string>? metadata)
 			{
 				const string __id = "createAlipay.(Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -441,7 +441,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAlipay' and count(parameter)=2 and parameter[1][@type='java.util.Map'] and parameter[2][@type='com.stripe.android.model.PaymentMethod.AllowRedisplay']]"
-			[global::Android.Runtime.Register ("createAlipay", "(Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAlipay_Ljava_util_Map_Lcom_stripe_android_model_PaymentMethod_AllowRedisplay_Handler")]
+			[global::Android.Runtime.Register ("createAlipay", "(Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAlipay (global::System.Collections.Generic.IDictionary<string, string>? metadata, global::Com.Stripe.Android.Model.PaymentMethod.AllowRedisplay? allowRedisplay)
 			{
 				const string __id = "createAlipay.(Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;";
@@ -463,7 +463,7 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='PaymentMethodCreateParams.Companion']/method[@name='createAlma' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("createAlma", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "GetCreateAlmaHandler")]
+			[global::Android.Runtime.Register ("createAlma", "()Lcom/stripe/android/model/PaymentMethodCreateParams;", "")]
 			public unsafe global::Com.Stripe.Android.Model.PaymentMethodCreateParams CreateAlma ()
 			{
 				// Parameterless, so there is no argument array and nothing to clean up.

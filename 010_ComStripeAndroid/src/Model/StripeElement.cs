@@ -561,6 +561,8 @@ namespace Com.Stripe.Android.Model
 				/// The class reference for PaymentMethod$Card$Checks, resolved through this type's
 				/// own _members table. The table is declared outside the shown part of this class.
 				/// </summary>
+				static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/android/model/PaymentMethod$Card$Checks", typeof (Checks));
+
 				internal static IntPtr class_ref {
 					get {
 						return _members.JniPeerType.PeerReference.Handle;
