@@ -27,6 +27,17 @@ namespace Com.Stripe.Android.Model {
 		{
 		}
 
+		// The Kotlin companion object, held in the class's static field "Companion", as part 007's
+		// Logger hands out its own. The property takes another name than the nested Companion class.
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Companion? CompanionInstance {
+			get {
+				const string __id = "Companion.Lcom/stripe/android/model/PaymentMethodCreateParams$Companion;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		public sealed partial class Companion {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/model/PaymentMethodCreateParams$Companion", typeof (Companion));
 
