@@ -44,6 +44,7 @@ StripeCore.Run ();
 TwilioVideo.Run ();
 StripeUicore.Run ();
 Financialconnections.Run ();
+StripePaymentCore.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
