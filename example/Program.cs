@@ -43,8 +43,9 @@ PaymentModel.Run ();
 StripeCore.Run ();
 TwilioVideo.Run ();
 StripeUicore.Run ();
-Financialconnections.Run ();
+StripeLink.Run ();
 StripePaymentCore.Run ();
+Financialconnections.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
