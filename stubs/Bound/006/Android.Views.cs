@@ -16,7 +16,6 @@ namespace Android.Views
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	internal partial class LayoutInflaterInvoker : LayoutInflater
 	{
