@@ -43,6 +43,7 @@ PaymentModel.Run ();
 StripeCore.Run ();
 TwilioVideo.Run ();
 StripeUicore.Run ();
+StripePaymentsUiCore.Run ();
 StripeLink.Run ();
 StripePaymentCore.Run ();
 Financialconnections.Run ();
