@@ -45,6 +45,7 @@ TwilioVideo.Run ();
 StripeUicore.Run ();
 StripePaymentsUiCore.Run ();
 StripeLink.Run ();
+StripePaymentCore.Run ();
 Financialconnections.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
