@@ -61,7 +61,7 @@ namespace Com.Stripe.Android.View {
 		}
 
 		[Register(".ctor", "(Landroid/app/Activity;)V", "")]
-		public unsafe AddPaymentMethodActivityStarter(Activity activity) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe AddPaymentMethodActivityStarter(global::Android.App.Activity activity) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// If a handle is already set, a Java object already exists for this peer, so creating
 			// another one would leave a stray instance.
 			if (Handle != IntPtr.Zero)

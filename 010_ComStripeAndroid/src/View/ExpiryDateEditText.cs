@@ -123,7 +123,7 @@ public sealed class ExpiryDateEditText : StripeEditText
     /// Nonvirtual call: it always runs the Java class's own isDateValid, even if a subclass
     /// overrides it.
     /// </summary>
-    public bool IsDateValid
+    public unsafe bool IsDateValid
     {
         [Register("isDateValid", "()Z", "")]
         get => _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isDateValid.()Z", this, null);

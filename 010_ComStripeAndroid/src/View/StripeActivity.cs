@@ -73,7 +73,7 @@ namespace Com.Stripe.Android.View {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Translated from Java. See https://github.com/xamarin/xamarin-android/issues/3694")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("AOT", "IL3050:RequiresDynamicCode", Justification = "Translated from Java. See https://github.com/xamarin/xamarin-android/issues/3694")]
 		[Register (".ctor", "()V", "")]
-		public StripeActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe StripeActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

@@ -1,0 +1,56 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.View {
+
+	[global::Android.Runtime.Register ("com/stripe/android/view/ActivityStarter", DoNotGenerateAcw=true)]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"TargetActivityType extends android.app.Activity", "ArgsType extends com.stripe.android.view.ActivityStarter.Args"})]
+	public abstract partial class ActivityStarter : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/view/ActivityStarter", typeof (ActivityStarter));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ActivityStarter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register ("startForResult", "(Lcom/stripe/android/view/ActivityStarter$Args;)V", "")]
+		public unsafe void StartForResult (global::Java.Lang.Object args)
+		{
+			const string __id = "startForResult.(Lcom/stripe/android/view/ActivityStarter$Args;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((args == null) ? IntPtr.Zero : ((global::Java.Lang.Object) args).Handle);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (args);
+			}
+		}
+
+		[global::Android.Runtime.Register ("com/stripe/android/view/ActivityStarter$Args", "", "Com.Stripe.Android.View.ActivityStarter/IArgsInvoker")]
+		public partial interface IArgs : global::Android.OS.IParcelable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		}
+
+		[global::Android.Runtime.Register ("com/stripe/android/view/ActivityStarter$Result", "", "Com.Stripe.Android.View.ActivityStarter/IResultInvoker")]
+		public partial interface IResult : global::Android.OS.IParcelable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+			[global::Android.Runtime.Register ("toBundle", "()Landroid/os/Bundle;", "GetToBundleHandler:Com.Stripe.Android.View.ActivityStarter/IResultInvoker, StripePaymentCore")]
+			global::Android.OS.Bundle ToBundle ();
+		}
+	}
+}
