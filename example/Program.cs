@@ -40,6 +40,7 @@ ComObviNo.Run ();
 Braintree.Run ();
 StripeVelritec.Run ();
 PaymentModel.Run ();
+StripePaymentUi.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
