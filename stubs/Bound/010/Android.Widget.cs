@@ -14,5 +14,4 @@ namespace Android.Widget
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
-
 }
