@@ -222,6 +222,24 @@ public class StripePaymentUiTests
 		Assert.NotNull (bindingRoot);
 	}
 
+	class Reporter : Java.Lang.Object, IErrorReporter
+	{
+		public string? Seen;
+		public void Report (IErrorReporter.IErrorEvent? errorEvent, StripeException? stripeException, IDictionary<string, string?>? additionalNonPiiParams) =>
+			Seen = errorEvent?.GetType ().Name + " " + additionalNonPiiParams! ["surface"];
+		public void ReportFraudDetectionError (StripeException? error) { }
+	}
+
+	[Fact]
+	public void AnErrorReporterWrittenInCSharpReceivesJavasEvents ()
+	{
+		var reporter = new Reporter ();
+		Vm.Invoke (reporter.Handle, "report", "(Lcom/stripe/android/payments/core/analytics/ErrorReporter$ErrorEvent;Lcom/stripe/android/core/exception/StripeException;Ljava/util/Map;)V",
+			Vm.NewObject ("com/stripe/android/payments/core/analytics/ErrorReporter$ErrorEvent"), null, Vm.NewObject ("java/util/Map", new Dictionary<object, object?> { ["surface"] = "card" }));
+
+		Assert.Equal ("IErrorReporterErrorEventInvoker card", reporter.Seen);
+	}
+
 	[Fact]
 	public void ListenerInvokersRefuseObjectsOfAnotherJavaType ()
 	{
