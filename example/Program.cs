@@ -47,6 +47,7 @@ StripePaymentsUiCore.Run ();
 StripeLink.Run ();
 StripePaymentCore.Run ();
 Financialconnections.Run ();
+StripePaymentUi.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
