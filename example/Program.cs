@@ -43,8 +43,11 @@ PaymentModel.Run ();
 StripeCore.Run ();
 TwilioVideo.Run ();
 StripeUicore.Run ();
-Financialconnections.Run ();
+StripePaymentsUiCore.Run ();
 StripeLink.Run ();
+StripePaymentCore.Run ();
+Financialconnections.Run ();
+StripePaymentUi.Run ();
 StripePaymentSheet.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
