@@ -327,7 +327,7 @@ namespace Com.Stripe.Android {
 					IntPtr native_message = JNIEnv.NewString (message);
 					try {
 						JniArgumentValue* __packed_args = stackalloc JniArgumentValue [2];
-						__packed_args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+						__packed_args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 						__packed_args [1] = new JniArgumentValue (native_message);
 						var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;Ljava/lang/String;)V", GetType (), __packed_args);
 						SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -404,7 +404,7 @@ namespace Com.Stripe.Android {
 					IntPtr native_message = JNIEnv.NewString (message);
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-						__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+						__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 						__args [1] = new JniArgumentValue (native_message);
 						var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 						return Java.Lang.Object.GetObject<global::Com.Stripe.Android.IIntentConfirmationInterceptor.INextStep.Fail> (__rm.Handle, JniHandleOwnership.TransferLocalRef);

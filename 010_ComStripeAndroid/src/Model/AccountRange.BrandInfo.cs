@@ -94,7 +94,7 @@ public sealed partial class AccountRange {
 		{
 		}
 
-		public CardBrand Brand {
+		public unsafe CardBrand Brand {
 			[global::Android.Runtime.Register ("getBrand", "()Lcom/stripe/android/model/CardBrand;", "")]
 			get {
 				var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBrand.()Lcom/stripe/android/model/CardBrand;", this, null);
@@ -102,7 +102,7 @@ public sealed partial class AccountRange {
 			}
 		}
 
-		public string BrandName {
+		public unsafe string BrandName {
 			[global::Android.Runtime.Register ("getBrandName", "()Ljava/lang/String;", "")]
 			get {
 				var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBrandName.()Ljava/lang/String;", this, null);
@@ -110,7 +110,7 @@ public sealed partial class AccountRange {
 			}
 		}
 
-		public static global::Kotlin.Enums.IEnumEntries Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 			[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {
 				// Static call, so no instance is passed; the result is the Kotlin entries list,
@@ -139,7 +139,7 @@ public sealed partial class AccountRange {
 		}
 
 		[global::Android.Runtime.Register ("values", "()[Lcom/stripe/android/model/AccountRange$BrandInfo;", "")]
-		public static BrandInfo[] Values ()
+		public static unsafe BrandInfo[] Values ()
 		{
 			var result = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/stripe/android/model/AccountRange$BrandInfo;", null);
 			// Copies the Java array into a new managed array, so changes to the result do not

@@ -42,7 +42,7 @@ public sealed partial class AccountRange : global::Java.Lang.Object, global::Com
 	{
 	}
 
-	public BinRange BinRange {
+	public unsafe BinRange BinRange {
 		[global::Android.Runtime.Register ("getBinRange", "()Lcom/stripe/android/model/BinRange;", "")]
 		get {
 			// Each getter calls the Java method non-virtually, so a Java subclass override would
@@ -54,7 +54,7 @@ public sealed partial class AccountRange : global::Java.Lang.Object, global::Com
 		}
 	}
 
-	public CardBrand Brand {
+	public unsafe CardBrand Brand {
 		[global::Android.Runtime.Register ("getBrand", "()Lcom/stripe/android/model/CardBrand;", "")]
 		get {
 			var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBrand.()Lcom/stripe/android/model/CardBrand;", this, null);
@@ -62,7 +62,7 @@ public sealed partial class AccountRange : global::Java.Lang.Object, global::Com
 		}
 	}
 
-	public string Country {
+	public unsafe string Country {
 		[global::Android.Runtime.Register ("getCountry", "()Ljava/lang/String;", "")]
 		get {
 			var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getCountry.()Ljava/lang/String;", this, null);
@@ -72,7 +72,7 @@ public sealed partial class AccountRange : global::Java.Lang.Object, global::Com
 		}
 	}
 
-	public int PanLength {
+	public unsafe int PanLength {
 		[global::Android.Runtime.Register ("getPanLength", "()I", "")]
 		get {
 			// Primitive results come back by value, so no reference needs releasing.
@@ -85,20 +85,20 @@ public sealed partial class AccountRange : global::Java.Lang.Object, global::Com
 	/// country. Reordering their mapping would return the wrong field.
 	/// </summary>
 	[global::Android.Runtime.Register ("component1", "()Lcom/stripe/android/model/BinRange;", "")]
-	public BinRange Component1 ()
+	public unsafe BinRange Component1 ()
 	{
 		var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("component1.()Lcom/stripe/android/model/BinRange;", this, null);
 		return global::Java.Lang.Object.GetObject<BinRange> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[global::Android.Runtime.Register ("component2", "()I", "")]
-	public int Component2 ()
+	public unsafe int Component2 ()
 	{
 		return _members.InstanceMethods.InvokeNonvirtualInt32Method ("component2.()I", this, null);
 	}
 
 	[global::Android.Runtime.Register ("component3", "()Lcom/stripe/android/model/AccountRange$BrandInfo;", "")]
-	public BrandInfo Component3 ()
+	public unsafe BrandInfo Component3 ()
 	{
 		// Component3 returns BrandInfo rather than CardBrand; use Brand for the card brand itself.
 		var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("component3.()Lcom/stripe/android/model/AccountRange$BrandInfo;", this, null);
@@ -106,20 +106,20 @@ public sealed partial class AccountRange : global::Java.Lang.Object, global::Com
 	}
 
 	[global::Android.Runtime.Register ("component4", "()Ljava/lang/String;", "")]
-	public string Component4 ()
+	public unsafe string Component4 ()
 	{
 		var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("component4.()Ljava/lang/String;", this, null);
 		return global::Android.Runtime.JNIEnv.GetString (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[global::Android.Runtime.Register ("describeContents", "()I", "")]
-	public int DescribeContents ()
+	public unsafe int DescribeContents ()
 	{
 		return _members.InstanceMethods.InvokeNonvirtualInt32Method ("describeContents.()I", this, null);
 	}
 
 	[global::Android.Runtime.Register ("getBrandInfo", "()Lcom/stripe/android/model/AccountRange$BrandInfo;", "")]
-	public BrandInfo GetBrandInfo ()
+	public unsafe BrandInfo GetBrandInfo ()
 	{
 		var result = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getBrandInfo.()Lcom/stripe/android/model/AccountRange$BrandInfo;", this, null);
 		return global::Java.Lang.Object.GetObject<BrandInfo> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);

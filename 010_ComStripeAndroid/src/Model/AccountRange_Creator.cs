@@ -39,7 +39,7 @@ public sealed partial class AccountRange {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Creator () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe Creator () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type may already have created the Java object; in that case the
 			// default Java constructor must not run a second time.

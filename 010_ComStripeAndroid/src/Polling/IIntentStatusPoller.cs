@@ -78,7 +78,7 @@ namespace Com.Stripe.Android.Polling {
 			{
 				// A handle that is already set means the runtime is building this peer for an
 				// existing Java object, so creating a second Java instance must be skipped.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				// The client secret becomes a local Java string reference owned by this

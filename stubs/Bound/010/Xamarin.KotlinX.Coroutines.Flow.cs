@@ -20,3 +20,11 @@ namespace Xamarin.KotlinX.Coroutines.Flow
 		public IStateFlowInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Xamarin.KotlinX.Coroutines.Flow
+{
+	[Register ("kotlinx/coroutines/flow/MutableSharedFlow", "", "Xamarin.KotlinX.Coroutines.Flow.IMutableSharedFlowInvoker")]
+	public partial interface IMutableSharedFlow : IFlow
+	{
+	}
+}

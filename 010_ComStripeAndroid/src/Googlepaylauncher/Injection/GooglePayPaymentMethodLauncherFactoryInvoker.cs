@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Android.Googlepaylauncher.Injection {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.android.googlepaylauncher.injection']/interface[@name='GooglePayPaymentMethodLauncherFactory']"

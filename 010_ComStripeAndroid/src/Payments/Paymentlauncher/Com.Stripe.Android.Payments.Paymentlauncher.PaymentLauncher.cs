@@ -33,7 +33,7 @@ namespace Com.Stripe.Android.Payments.Paymentlauncher {
 		}
 
 		[global::Android.Runtime.Register ("describeContents", "()I", "GetDescribeContentsHandler")]
-		public override int DescribeContents ()
+		public override unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
 			// Dispatches through the abstract-method path, so the Java object's own

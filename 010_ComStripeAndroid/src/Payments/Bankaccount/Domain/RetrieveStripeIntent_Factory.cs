@@ -29,7 +29,6 @@ namespace Com.Stripe.Android.Payments.Bankaccount.Domain {
 		/// Separates this exact type from managed subclasses when picking the dispatch path.
 		/// </summary>
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}
@@ -42,7 +41,6 @@ namespace Com.Stripe.Android.Payments.Bankaccount.Domain {
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}

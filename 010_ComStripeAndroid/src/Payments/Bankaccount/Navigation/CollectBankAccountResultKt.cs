@@ -30,7 +30,6 @@ namespace Com.Stripe.Android.Payments.Bankaccount.Navigation {
 		/// path.
 		/// </summary>
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}
@@ -43,7 +42,6 @@ namespace Com.Stripe.Android.Payments.Bankaccount.Navigation {
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}

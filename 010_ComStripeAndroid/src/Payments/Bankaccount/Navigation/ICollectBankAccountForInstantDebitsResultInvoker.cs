@@ -65,7 +65,6 @@ namespace Com.Stripe.Android.Payments.Bankaccount.Navigation {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
@@ -79,7 +78,6 @@ namespace Com.Stripe.Android.Payments.Bankaccount.Navigation {
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}

@@ -9,7 +9,7 @@ namespace Com.Stripe.Android.Payments.Core.Authentication;
 /// implementing this interface that have no managed peer.
 /// </summary>
 [global::Android.Runtime.Register("com/stripe/android/payments/core/authentication/PaymentAuthenticatorRegistry", "", "Com.Stripe.Android.Payments.Core.Authentication.IPaymentAuthenticatorRegistryInvoker")]
-public interface IPaymentAuthenticatorRegistry : global::Com.Stripe.Android.Payments.Core.Authentication.IActivityResultLauncherHost
+public interface IPaymentAuthenticatorRegistry : global::Com.Stripe.Android.Payments.Core.IActivityResultLauncherHost
 {
 	/// <summary>
 	/// The connector gives "getter:type, assembly". The getter and type must match the invoker

@@ -13,7 +13,7 @@ namespace Com.Stripe.Android.Payments.Core.Authentication
 	[Obsolete ("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 	[Register ("com/stripe/android/payments/core/authentication/PaymentNextActionHandler", DoNotGenerateAcw = true)]
 	[JavaTypeParameters (new string [] { "Actionable" })]
-	public abstract class PaymentNextActionHandler : Java.Lang.Object, Com.Stripe.Android.View.IActivityResultLauncherHost
+	public abstract class PaymentNextActionHandler : Java.Lang.Object, global::Com.Stripe.Android.Payments.Core.IActivityResultLauncherHost
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/payments/core/authentication/PaymentNextActionHandler", typeof (PaymentNextActionHandler));
 

@@ -7,7 +7,7 @@ namespace Com.Stripe.Android.Payments.Core.Authentication {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.payments.core.authentication']/class[@name='PaymentAuthenticator']"
 	[global::Android.Runtime.Register ("com/stripe/android/payments/core/authentication/PaymentAuthenticator", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"Authenticatable"})]
-	public abstract class PaymentAuthenticator : global::Java.Lang.Object, global::Com.Stripe.Android.Payments.Core.Authentication.IActivityResultLauncherHost {
+	public abstract class PaymentAuthenticator : global::Java.Lang.Object, global::Com.Stripe.Android.Payments.Core.IActivityResultLauncherHost {
 		// This table belongs to the abstract type. The invoker below keeps its own table with the
 		// same Java name.
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/payments/core/authentication/PaymentAuthenticator", typeof (PaymentAuthenticator));

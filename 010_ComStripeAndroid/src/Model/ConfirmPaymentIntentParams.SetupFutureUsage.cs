@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Android.Model {
+
+	public sealed partial class ConfirmPaymentIntentParams {
+
+		[global::Android.Runtime.Register ("com/stripe/android/model/ConfirmPaymentIntentParams$SetupFutureUsage", DoNotGenerateAcw=true)]
+		public sealed partial class SetupFutureUsage : global::Java.Lang.Enum {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/model/ConfirmPaymentIntentParams$SetupFutureUsage", typeof (SetupFutureUsage));
+
+			internal static IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal SetupFutureUsage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+	}
+}
