@@ -57,11 +57,11 @@ namespace Com.Stripe.Android.Payments.Core.Authentication {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.payments.core.authentication']/class[@name='PaymentAuthenticator']/method[@name='performAuthentication' and count(parameter)=4 and parameter[1][@type='com.stripe.android.view.AuthActivityStarterHost'] and parameter[2][@type='Authenticatable'] and parameter[3][@type='com.stripe.android.core.networking.ApiRequest.Options'] and parameter[4][@type='kotlin.coroutines.Continuation']]"
 		[Register ("performAuthentication", "(Lcom/stripe/android/view/AuthActivityStarterHost;Ljava/lang/Object;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetPerformAuthentication_Lcom_stripe_android_view_AuthActivityStarterHost_Ljava_lang_Object_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_Handler")]
-		protected abstract Java.Lang.Object PerformAuthentication (global::Com.Stripe.Android.View.AuthActivityStarterHost host, Java.Lang.Object? authenticatable, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options requestOptions, global::Kotlin.Coroutines.IContinuation p3);
+		protected abstract Java.Lang.Object PerformAuthentication (global::Com.Stripe.Android.View.IAuthActivityStarterHost host, Java.Lang.Object? authenticatable, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options requestOptions, global::Kotlin.Coroutines.IContinuation p3);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.payments.core.authentication']/class[@name='PaymentAuthenticator']/method[@name='authenticate' and count(parameter)=4 and parameter[1][@type='com.stripe.android.view.AuthActivityStarterHost'] and parameter[2][@type='Authenticatable'] and parameter[3][@type='com.stripe.android.core.networking.ApiRequest.Options'] and parameter[4][@type='kotlin.coroutines.Continuation']]"
 		[Register ("authenticate", "(Lcom/stripe/android/view/AuthActivityStarterHost;Ljava/lang/Object;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "")]
-		public unsafe Java.Lang.Object Authenticate (global::Com.Stripe.Android.View.AuthActivityStarterHost host, Java.Lang.Object? authenticatable, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options requestOptions, global::Kotlin.Coroutines.IContinuation _completion)
+		public unsafe Java.Lang.Object Authenticate (global::Com.Stripe.Android.View.IAuthActivityStarterHost host, Java.Lang.Object? authenticatable, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options requestOptions, global::Kotlin.Coroutines.IContinuation _completion)
 		{
 			// The type parameter is erased to Object in Java, so any object may be passed. It is
 			// turned into a fresh local reference that this method owns and deletes in finally.
@@ -178,7 +178,7 @@ namespace Com.Stripe.Android.Payments.Core.Authentication {
 		static IntPtr n_PerformAuthentication_Lcom_stripe_android_view_AuthActivityStarterHost_Ljava_lang_Object_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_host, IntPtr native_authenticatable, IntPtr native_requestOptions, IntPtr native_p3)
 		{
 			global::Com.Stripe.Android.Payments.Core.Authentication.PaymentAuthenticator __this = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Payments.Core.Authentication.PaymentAuthenticator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Stripe.Android.View.AuthActivityStarterHost? host = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.View.AuthActivityStarterHost> (native_host, JniHandleOwnership.DoNotTransfer);
+			global::Com.Stripe.Android.View.IAuthActivityStarterHost? host = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.View.IAuthActivityStarterHost> (native_host, JniHandleOwnership.DoNotTransfer);
 			Java.Lang.Object? authenticatable = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_authenticatable, JniHandleOwnership.DoNotTransfer);
 			global::Com.Stripe.Android.Core.Networking.ApiRequest.Options? requestOptions = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Core.Networking.ApiRequest.Options> (native_requestOptions, JniHandleOwnership.DoNotTransfer);
 			global::Kotlin.Coroutines.IContinuation? p3 = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_p3, JniHandleOwnership.DoNotTransfer);
@@ -214,7 +214,7 @@ namespace Com.Stripe.Android.Payments.Core.Authentication {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.payments.core.authentication']/class[@name='PaymentAuthenticator']/method[@name='performAuthentication' and count(parameter)=4 and parameter[1][@type='com.stripe.android.view.AuthActivityStarterHost'] and parameter[2][@type='Authenticatable'] and parameter[3][@type='com.stripe.android.core.networking.ApiRequest.Options'] and parameter[4][@type='kotlin.coroutines.Continuation']]"
 		[Register ("performAuthentication", "(Lcom/stripe/android/view/AuthActivityStarterHost;Ljava/lang/Object;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetPerformAuthentication_Lcom_stripe_android_view_AuthActivityStarterHost_Ljava_lang_Object_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_Handler")]
-		protected override unsafe Java.Lang.Object PerformAuthentication (global::Com.Stripe.Android.View.AuthActivityStarterHost host, Java.Lang.Object? authenticatable, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options requestOptions, global::Kotlin.Coroutines.IContinuation p3)
+		protected override unsafe Java.Lang.Object PerformAuthentication (global::Com.Stripe.Android.View.IAuthActivityStarterHost host, Java.Lang.Object? authenticatable, global::Com.Stripe.Android.Core.Networking.ApiRequest.Options requestOptions, global::Kotlin.Coroutines.IContinuation p3)
 		{
 			IntPtr native_authenticatable = JNIEnv.ToLocalJniHandle (authenticatable);
 			try {
