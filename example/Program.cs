@@ -40,6 +40,7 @@ ComObviNo.Run ();
 Braintree.Run ();
 StripeVelritec.Run ();
 PaymentModel.Run ();
+StripePaymentFlows.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

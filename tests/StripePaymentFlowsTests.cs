@@ -68,12 +68,16 @@ public class StripePaymentFlowsTests
 		var callback = new InternalCallback (r => got = r);
 		var factory = new PaymentLauncherFactory (FromJava.Make<ComponentActivity> ("androidx/activity/ComponentActivity"), callback);
 		var launcher = factory.Create ("pk_test", "acct_1");
+		var stripe = new StripePaymentLauncher (null, null, FromJava.Make<ActivityResultLauncher> ("androidx/activity/result/ActivityResultLauncher"), null, false, true, new [] { "PaymentSheet" });
+		stripe.HandleNextActionForSetupIntent ("seti_1_secret");
 
 		Vm.Invoke (callback.Handle, "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/InternalPaymentResult;)V",
 			Vm.NewObject ("com/stripe/android/payments/paymentlauncher/InternalPaymentResult"));
 
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/payments/paymentlauncher/PaymentLauncherFactory" && c.Name == "create" && (string?) Value (c.Args [1]) == "acct_1");
 		Assert.NotNull (launcher);
+		Assert.Contains (Vm.Calls, c => c.Name == "<init>" && c.Class.EndsWith ("/StripePaymentLauncher") && (bool) c.Args [5]! && c.Args [6] is JavaObject);
+		Assert.Contains (Vm.Calls, c => c.Name == "handleNextActionForSetupIntent" && c.Target == Vm.Get (stripe.Handle));
 		Assert.IsAssignableFrom<InternalPaymentResult> (got);
 	}
 
