@@ -120,6 +120,13 @@ namespace Android.Runtime
 		public static bool IsInstanceOf (IntPtr jobject, IntPtr jclass) => Vm.IsInstanceOf (jobject, Vm.ClassNameOfClass (jclass));
 
 		public static IntPtr FindClass (string classname) => Vm.FindClass (classname.Replace ('.', '/'));
+		/// <summary>FindClass that keeps the class reference (a global one) in the caller's field.</summary>
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+		{
+			if (cachedJniClassHandle == IntPtr.Zero)
+				cachedJniClassHandle = FindClass (classname);
+			return cachedJniClassHandle;
+		}
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Vm.GetMethodId (name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Vm.GetMethodId (name, signature);

@@ -54,20 +54,3 @@ namespace Android.Runtime
 		}
 	}
 }
-
-namespace Android.Runtime
-{
-	/// <summary>The class lookup that caches its class reference in the caller's field.</summary>
-	public static partial class JNIEnv
-	{
-		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
-		{
-			if (cachedJniClassHandle != IntPtr.Zero)
-				return cachedJniClassHandle;
-			IntPtr local_ref = FindClass (classname);
-			cachedJniClassHandle = NewGlobalRef (local_ref);
-			DeleteLocalRef (local_ref);
-			return cachedJniClassHandle;
-		}
-	}
-}
