@@ -257,6 +257,7 @@ public class StripePaymentFlowsTests
 		var found = registry.GetAuthenticator (intent);
 		var noOp = NoOpIntentAuthenticator_Factory.NewInstance (FromJava.Make<Kotlin.Jvm.Functions.IFunction1> ("kotlin/jvm/functions/Function1"));
 		authenticator.Authenticate (host, intent, options, continuation);
+		var threeDs2 = Com.Stripe.Android.Payments.Core.Injection.VelritecTransactionModule_Companion_ProvideStripeThreeDs2ServiceFactory.ProvideStripeThreeDs2Service (context, true, FromJava.Make<ICoroutineContext> ("kotlin/coroutines/CoroutineContext"));
 
 		var answer = Vm.Invoke (authenticator.Handle, "performAuthentication", Perform, host, intent, options, continuation);
 		var next = Vm.Invoke (handler.Handle, "performNextActionOnResumed", Perform, host, intent, options, continuation);
@@ -265,6 +266,8 @@ public class StripePaymentFlowsTests
 		Assert.Contains (Vm.Calls, c => c.Name == "authenticate" && c.Target == Vm.Get (authenticator.Handle) && c.Args [1] == Vm.Get (intent.Handle));
 		Assert.IsAssignableFrom<PaymentAuthenticator> (found);
 		Assert.IsAssignableFrom<PaymentAuthenticator> (noOp);
+		Assert.IsAssignableFrom<Com.Stripe.Android.Velritec.Service.IStripeThreeDs2Service> (threeDs2);
+		Assert.Contains (Vm.Calls, c => c.Name == "provideStripeThreeDs2Service" && (bool) c.Args [1]!);
 		Assert.Same (intent, authenticator.Seen);
 		Assert.Same (host, authenticator.Host);
 		Assert.Equal ("authenticated", ((JavaObject) answer!).Value);

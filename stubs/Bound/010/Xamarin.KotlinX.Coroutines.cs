@@ -10,6 +10,16 @@ namespace Xamarin.KotlinX.Coroutines
 	{
 	}
 
+	[Register ("kotlinx/coroutines/CoroutineScope", DoNotGenerateAcw = true)]
+	internal partial class ICoroutineScopeInvoker : Java.Lang.Object, ICoroutineScope
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("kotlinx/coroutines/CoroutineScope", typeof (ICoroutineScopeInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public ICoroutineScopeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("kotlinx/coroutines/Job", "", "Xamarin.KotlinX.Coroutines.IJobInvoker")]
 	public partial interface IJob : IJavaObject, IJavaPeerable
 	{
