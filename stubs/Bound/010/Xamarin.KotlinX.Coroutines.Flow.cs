@@ -1,4 +1,4 @@
-// Stand-in for the KotlinX coroutines flow bindings that part 010 (StripePaymentCore) names: StateFlow.
+// Stand-in for the KotlinX coroutines flow bindings that part 010 (StripePaymentCore) names: StateFlow, MutableSharedFlow.
 using System;
 using Android.Runtime;
 using Java.Interop;
