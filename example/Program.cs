@@ -48,6 +48,7 @@ StripeLink.Run ();
 StripePaymentCore.Run ();
 Financialconnections.Run ();
 StripePaymentUi.Run ();
+StripePaymentFlows.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
