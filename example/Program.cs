@@ -48,6 +48,7 @@ StripeLink.Run ();
 StripePaymentCore.Run ();
 Financialconnections.Run ();
 StripePaymentUi.Run ();
+StripePaymentFlows.Run ();
 StripePaymentSheet.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
