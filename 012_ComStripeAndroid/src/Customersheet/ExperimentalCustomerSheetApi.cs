@@ -116,7 +116,7 @@ namespace Com.Stripe.Android.Customersheet
         private static IntPtr n_AnnotationType(IntPtr jnienv, IntPtr native__this)
         {
             // DoNotTransfer is used because the JNI caller owns native__this.
-            IAnnotation annotation = (IAnnotation)GetObject<IExperimentalCustomerSheetApi>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            IExperimentalCustomerSheetApi annotation = GetObject<IExperimentalCustomerSheetApi>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             return JNIEnv.ToLocalJniHandle(annotation.AnnotationType());
         }
 
