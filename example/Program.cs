@@ -45,6 +45,7 @@ TwilioVideo.Run ();
 StripeUicore.Run ();
 Financialconnections.Run ();
 StripeLink.Run ();
+StripePaymentSheetCustomer.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
