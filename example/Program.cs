@@ -50,6 +50,7 @@ Financialconnections.Run ();
 StripePaymentUi.Run ();
 StripePaymentFlows.Run ();
 StripePaymentSheet.Run ();
+StripePaymentSheetCustomer.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)
