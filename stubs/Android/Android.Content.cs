@@ -1,5 +1,5 @@
-// Stand-in for the android.content bindings of .NET for Android: the bound types the parts name,
-// with only the members they call. Their Java side is the stand-in VM.
+// Stand-in for the bound Android.Content types of .NET for Android and its libraries: the types the
+// parts name, with only the members they call or override. Their Java side is the stand-in VM.
 using System;
 using Android.Runtime;
 using Java.Interop;

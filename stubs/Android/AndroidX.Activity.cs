@@ -1,8 +1,8 @@
-// Stand-in for the AndroidX.Activity bindings: the bound types the parts name, with only the members
-// they call. Their Java side is the stand-in VM.
+// Stand-in for the bound AndroidX.Activity types of .NET for Android and its libraries: the types the
+// parts name, with only the members they call or override. Their Java side is the stand-in VM.
+using System;
 using Android.Runtime;
 using Java.Interop;
-using System;
 
 namespace AndroidX.Activity
 {

@@ -1,8 +1,8 @@
-// Stand-in for the AndroidX.Fragment.App bindings: the bound types the parts name, with only the members
-// they call. Their Java side is the stand-in VM.
+// Stand-in for the bound AndroidX.Fragment.App types of .NET for Android and its libraries: the types the
+// parts name, with only the members they call or override. Their Java side is the stand-in VM.
+using System;
 using Android.Runtime;
 using Java.Interop;
-using System;
 
 namespace AndroidX.Fragment.App
 {
@@ -34,5 +34,25 @@ namespace AndroidX.Fragment.App
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/fragment/app/FragmentFactory", DoNotGenerateAcw = true)]
+	public partial class FragmentFactory : global::Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentFactory", typeof (FragmentFactory));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected FragmentFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/fragment/app/FragmentContainerView", DoNotGenerateAcw = true)]
+	public sealed partial class FragmentContainerView : global::Android.Widget.FrameLayout
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentContainerView", typeof (FragmentContainerView));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		internal FragmentContainerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,8 +1,8 @@
-// Stand-in for the Kotlin.Enums bindings: the bound types the parts name, with only the members
-// they call. Their Java side is the stand-in VM.
+// Stand-in for the bound Kotlin.Enums types of .NET for Android and its libraries: the types the
+// parts name, with only the members they call or override. Their Java side is the stand-in VM.
+using System;
 using Android.Runtime;
 using Java.Interop;
-using System;
 
 namespace Kotlin.Enums
 {
@@ -18,6 +18,13 @@ namespace Kotlin.Enums
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
-		public IEnumEntriesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IEnumEntriesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) { }
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'kotlin.enums.EnumEntries'.");
+			return handle;
+		}
 	}
 }

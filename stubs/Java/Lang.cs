@@ -119,6 +119,15 @@ namespace Java.Lang
 		{
 		}
 
+		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
+		public virtual unsafe bool Equals (Object? obj)
+		{
+			const string __id = "equals.(Ljava/lang/Object;)Z";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (obj);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+		}
+
 		public override string ToString () => Vm.Get (handle)?.ToString () ?? base.ToString ()!;
 
 		public override bool Equals (object? obj) =>
