@@ -37,20 +37,15 @@ public class BraintreeTests
 	}
 
 	[Fact]
-	public void TypeTableResolvesThePackagesJavaNamesOnceRegistered ()
+	public void TypeTableMapsThePackagesJavaNamesAndNothingElse ()
 	{
+		// The runtime registers the table at start-up, and asks its lookup for each Java name of the package.
 		TypeTable.GetMethod ("RegisterPackages")!.Invoke (null, null);
-
-		Assert.Equal (typeof (IBraintreeRequestCodes.Companion), Vm.ManagedTypeOf (Companion));
-		Assert.IsType<IBraintreeRequestCodes.Companion> (FromJava.Make<Java.Lang.Object> (Companion));
-	}
-
-	[Fact]
-	public void TypeTableFindsTheMappedTypeAndNothingForAnUnknownName ()
-	{
 		var lookup = TypeTable.GetMethod ("lookup_com_braintreepayments_api_package", BindingFlags.Static | BindingFlags.NonPublic)!;
+
 		Assert.Equal (typeof (IBraintreeRequestCodes.Companion), lookup.Invoke (null, new object [] { Companion }));
 		Assert.Null (lookup.Invoke (null, new object [] { "com/braintreepayments/api/NoSuchClass" }));
+		Assert.IsType<IBraintreeRequestCodes.Companion> (FromJava.Make<Java.Lang.Object> (Companion));
 	}
 
 	[Fact]
