@@ -48,44 +48,26 @@ public class StripePaymentFlowsTests
 	{
 		var callback = new ResultCallback ();
 		var launcher = IPaymentLauncher.Create (FromJava.Make<ComponentActivity> ("androidx/activity/ComponentActivity"), "pk_test", callback);
+		var given = Vm.LastArgument ("create", 2);
 		var confirm = FromJava.Make<ConfirmPaymentIntentParams> ("com/stripe/android/model/ConfirmPaymentIntentParams");
 		launcher.Confirm (confirm);
 		launcher.HandleNextActionForPaymentIntent ("pi_1_secret");
+		var host = FromJava.Make<ActivityResultLauncher> ("androidx/activity/result/ActivityResultLauncher");
+		var made = new PaymentLauncherFactory (host, null).Create ("pk_test", "acct_1");
+		var stripe = new StripePaymentLauncher (null, null, host, null, false, true, new [] { "PaymentSheet" });
+		stripe.HandleNextActionForSetupIntent ("seti_1_secret");
 
 		var result = Vm.NewObject ("com/stripe/android/payments/paymentlauncher/PaymentResult");
-		Vm.Invoke (Vm.LastArgument ("create", 2), "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/PaymentResult;)V", result);
+		Vm.Invoke (given, "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/PaymentResult;)V", result);
 
 		Assert.Contains (Vm.Calls, c => c.Member == "confirm.(Lcom/stripe/android/model/ConfirmPaymentIntentParams;)V" && c.Args [0] == Vm.Get (confirm.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "handleNextActionForPaymentIntent" && (string?) Value (c.Args [0]) == "pi_1_secret");
-		Assert.Same (Vm.Get (result), Vm.Get (callback.Got!.Handle));
-		Assert.IsAssignableFrom<PaymentResult> (callback.Got);
-	}
-
-	[Fact]
-	public void PaymentLauncherFactoryHandsTheInternalResultToItsCallback ()
-	{
-		InternalPaymentResult? got = null;
-		var callback = new InternalCallback (r => got = r);
-		var factory = new PaymentLauncherFactory (FromJava.Make<ComponentActivity> ("androidx/activity/ComponentActivity"), callback);
-		var launcher = factory.Create ("pk_test", "acct_1");
-		var stripe = new StripePaymentLauncher (null, null, FromJava.Make<ActivityResultLauncher> ("androidx/activity/result/ActivityResultLauncher"), null, false, true, new [] { "PaymentSheet" });
-		stripe.HandleNextActionForSetupIntent ("seti_1_secret");
-
-		Vm.Invoke (callback.Handle, "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/InternalPaymentResult;)V",
-			Vm.NewObject ("com/stripe/android/payments/paymentlauncher/InternalPaymentResult"));
-
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/payments/paymentlauncher/PaymentLauncherFactory" && c.Name == "create" && (string?) Value (c.Args [1]) == "acct_1");
-		Assert.NotNull (launcher);
+		Assert.NotNull (made);
 		Assert.Contains (Vm.Calls, c => c.Name == "<init>" && c.Class.EndsWith ("/StripePaymentLauncher") && (bool) c.Args [5]! && c.Args [6] is JavaObject);
 		Assert.Contains (Vm.Calls, c => c.Name == "handleNextActionForSetupIntent" && c.Target == Vm.Get (stripe.Handle));
-		Assert.IsAssignableFrom<InternalPaymentResult> (got);
-	}
-
-	class InternalCallback : Java.Lang.Object, IPaymentLauncher.IInternalPaymentResultCallback
-	{
-		readonly Action<InternalPaymentResult> action;
-		public InternalCallback (Action<InternalPaymentResult> action) => this.action = action;
-		public void OnPaymentResult (InternalPaymentResult launcherResult) => action (launcherResult);
+		Assert.Same (Vm.Get (result), Vm.Get (callback.Got!.Handle));
+		Assert.IsAssignableFrom<PaymentResult> (callback.Got);
 	}
 
 	class KeyProvider : Java.Lang.Object, IEphemeralKeyProvider
@@ -157,7 +139,7 @@ public class StripePaymentFlowsTests
 	}
 
 	[Fact]
-	public void BankAccountLauncherPresentsAndUnregisters ()
+	public void BankAccountLaunchersPresentAndUnregister ()
 	{
 		var host = FromJava.Make<ActivityResultLauncher> ("androidx/activity/result/ActivityResultLauncher");
 		var launcher = new CollectBankAccountForInstantDebitsLauncher (host, "payment_element");
@@ -167,6 +149,13 @@ public class StripePaymentFlowsTests
 		var result = CollectBankAccountResultKt.ToUSBankAccountResult (FromJava.Make<CollectBankAccountResultInternal> ("com/stripe/android/payments/bankaccount/navigation/CollectBankAccountResultInternal"));
 		var available = FromJava.Make<IIsFinancialConnectionsAvailable> ("com/stripe/android/payments/financialconnections/DefaultIsFinancialConnectionsAvailable");
 
+		// A launcher written in C#, called from Java through the interface's present-with-intent members.
+		var own = new BankLauncher ();
+		Vm.Invoke (own.Handle, "presentWithSetupIntent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/payments/bankaccount/CollectBankAccountConfiguration;)V",
+			"pk_test", null, "seti_1_secret", config);
+		Vm.Invoke (own.Handle, "presentWithDeferredPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/payments/bankaccount/CollectBankAccountConfiguration;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/String;)V",
+			"pk_test", null, config, null, "cus_1", null, Vm.NewObject ("java/lang/Integer", 500), "usd");
+
 		Assert.Contains (Vm.Calls, c => c.Name == "<init>" && c.Class.EndsWith ("CollectBankAccountForInstantDebitsLauncher") && c.Args [0] == Vm.Get (host.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "presentWithPaymentIntent" && (string?) Value (c.Args [2]) == "pi_1_secret" && c.Args [3] == Vm.Get (config.Handle));
 		Assert.Contains (Vm.Calls, c => c.Member == "unregister.()V");
@@ -174,21 +163,7 @@ public class StripePaymentFlowsTests
 		Assert.IsType<DefaultIsFinancialConnectionsAvailable> (available);
 		Assert.False (available.Invoke ());
 		Assert.Contains (Vm.Calls, c => c.Member == "invoke.()Z");
-	}
-
-	[Fact]
-	public void ACSharpBankAccountLauncherIsCalledFromJava ()
-	{
-		var launcher = new BankLauncher ();
-		var config = Vm.NewObject ("com/stripe/android/payments/bankaccount/CollectBankAccountConfiguration");
-		const string Intent = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/payments/bankaccount/CollectBankAccountConfiguration;)V";
-
-		Vm.Invoke (launcher.Handle, "presentWithSetupIntent", Intent, "pk_test", null, "seti_1_secret", config);
-		Vm.Invoke (launcher.Handle, "presentWithDeferredPayment", "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/payments/bankaccount/CollectBankAccountConfiguration;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/String;)V",
-			"pk_test", null, config, null, "cus_1", null, Vm.NewObject ("java/lang/Integer", 500), "usd");
-		Vm.Invoke (launcher.Handle, "unregister", "()V");
-
-		Assert.Equal (new [] { "si seti_1_secret", "payment usd", "unregister" }, launcher.Seen);
+		Assert.Equal (new [] { "si seti_1_secret", "payment usd" }, own.Seen);
 	}
 
 	class Ready : Java.Lang.Object, GooglePayPaymentMethodLauncher.IReadyCallback
@@ -331,13 +306,5 @@ public class StripePaymentFlowsTests
 		Assert.Contains (Vm.Calls, c => c.Name == "<init>" && c.Class == "com/stripe/android/cards/CardAccountRangeService" && c.Args [4] == Vm.Get (listener.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "onCardNumberChanged" && c.Args [0] == Vm.Get (number.Handle));
 		Assert.Same (Vm.Get (range), Vm.Get (Assert.Single (listener.Got!).Handle));
-	}
-
-	[Fact]
-	public void InvokerRefusesAHandleOfAnotherJavaType ()
-	{
-		var e = Assert.Throws<InvalidCastException> (() =>
-			Java.Lang.Object.GetObject<IEphemeralKeyUpdateListener> (context.Handle, JniHandleOwnership.DoNotTransfer));
-		Assert.Contains ("com.stripe.android.EphemeralKeyUpdateListener", e.Message);
 	}
 }

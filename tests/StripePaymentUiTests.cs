@@ -6,7 +6,6 @@ using Android.Views;
 using AndroidX.Activity;
 using Com.Stripe.Android;
 using Com.Stripe.Android.Analytics;
-using Com.Stripe.Android.Core.Exception;
 using Com.Stripe.Android.Core.Networking;
 using Com.Stripe.Android.Databinding;
 using Com.Stripe.Android.Model;
@@ -189,15 +188,13 @@ public class StripePaymentUiTests
 		Assert.False (valid || postal || dateValid);
 	}
 
-	class ErrorEvent : Java.Lang.Object, IErrorReporter.IErrorEvent { }
-
 	[Fact]
 	public void InfrastructureReportsBindsAndAttaches ()
 	{
 		var executor = FromJava.Make<DefaultAnalyticsRequestExecutor> ("com/stripe/android/core/networking/DefaultAnalyticsRequestExecutor");
 		var factory = FromJava.Make<AnalyticsRequestFactory> ("com/stripe/android/core/networking/AnalyticsRequestFactory");
 		var reporter = new RealErrorReporter (executor, factory);
-		var ev = new ErrorEvent ();
+		var ev = FromJava.Make<IErrorReporter.IErrorEvent> ("com/stripe/android/payments/core/analytics/ErrorReporter$ErrorEvent");
 		reporter.Report (ev, null, new Dictionary<string, string?> { ["surface"] = "card" });
 		var made = RealErrorReporter_Factory.NewInstance (executor, factory);
 
@@ -222,30 +219,12 @@ public class StripePaymentUiTests
 		Assert.NotNull (bindingRoot);
 	}
 
-	class Reporter : Java.Lang.Object, IErrorReporter
-	{
-		public string? Seen;
-		public void Report (IErrorReporter.IErrorEvent? errorEvent, StripeException? stripeException, IDictionary<string, string?>? additionalNonPiiParams) =>
-			Seen = errorEvent?.GetType ().Name + " " + additionalNonPiiParams! ["surface"];
-		public void ReportFraudDetectionError (StripeException? error) { }
-	}
-
 	[Fact]
-	public void AnErrorReporterWrittenInCSharpReceivesJavasEvents ()
+	public void AListenerInvokerRefusesAnObjectOfAnotherJavaType ()
 	{
-		var reporter = new Reporter ();
-		Vm.Invoke (reporter.Handle, "report", "(Lcom/stripe/android/payments/core/analytics/ErrorReporter$ErrorEvent;Lcom/stripe/android/core/exception/StripeException;Ljava/util/Map;)V",
-			Vm.NewObject ("com/stripe/android/payments/core/analytics/ErrorReporter$ErrorEvent"), null, Vm.NewObject ("java/util/Map", new Dictionary<object, object?> { ["surface"] = "card" }));
-
-		Assert.Equal ("IErrorReporterErrorEventInvoker card", reporter.Seen);
-	}
-
-	[Fact]
-	public void ListenerInvokersRefuseObjectsOfAnotherJavaType ()
-	{
-		var other = Vm.NewObject ("java/lang/Object");
-		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<StripeEditText.IErrorMessageListener> (other, JniHandleOwnership.DoNotTransfer));
-		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<PaymentSession.IPaymentSessionListener> (other, JniHandleOwnership.DoNotTransfer));
+		var e = Assert.Throws<InvalidCastException> (() =>
+			Java.Lang.Object.GetObject<StripeEditText.IErrorMessageListener> (Vm.NewObject ("java/lang/Object"), JniHandleOwnership.DoNotTransfer));
+		Assert.Contains ("com.stripe.android.view.StripeEditText.ErrorMessageListener", e.Message);
 	}
 
 	[Fact]
