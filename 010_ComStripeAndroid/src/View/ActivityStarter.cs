@@ -48,9 +48,6 @@ namespace Com.Stripe.Android.View {
 
 		[global::Android.Runtime.Register ("com/stripe/android/view/ActivityStarter$Result", "", "Com.Stripe.Android.View.ActivityStarter/IResultInvoker")]
 		public partial interface IResult : global::Android.OS.IParcelable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
-
-			[global::Android.Runtime.Register ("toBundle", "()Landroid/os/Bundle;", "GetToBundleHandler:Com.Stripe.Android.View.ActivityStarter/IResultInvoker, StripePaymentCore")]
-			global::Android.OS.Bundle ToBundle ();
 		}
 	}
 }
