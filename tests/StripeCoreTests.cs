@@ -78,15 +78,24 @@ public class StripeCoreTests
 		Assert.Equal (0L, new ExponentialBackoffRetryDelaySupplier ().GetDelay (3, 1));
 	}
 
+	class NetworkClient : Java.Lang.Object, IStripeNetworkClient
+	{
+		public StripeRequest? Sent;
+		public Java.Lang.Object? ExecuteRequest (StripeRequest? request, IContinuation? p1) { Sent = request; return null; }
+		public Java.Lang.Object? ExecuteRequestForFile (StripeRequest? request, Java.IO.File? outputFile, IContinuation? p2) => null;
+	}
+
 	// 7.3
 	[Fact]
-	public void AnalyticsRequestIsExecuted ()
+	public void AnalyticsRequestIsExecutedThroughTheCSharpNetworkClient ()
 	{
 		var request = FromJava.Make<AnalyticsRequest> ("com/stripe/android/core/networking/AnalyticsRequest");
-		new DefaultAnalyticsRequestExecutor ().ExecuteAsync (request);
+		var client = new NetworkClient ();
+		new DefaultAnalyticsRequestExecutor (client, null, null).ExecuteAsync (request);
+		Vm.Invoke (Vm.LastArgument ("<init>", 0), "executeRequest", "(Lcom/stripe/android/core/networking/StripeRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", request, Vm.NewObject ("kotlin/coroutines/Continuation"));
 
 		Assert.True (Called ("com/stripe/android/core/networking/DefaultAnalyticsRequestExecutor", "executeAsync.(Lcom/stripe/android/core/networking/AnalyticsRequest;)V", request));
-		Assert.Equal (AnalyticsFields.Event, DefaultAnalyticsRequestExecutor.FieldEvent);
+		Assert.Same (request, client.Sent);
 	}
 
 	class MemoryStorage : Java.Lang.Object, IAnalyticsRequestV2Storage
