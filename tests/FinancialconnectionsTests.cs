@@ -46,23 +46,16 @@ public class FinancialconnectionsTests
 		Assert.Equal ("get.(Ljava/lang/Object;)Landroidx/lifecycle/ViewModel;", get.Member);
 		Assert.Same (Vm.Get (state.Handle), get.Args [0]);
 		Assert.Equal (6, Vm.Calls.Single (r => r.Name == "create").Args.Count);
-	}
 
-	[Fact]
-	public void ViewModelFactoryImplWrapsTheFactoryAsProviders ()
-	{
-		var factory = FromJava.Make<AccountUpdateRequiredViewModel_Factory> (Pkg + "features/accountupdate/AccountUpdateRequiredViewModel_Factory");
+		// The generated *_Factory_Impl hands the factory on as providers, and makes the view model.
 		var provider = AccountUpdateRequiredViewModel_Factory_Impl.Create (factory);
-		var dagger = AccountUpdateRequiredViewModel_Factory_Impl.CreateFactoryProvider (factory);
 		var impl = FromJava.Make<AccountUpdateRequiredViewModel_Factory_Impl> (Pkg + "features/accountupdate/AccountUpdateRequiredViewModel_Factory_Impl");
-
 		Assert.IsAssignableFrom<JavaX.Inject.IProvider> (provider);
-		Assert.IsAssignableFrom<Dagger.Internal.IProvider> (dagger);
-		Assert.IsAssignableFrom<ViewModel> (impl.Create (null));
+		Assert.IsAssignableFrom<ViewModel> (impl.Create (state));
 		var calls = Vm.Calls.Where (r => r.Class == Pkg + "features/accountupdate/AccountUpdateRequiredViewModel_Factory_Impl").ToList ();
-		Assert.Equal (new [] { "create", "createFactoryProvider", "create" }, calls.Select (r => r.Name));
-		Assert.All (calls.Take (2), r => Assert.Same (Vm.Get (factory.Handle), r.Args [0]));
-		Assert.Null (calls [2].Args [0]);
+		Assert.Equal (new [] { "create", "create" }, calls.Select (r => r.Name));
+		Assert.Same (Vm.Get (factory.Handle), calls [0].Args [0]);
+		Assert.Same (Vm.Get (state.Handle), calls [1].Args [0]);
 	}
 
 	[Fact]

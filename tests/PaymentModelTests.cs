@@ -85,13 +85,9 @@ public class PaymentModelTests
 		var share = Assert.Single (Vm.Calls, c => c.Name == "sharePaymentDetails-eH_QyT8");
 		Assert.Equal ("csmrpd_1", ((JavaObject) share.Args [1]!).Value);
 		Assert.NotNull (share.Args [6]);
-	}
 
-	[Fact]
-	public void AJavaConsumersApiIsCalledThroughItsInvoker ()
-	{
-		var api = FromJava.Make<IConsumersApiService> ("com/stripe/android/repository/ConsumersApiService");
-		api.LookupConsumerSession ("jo@example.com", "surface", options, continuation);
+		// A consumers API the Java side hands over is called through its Invoker.
+		FromJava.Make<IConsumersApiService> ("com/stripe/android/repository/ConsumersApiService").LookupConsumerSession ("jo@example.com", "surface", options, continuation);
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/repository/ConsumersApiService" && c.Member == "lookupConsumerSession." + Lookup);
 	}
 
@@ -109,9 +105,8 @@ public class PaymentModelTests
 	}
 
 	[Fact]
-	public void EnumConstantsAreStableAndReadFromJava ()
+	public void EnumConstantsAreReadFromJava ()
 	{
-		Assert.Equal (LinkMode.Passthrough, LinkMode.Passthrough);
 		Assert.NotEqual (LinkMode.Passthrough, LinkMode.LinkPaymentMethod);
 		Assert.IsType<ConsumerSignUpConsentAction> (ConsumerSignUpConsentAction.Implied);
 		Assert.IsType<CustomEmailType> (CustomEmailType.NetworkedConnectionsOtpEmail);

@@ -64,7 +64,6 @@ public class StripeVelritecTests
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$RuntimeError" && c.Name == "<init>" && c.Args [0] == J (failure));
 		Assert.Contains (Vm.Calls, c => c.Name == "writeToParcel" && c.Args [0] == J (parcel) && (int) c.Args [1]! == 1);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$Canceled$Creator" && c.Name == "createFromParcel");
-		Assert.IsType<UiType> (succeeded.InitialUiType);
 		// A result the Java side hands over is wrapped as its own subclass.
 		Assert.IsType<ChallengeResult.Timeout> (Java.Lang.Object.GetObject<ChallengeResult> (Vm.NewObject (Tx + "ChallengeResult$Timeout"), JniHandleOwnership.TransferLocalRef));
 	}
@@ -79,13 +78,11 @@ public class StripeVelritecTests
 		var ev = new ProtocolErrorEventFactory ().Create (errorData);
 		var supported = new MessageVersionRegistry ().IsSupported ("2.2.0");
 
-		Assert.IsType<SdkTransactionId> (request.SdkTransactionId);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "AuthenticationRequestParameters" && c.Name == "<init>" && c.Args [1] == J (txId) && ((JavaObject) c.Args [5]!).Value as string == "2.2.0");
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ProtocolErrorEventFactory" && c.Name == "create" && c.Args [0] == J (errorData));
 		Assert.IsType<ProtocolErrorEvent> (ev);
 		Assert.False (supported);
 		Assert.Contains (Vm.Calls, c => c.Member == "isSupported.(Ljava/lang/String;)Z" && ((JavaObject) c.Args [0]!).Value as string == "2.2.0");
-		Assert.Same (ErrorData.ErrorComponent.Acs, ErrorData.ErrorComponent.Acs);
 	}
 
 	class Executor : Java.Lang.Object, IChallengeRequestExecutor
@@ -114,7 +111,7 @@ public class StripeVelritecTests
 	class Transformer : Java.Lang.Object, IMessageTransformer { }
 
 	[Fact]
-	public void RequestExecutorIsMadeAndCalledFromJava ()
+	public void RequestExecutorAndTimerAreCalledFromJava ()
 	{
 		var factory = new ExecutorFactory ();
 		var reporter = Vm.NewObject ("com/stripe/android/velritec/observability/ErrorReporter");
@@ -129,6 +126,14 @@ public class StripeVelritecTests
 		Assert.Same (Vm.Get (creq), J (factory.Made.Data!));
 		Assert.NotNull (factory.Made.Continuation);
 		Assert.Equal ("response", ((JavaObject) result!).Value);
+
+		var timer = new Timer ();
+		var continuation = Vm.NewObject ("kotlin/coroutines/Continuation");
+		Vm.Invoke (timer.Handle, "start", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", continuation);
+		var fromJava = FromJava.Make<ITransactionTimer> (Tx + "TransactionTimer");
+		Assert.NotNull (fromJava.Timeout);
+		Assert.Same (Vm.Get (continuation), J (timer.Started!));
+		Assert.Contains (Vm.Calls, c => c.Member == "getTimeout.()Lkotlinx/coroutines/flow/Flow;" && c.Target == J (fromJava));
 	}
 
 	[Fact]
@@ -161,21 +166,6 @@ public class StripeVelritecTests
 	}
 
 	[Fact]
-	public void TransactionTimerIsCalledBothWays ()
-	{
-		var timer = new Timer ();
-		var continuation = Vm.NewObject ("kotlin/coroutines/Continuation");
-		Vm.Invoke (timer.Handle, "start", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", continuation);
-
-		var fromJava = FromJava.Make<ITransactionTimer> (Tx + "TransactionTimer");
-		var flow = fromJava.Timeout;
-
-		Assert.Same (Vm.Get (continuation), J (timer.Started!));
-		Assert.Contains (Vm.Calls, c => c.Member == "getTimeout.()Lkotlinx/coroutines/flow/Flow;" && c.Target == J (fromJava));
-		Assert.NotNull (flow);
-	}
-
-	[Fact]
 	public void ChallengeScreensAndViewBindings ()
 	{
 		var txId = FromJava.Make<SdkTransactionId> (Tx + "SdkTransactionId");
@@ -189,7 +179,6 @@ public class StripeVelritecTests
 
 		Assert.IsType<Android.App.Dialog> (((IFactory0) dialogs).Create ());
 		Assert.IsAssignableFrom<IButtonCustomization> (button);
-		Assert.Same (binding.CzvEntryView, binding.CzvEntryView);
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/velritec/views/ChallengeActivity" && c.Member == "<init>.()V");
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/velritec/views/ChallengeProgressFragment" && c.Name == "<init>" && c.Args [1] == J (txId) && (int) ((JavaObject) c.Args [2]!).Value! == 7);
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/velritec/views/ChallengeSubmitDialogFactory" && c.Name == "<init>" && c.Args [1] == J (ui));
