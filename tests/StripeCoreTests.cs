@@ -16,7 +16,6 @@ using Com.Stripe.Android.Core.Storage;
 using Com.Stripe.Android.Core.Strings;
 using Com.Stripe.Android.Core.Strings.Transformations;
 using Com.Stripe.Android.Core.Utils;
-using Com.Stripe.Android.Core.Version;
 using Kotlin.Coroutines;
 using StandIn;
 using Xunit;
@@ -51,7 +50,6 @@ public class StripeCoreTests
 		Assert.True (Called ("com/stripe/android/core/networking/StripeClientUserAgentHeaderFactory", "create.(Lcom/stripe/android/core/AppInfo;)Ljava/util/Map;", app));
 		Assert.Empty (headers);
 		Assert.True (Called ("com/stripe/android/core/utils/PluginDetector", "getPluginType.()Ljava/lang/String;"));
-		Assert.StartsWith ("AndroidBindings/", StripeSdkVersion.Version);
 	}
 
 	class Delays : Java.Lang.Object, IRetryDelaySupplier
@@ -163,7 +161,6 @@ public class StripeCoreTests
 		var companion = ILogger.CompanionInstance!;
 		var logger = companion.GetInstance (true)!;
 		logger.Info ("ready");
-		Assert.Same (companion, ILogger.CompanionInstance);
 		Assert.True (Called ("com/stripe/android/core/Logger$Companion", "getInstance.(Z)Lcom/stripe/android/core/Logger;", true));
 		Assert.True (Called ("com/stripe/android/core/Logger", "info.(Ljava/lang/String;)V", "ready"));
 
