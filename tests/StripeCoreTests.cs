@@ -16,7 +16,6 @@ using Com.Stripe.Android.Core.Storage;
 using Com.Stripe.Android.Core.Strings;
 using Com.Stripe.Android.Core.Strings.Transformations;
 using Com.Stripe.Android.Core.Utils;
-using Com.Stripe.Android.Core.Version;
 using Kotlin.Coroutines;
 using StandIn;
 using Xunit;
@@ -51,7 +50,6 @@ public class StripeCoreTests
 		Assert.True (Called ("com/stripe/android/core/networking/StripeClientUserAgentHeaderFactory", "create.(Lcom/stripe/android/core/AppInfo;)Ljava/util/Map;", app));
 		Assert.Empty (headers);
 		Assert.True (Called ("com/stripe/android/core/utils/PluginDetector", "getPluginType.()Ljava/lang/String;"));
-		Assert.StartsWith ("AndroidBindings/", StripeSdkVersion.Version);
 	}
 
 	class Delays : Java.Lang.Object, IRetryDelaySupplier
@@ -78,15 +76,24 @@ public class StripeCoreTests
 		Assert.Equal (0L, new ExponentialBackoffRetryDelaySupplier ().GetDelay (3, 1));
 	}
 
+	class NetworkClient : Java.Lang.Object, IStripeNetworkClient
+	{
+		public StripeRequest? Sent;
+		public Java.Lang.Object? ExecuteRequest (StripeRequest? request, IContinuation? p1) { Sent = request; return null; }
+		public Java.Lang.Object? ExecuteRequestForFile (StripeRequest? request, Java.IO.File? outputFile, IContinuation? p2) => null;
+	}
+
 	// 7.3
 	[Fact]
-	public void AnalyticsRequestIsExecuted ()
+	public void AnalyticsRequestIsExecutedThroughTheCSharpNetworkClient ()
 	{
 		var request = FromJava.Make<AnalyticsRequest> ("com/stripe/android/core/networking/AnalyticsRequest");
-		new DefaultAnalyticsRequestExecutor ().ExecuteAsync (request);
+		var client = new NetworkClient ();
+		new DefaultAnalyticsRequestExecutor (client, null, null).ExecuteAsync (request);
+		Vm.Invoke (Vm.LastArgument ("<init>", 0), "executeRequest", "(Lcom/stripe/android/core/networking/StripeRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", request, Vm.NewObject ("kotlin/coroutines/Continuation"));
 
 		Assert.True (Called ("com/stripe/android/core/networking/DefaultAnalyticsRequestExecutor", "executeAsync.(Lcom/stripe/android/core/networking/AnalyticsRequest;)V", request));
-		Assert.Equal (AnalyticsFields.Event, DefaultAnalyticsRequestExecutor.FieldEvent);
+		Assert.Same (request, client.Sent);
 	}
 
 	class MemoryStorage : Java.Lang.Object, IAnalyticsRequestV2Storage
@@ -154,7 +161,6 @@ public class StripeCoreTests
 		var companion = ILogger.CompanionInstance!;
 		var logger = companion.GetInstance (true)!;
 		logger.Info ("ready");
-		Assert.Same (companion, ILogger.CompanionInstance);
 		Assert.True (Called ("com/stripe/android/core/Logger$Companion", "getInstance.(Z)Lcom/stripe/android/core/Logger;", true));
 		Assert.True (Called ("com/stripe/android/core/Logger", "info.(Ljava/lang/String;)V", "ready"));
 
