@@ -36,6 +36,17 @@ namespace Com.Stripe.Android {
 		[global::Android.Runtime.Register ("intercept", "(Ljava/lang/String;Lcom/stripe/android/model/PaymentMethodCreateParams;Lcom/stripe/android/model/ConfirmPaymentIntentParams$Shipping;Lcom/stripe/android/model/ConfirmPaymentIntentParams$SetupFutureUsage;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetIntercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodCreateParams_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_Handler:Com.Stripe.Android.IIntentConfirmationInterceptorInvoker, StripePaymentCore")]
 		global::Java.Lang.Object? Intercept (string? clientSecret, global::Com.Stripe.Android.Model.PaymentMethodCreateParams? paymentMethodCreateParams, global::Com.Stripe.Android.Model.ConfirmPaymentIntentParams.Shipping? shippingValues, global::Com.Stripe.Android.Model.ConfirmPaymentIntentParams.SetupFutureUsage? setupForFutureUsage, global::Kotlin.Coroutines.IContinuation? p4);
 		
+		// The Kotlin companion object, held in the interface's static field "Companion", as part
+		// 007's Logger hands out its own. The property takes another name than the nested class.
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::Com.Stripe.Android.IIntentConfirmationInterceptor.Companion? CompanionInstance {
+			get {
+				const string __id = "Companion.Lcom/stripe/android/IntentConfirmationInterceptor$Companion;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.IIntentConfirmationInterceptor.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.android']/interface[@name='IntentConfirmationInterceptor']/class[@name='Companion']"
 		[global::Android.Runtime.Register ("com/stripe/android/IntentConfirmationInterceptor$Companion", DoNotGenerateAcw=true)]
 		public sealed class Companion : global::Java.Lang.Object {

@@ -32,6 +32,17 @@ namespace Com.Stripe.Android.Googlepaylauncher {
 		[global::Android.Runtime.Register ("isReady", "()Lkotlinx/coroutines/flow/Flow;", "GetIsReadyHandler:Com.Stripe.Android.Googlepaylauncher.IGooglePayRepositoryInvoker, StripePaymentCore")]
 		global::Xamarin.KotlinX.Coroutines.Flow.IFlow IsReady ();
 
+		// The Kotlin companion object, held in the interface's static field "Companion", as part
+		// 007's Logger hands out its own. The property takes another name than the nested class.
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::Com.Stripe.Android.Googlepaylauncher.IGooglePayRepository.Companion? CompanionInstance {
+			get {
+				const string __id = "Companion.Lcom/stripe/android/googlepaylauncher/GooglePayRepository$Companion;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Googlepaylauncher.IGooglePayRepository.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		/// <summary>
 		/// Binds the Java companion object that holds the shared availability-client factory.
 		/// </summary>

@@ -135,12 +135,14 @@ namespace Com.Stripe.Android.Payments.Paymentlauncher {
 			}
 
 			/// <summary>
-			/// Creates the Companion on first use and returns the stored one after that.
+			/// Takes the Java Companion, held in the interface's static field "Companion", on first
+			/// use and returns the stored one after that.
 			/// </summary>
 			public static IPaymentLauncher.Companion GetInstance ()
 			{
 				if (Instance is null) {
-					Instance = new IPaymentLauncher.Companion ();
+					var __v = IPaymentLauncher._members.StaticFields.GetObjectValue ("Companion.Lcom/stripe/android/payments/paymentlauncher/PaymentLauncher$Companion;");
+					Instance = Java.Lang.Object.GetObject<IPaymentLauncher.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 				return Instance;
 			}
