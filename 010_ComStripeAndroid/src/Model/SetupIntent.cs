@@ -1457,19 +1457,17 @@ namespace Com.Stripe.Android.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent']/method[@name='GetNextActionData' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent']/method[@name='getNextActionData' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getNextActionData", "()Lcom/stripe/android/model/StripeIntent$NextActionData;", "")]
 		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.NextActionData? GetNextActionData ()
 		{
-			// The registered name begins with an uppercase letter, unlike the getNextActionData
-			// getter above. The runtime resolves methods by this exact string.
 			const string __id = "getNextActionData.()Lcom/stripe/android/model/StripeIntent$NextActionData;";
 
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 			return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IStripeIntent.NextActionData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent']/method[@name='GetNextActionType' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent']/method[@name='getNextActionType' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getNextActionType", "()Lcom/stripe/android/model/StripeIntent$NextActionType;", "")]
 		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.NextActionType? GetNextActionType ()
 		{
@@ -1479,12 +1477,10 @@ namespace Com.Stripe.Android.Model {
 			return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IStripeIntent.NextActionType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent']/method[@name='GetStatus' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/class[@name='SetupIntent']/method[@name='getStatus' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getStatus", "()Lcom/stripe/android/model/StripeIntent$Status;", "")]
 		public unsafe global::Com.Stripe.Android.Model.IStripeIntent.Status? GetStatus ()
 		{
-			// GetStatus uses a different registered name from the getStatus getter behind the
-			// Status property, so the two go through separate lookups.
 			const string __id = "getStatus.()Lcom/stripe/android/model/StripeIntent$Status;";
 
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
