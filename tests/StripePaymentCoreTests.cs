@@ -174,11 +174,14 @@ public class StripePaymentCoreTests
 		var billing = new PaymentMethod.BillingDetails.Builder ().SetName ("Ada Lovelace")!.SetEmail ("ada@example.com")!.Build ()!;
 		var card = PaymentMethodCreateParams.CreateCard (Java<CardParams> ("com/stripe/android/model/CardParams"));
 		var affirm = PaymentMethodCreateParams.CompanionInstance!.CreateAffirm (billing);
+		var confirmed = new Java.Lang.Boolean (true);
+		new PaymentMethodExtraParams.BacsDebit (confirmed);
 
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$BillingDetails$Builder", "setName.(Ljava/lang/String;)Lcom/stripe/android/model/PaymentMethod$BillingDetails$Builder;", "Ada Lovelace"));
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$BillingDetails$Builder", "build.()Lcom/stripe/android/model/PaymentMethod$BillingDetails;"));
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/model/PaymentMethodCreateParams" && c.Name == "createCard");
 		Assert.True (Called ("com/stripe/android/model/PaymentMethodCreateParams$Companion", "createAffirm.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", billing));
+		Assert.True (Called ("com/stripe/android/model/PaymentMethodExtraParams$BacsDebit", "<init>.(Ljava/lang/Boolean;)V", confirmed));
 		Assert.IsType<PaymentMethodCreateParams> (card);
 		Assert.IsType<PaymentMethodCreateParams> (affirm);
 	}
