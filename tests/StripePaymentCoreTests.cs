@@ -190,7 +190,7 @@ public class StripePaymentCoreTests
 	[Fact]
 	public void ReturnedModelsAreReadAndParcelled ()
 	{
-		var card = Java<PaymentMethod.Card> ("com/stripe/android/model/PaymentMethod$Card");
+		var card = Java<PaymentMethod> ("com/stripe/android/model/PaymentMethod").Component8 ()!;
 		var setupIntent = Java<SetupIntent> ("com/stripe/android/model/SetupIntent");
 		var parcel = Java<Parcel> ("android/os/Parcel");
 		var brand = card.Component1 ();
@@ -201,6 +201,7 @@ public class StripePaymentCoreTests
 		var declined = Java<CardException> ("com/stripe/android/exception/CardException");
 		var decline = declined.DeclineCode;
 
+		Assert.True (Called ("com/stripe/android/model/PaymentMethod", "component8.()Lcom/stripe/android/model/PaymentMethod$Card;"));
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$Card", "component1.()Lcom/stripe/android/model/CardBrand;"));
 		Assert.IsType<CardBrand> (brand);
 		Assert.True (Called ("com/stripe/android/model/SetupIntent", "writeToParcel.(Landroid/os/Parcel;I)V", parcel, 0));
