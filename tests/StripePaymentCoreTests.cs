@@ -174,11 +174,14 @@ public class StripePaymentCoreTests
 		var billing = new PaymentMethod.BillingDetails.Builder ().SetName ("Ada Lovelace")!.SetEmail ("ada@example.com")!.Build ()!;
 		var card = PaymentMethodCreateParams.CreateCard (Java<CardParams> ("com/stripe/android/model/CardParams"));
 		var affirm = PaymentMethodCreateParams.CompanionInstance!.CreateAffirm (billing);
+		var confirmed = new Java.Lang.Boolean (true);
+		new PaymentMethodExtraParams.BacsDebit (confirmed);
 
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$BillingDetails$Builder", "setName.(Ljava/lang/String;)Lcom/stripe/android/model/PaymentMethod$BillingDetails$Builder;", "Ada Lovelace"));
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$BillingDetails$Builder", "build.()Lcom/stripe/android/model/PaymentMethod$BillingDetails;"));
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/model/PaymentMethodCreateParams" && c.Name == "createCard");
 		Assert.True (Called ("com/stripe/android/model/PaymentMethodCreateParams$Companion", "createAffirm.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", billing));
+		Assert.True (Called ("com/stripe/android/model/PaymentMethodExtraParams$BacsDebit", "<init>.(Ljava/lang/Boolean;)V", confirmed));
 		Assert.IsType<PaymentMethodCreateParams> (card);
 		Assert.IsType<PaymentMethodCreateParams> (affirm);
 	}
@@ -187,7 +190,7 @@ public class StripePaymentCoreTests
 	[Fact]
 	public void ReturnedModelsAreReadAndParcelled ()
 	{
-		var card = Java<PaymentMethod.Card> ("com/stripe/android/model/PaymentMethod$Card");
+		var card = Java<PaymentMethod> ("com/stripe/android/model/PaymentMethod").Component8 ()!;
 		var setupIntent = Java<SetupIntent> ("com/stripe/android/model/SetupIntent");
 		var parcel = Java<Parcel> ("android/os/Parcel");
 		var brand = card.Component1 ();
@@ -198,6 +201,7 @@ public class StripePaymentCoreTests
 		var declined = Java<CardException> ("com/stripe/android/exception/CardException");
 		var decline = declined.DeclineCode;
 
+		Assert.True (Called ("com/stripe/android/model/PaymentMethod", "component8.()Lcom/stripe/android/model/PaymentMethod$Card;"));
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$Card", "component1.()Lcom/stripe/android/model/CardBrand;"));
 		Assert.IsType<CardBrand> (brand);
 		Assert.True (Called ("com/stripe/android/model/SetupIntent", "writeToParcel.(Landroid/os/Parcel;I)V", parcel, 0));
