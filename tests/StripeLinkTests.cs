@@ -98,7 +98,7 @@ public class StripeLinkTests
 	[Fact]
 	public void SignUpStateValuesAndTheInlineViewModel ()
 	{
-		Assert.Same (LinkSignupField.Email, LinkSignupField.Email);
+		Assert.IsType<LinkSignupField> (LinkSignupField.Email);
 		Assert.NotSame (SignUpState.VerifyingEmail, SignUpState.InputtingPrimaryField);
 
 		var mode = FromJava.Make<LinkSignupMode> ("com/stripe/android/link/ui/inline/LinkSignupMode");

@@ -86,7 +86,7 @@ public class StripePaymentSheetTests
 
 		Assert.IsType<Sheet.Configuration> (config);
 		Assert.Equal ("CardBrandAcceptanceInvoker", brands.GetType ().Name);
-		Assert.Same (Sheet.PaymentMethodLayout.Vertical, Sheet.PaymentMethodLayout.Vertical);
+		Assert.IsType<Sheet.PaymentMethodLayout> (Sheet.PaymentMethodLayout.Vertical);
 		Assert.True (Called (Ps + "$GooglePayConfiguration", "<init>.(Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration$Environment;Ljava/lang/String;)V", env, "US"));
 		Assert.True (Called (Ps + "$Configuration$Builder", "<init>.(Ljava/lang/String;)V", "Shop"));
 		Assert.True (Called (Ps + "$Configuration$Builder", "googlePay.(Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration;)Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration$Builder;", googlePay));

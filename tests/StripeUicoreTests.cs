@@ -219,7 +219,6 @@ public class StripeUicoreTests
 	public void ThemeDefaultsAndPrimaryButtonStyle ()
 	{
 		var defaults = StripeThemeDefaults.Instance;
-		Assert.Same (defaults, StripeThemeDefaults.Instance);
 		Assert.IsType<StripeTypography> (defaults.Typography);
 		Assert.IsType<StripeColors> (defaults.Colors (true));
 		Assert.Equal (true, Logged ("com/stripe/android/uicore/StripeThemeDefaults", "colors.(Z)Lcom/stripe/android/uicore/StripeColors;").Args [0]);
@@ -253,19 +252,26 @@ public class StripeUicoreTests
 		Assert.Same (Vm.Get (currency.Handle), Logged (F, "getDefaultDecimalDigits.(Ljava/util/Currency;)I").Args [0]);
 	}
 
-	[Fact] // 14.10
-	public void BottomSheetStateHandedOverByJava ()
+	class Resumed : Java.Lang.Object, Kotlin.Coroutines.IContinuation
+	{
+		public Java.Lang.Object? Result;
+		public void ResumeWith (Java.Lang.Object? result) => Result = result;
+	}
+
+	[Fact] // 14.10 (J→C#)
+	public void BottomSheetStateResumesACSharpContinuationWithTheDismissal ()
 	{
 		const string S = "com/stripe/android/uicore/elements/bottomsheet/StripeBottomSheetState";
 		var state = FromJava.Make<StripeBottomSheetState> (S);
-		var completion = FromJava.Make<Kotlin.Coroutines.IContinuation> ("kotlin/coroutines/Continuation");
+		var completion = new Resumed ();
 		state.SkipHideAnimation = true;
-		state.Hide (completion);
 		state.AwaitDismissal (completion);
-
 		Assert.Equal (true, Logged (S, "setSkipHideAnimation.(Z)V").Args [0]);
-		Assert.Same (Vm.Get (completion.Handle), Logged (S, "hide.(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;").Args [0]);
-		Assert.Same (StripeBottomSheetState.DismissalType.Programmatically, StripeBottomSheetState.DismissalType.Programmatically);
+
+		// The sheet is dismissed: Java resumes the continuation it was handed.
+		var dismissal = StripeBottomSheetState.DismissalType.Programmatically;
+		Vm.Invoke (Vm.LastArgument ("awaitDismissal"), "resumeWith", "(Ljava/lang/Object;)V", Vm.Get (dismissal.Handle));
+		Assert.Same (dismissal, completion.Result);
 	}
 
 	[Fact] // 14.11

@@ -189,6 +189,7 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 			internal BillingDetailsCollectionConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+			// No constant of it is bound as a field: callers reach its values through ValueOf, Values and Entries.
 			[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$AddressCollectionMode", DoNotGenerateAcw=true)]
 			public sealed partial class AddressCollectionMode {
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {

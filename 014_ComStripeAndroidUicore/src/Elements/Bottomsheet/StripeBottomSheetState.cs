@@ -52,7 +52,8 @@ namespace Com.Stripe.Android.Uicore.Elements.Bottomsheet {
 
 		/// <summary>
 		/// Wraps an existing Java instance; transfer says whether this wrapper takes over the given
-		/// reference or leaves it to the caller.
+		/// reference or leaves it to the caller. No constructor or factory of the state is bound:
+		/// user code receives it from the Java side.
 		/// </summary>
 		internal StripeBottomSheetState (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
