@@ -16,8 +16,6 @@ static class Braintree
 	public static void Run ()
 	{
 		Console.WriteLine ("== 004 Braintree 3DS ==");
-		// The runtime registers each assembly's type table at start-up.
-		typeof (ThreeDSecureClient).Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
 		Console.WriteLine ($"BraintreeRequestCodes$Companion maps to {Vm.ManagedTypeOf ("com/braintreepayments/api/BraintreeRequestCodes$Companion")}");
 
 		var activity = Host.FromJava<FragmentActivity> ("androidx/fragment/app/FragmentActivity");

@@ -9,6 +9,11 @@ using StandIn;
 
 Vm.Start ();
 
+// The runtime registers each assembly's type table at start-up.
+foreach (var part in new [] { typeof (Com.Braintreepayments.Api.ThreeDSecureClient), typeof (Com.Stripe.Android.Velritec.Transaction.ChallengeContract),
+		typeof (Com.Stripe.Android.Link.Account.LinkStore), typeof (Com.Stripe.Android.Uicore.Elements.IdentifierSpec) })
+	part.Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
+
 // ---- 015: emoji popup ----
 Console.WriteLine ("== 015 emoji popup ==");
 var root = Host.FromJava<View> ("android/view/View");
@@ -36,21 +41,21 @@ var parameters = Host.FromJava<Com.Google.Accompanist.Themeadapter.Material3.The
 Console.WriteLine ($"Theme3Parameters wraps {parameters} as {parameters.GetType ().FullName}");
 
 // ---- the other parts, each in its own file ----
-ComObviNo.Run ();
-Braintree.Run ();
-StripeVelritec.Run ();
-PaymentModel.Run ();
-StripeCore.Run ();
 TwilioVideo.Run ();
-StripeUicore.Run ();
-StripePaymentsUiCore.Run ();
+Braintree.Run ();
+ComObviNo.Run ();
+StripeVelritec.Run ();
+StripeCore.Run ();
+Financialconnections.Run ();
 StripeLink.Run ();
 StripePaymentCore.Run ();
-Financialconnections.Run ();
 StripePaymentUi.Run ();
 StripePaymentFlows.Run ();
+PaymentModel.Run ();
 StripePaymentSheet.Run ();
 StripePaymentSheetCustomer.Run ();
+StripePaymentsUiCore.Run ();
+StripeUicore.Run ();
 
 Console.WriteLine ("== call log of the stand-in VM ==");
 foreach (var call in Vm.Calls)

@@ -32,7 +32,6 @@ static class StripeLink
 	public static void Run ()
 	{
 		Console.WriteLine ("== 009 Stripe Link ==");
-		typeof (LinkStore).Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
 
 		var store = new LinkStore (Host.FromJava<Context> ("android/content/Context"));
 		store.MarkLinkAsUsed ();

@@ -17,7 +17,6 @@ static class StripeUicore
 	public static void Run ()
 	{
 		Console.WriteLine ("== 014 Stripe UI core ==");
-		typeof (IdentifierSpec).Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
 		var id = Host.FromJava<IdentifierSpec> ("com/stripe/android/uicore/elements/IdentifierSpec");
 		var config = new DigitsConfig ();
 		var element = new SimpleTextElement (id, new SimpleTextFieldController (config, false, ""));

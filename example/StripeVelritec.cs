@@ -21,8 +21,6 @@ static class StripeVelritec
 	public static void Run ()
 	{
 		Console.WriteLine ("== 006 3DS2 challenge ==");
-		// The runtime registers each assembly's type table at start-up.
-		typeof (ChallengeContract).Assembly.GetType ("Java.Interop.__TypeRegistrations")!.GetMethod ("RegisterPackages")!.Invoke (null, null);
 
 		var context = Host.FromJava<Context> ("android/content/Context");
 		var parameters = new ChallengeParameters ("3ds-server-tx", "acs-tx", "acs-ref", "signed-content", "app://return");
