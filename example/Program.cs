@@ -47,7 +47,7 @@ ComObviNo.Run ();
 StripeVelritec.Run ();
 StripeCore.Run ();
 Financialconnections.Run ();
-StripeLink.Run ();
+Link.Run ();
 StripePaymentCore.Run ();
 StripePaymentUi.Run ();
 StripePaymentFlows.Run ();

@@ -13,7 +13,7 @@ using Xamarin.KotlinX.Coroutines.Flow;
 
 #pragma warning disable XAOBS001
 
-static class StripeLink
+static class Link
 {
 	class Coordinator : Java.Lang.Object, ILinkConfigurationCoordinator
 	{
