@@ -33,6 +33,27 @@ public class TwilioVideoTests
 			"getRemoteAudioTracks.()Ljava/util/List;", "getRemoteDataTracks.()Ljava/util/List;" },
 			Vm.Calls.ConvertAll (c => c.Member));
 		Assert.All (Vm.Calls, c => Assert.Equal ("com/twilio/video/RemoteParticipant", c.Class));
+
+		var audio = participant.AudioTracks;
+		audio.Add (FromJava.Make<IAudioTrackPublication> ("com/twilio/video/AudioTrackPublication"));
+		var video = participant.VideoTracks;
+		video.Add (FromJava.Make<IVideoTrackPublication> ("com/twilio/video/VideoTrackPublication"));
+		var data = participant.DataTracks;
+		data.Add (FromJava.Make<IDataTrackPublication> ("com/twilio/video/DataTrackPublication"));
+		var other = FromJava.Make<IParticipant> ("com/twilio/video/Participant");
+		Vm.Calls.Clear ();
+		Assert.Null (audio [0].TrackSid);
+		Assert.IsType<AudioTrack> (audio [0].AudioTrack);
+		Assert.Null (video [0].TrackName);
+		Assert.IsType<VideoTrack> (video [0].VideoTrack);
+		Assert.False (data [0].IsTrackEnabled);
+		Assert.IsType<DataTrack> (data [0].DataTrack);
+		Assert.IsType<IParticipant.State> (other.GetState ());
+		Assert.Equal (new [] { "com/twilio/video/AudioTrackPublication getTrackSid.()Ljava/lang/String;",
+			"com/twilio/video/AudioTrackPublication getAudioTrack.()Lcom/twilio/video/AudioTrack;", "com/twilio/video/VideoTrackPublication getTrackName.()Ljava/lang/String;",
+			"com/twilio/video/VideoTrackPublication getVideoTrack.()Lcom/twilio/video/VideoTrack;", "com/twilio/video/DataTrackPublication isTrackEnabled.()Z",
+			"com/twilio/video/DataTrackPublication getDataTrack.()Lcom/twilio/video/DataTrack;", "com/twilio/video/Participant getState.()Lcom/twilio/video/Participant$State;" },
+			Vm.Calls.ConvertAll (c => c.Class + " " + c.Member));
 	}
 
 	class Listener : Java.Lang.Object, RemoteParticipant.IListener
@@ -76,6 +97,16 @@ public class TwilioVideoTests
 			participant, Vm.NewObject ("com/twilio/video/NetworkQualityLevel"));
 
 		Assert.Equal (new [] { "subscribed True RemoteVideoTrackPublication RemoteVideoTrack", "failed TwilioException", "quality NetworkQualityLevel" }, listener.Seen);
+
+		var seen = new List<string> ();
+		EventHandler<RemoteParticipant.VideoTrackSubscribedEventArgs> handler = (s, e) => seen.Add ($"{s == participant} {e.P1.GetType ().Name} {e.P2.GetType ().Name}");
+		participant.VideoTrackSubscribed += handler;
+		var implementor = Vm.LastArgument ("setListener");
+		Vm.Invoke (implementor, "onVideoTrackSubscribed", $"({Participant}Lcom/twilio/video/RemoteVideoTrackPublication;Lcom/twilio/video/RemoteVideoTrack;)V",
+			participant, Vm.NewObject ("com/twilio/video/RemoteVideoTrackPublication"), Vm.NewObject ("com/twilio/video/RemoteVideoTrack"));
+		participant.VideoTrackSubscribed -= handler;
+		Assert.Equal (new [] { "True RemoteVideoTrackPublication RemoteVideoTrack" }, seen);
+		Assert.Null (Vm.Calls.FindLast (c => c.Name == "setListener")!.Args [0]);
 	}
 
 	[Fact]
@@ -178,7 +209,7 @@ public class TwilioVideoTests
 
 	class Hooks : Java.Lang.Object, ISdpObserver, IAddIceObserver, ICapturerObserver, IRTCStatsCollectorCallback, ILoggable, INativeLibraryLoader,
 		ISSLCertificateVerifier, IRefCounted, INetEqFactoryFactory, INetworkControllerFactoryFactory, INetworkStatePredictorFactoryFactory,
-		IAudioDecoderFactoryFactory, IAudioEncoderFactoryFactory, IFecControllerFactoryFactoryInterface
+		IAudioDecoderFactoryFactory, IAudioEncoderFactoryFactory, IFecControllerFactoryFactoryInterface, IFrameEncryptor, INetworkChangeDetectorFactory, INetworkChangeDetector
 	{
 		public readonly List<string> Seen = new List<string> ();
 		public void OnCreateFailure (string? p0) => Seen.Add ("create failed " + p0);
@@ -202,6 +233,8 @@ public class TwilioVideoTests
 		public long CreateNativeAudioDecoderFactory () => 4;
 		public long CreateNativeAudioEncoderFactory () => 5;
 		public long CreateNative () => 6;
+		public long NativeFrameEncryptor => 7;
+		public INetworkChangeDetector Create (INetworkChangeDetector.Observer p0, Android.Content.Context p1) { Seen.Add ($"detector {p0.GetType ().Name} {p1.GetType ().Name}"); return this; }
 	}
 
 	[Fact]
@@ -222,14 +255,32 @@ public class TwilioVideoTests
 		Vm.Invoke (h, "onLogMessage", "(Ljava/lang/String;Ltvi/webrtc/Logging$Severity;Ljava/lang/String;)V", "hello", Vm.NewObject ("tvi/webrtc/Logging$Severity"), "tag");
 		Vm.Invoke (h, "retain", "()V");
 		Vm.Invoke (h, "release", "()V");
+		Assert.Same (Vm.Get (h), Vm.Invoke (h, "create", "(Ltvi/webrtc/NetworkChangeDetector$Observer;Landroid/content/Context;)Ltvi/webrtc/NetworkChangeDetector;",
+			Vm.NewObject ("tvi/webrtc/NetworkChangeDetector$Observer"), Vm.NewObject ("android/content/Context")));
 
 		Assert.Equal (new [] { "created SessionDescription", "create failed no sdp", "set", "set failed bad sdp", "added", "add failed bad ice",
-			"started True", "frame VideoFrame", "stopped", "stats RTCStatsReport", "log hello Severity tag", "retain", "release" }, hooks.Seen);
+			"started True", "frame VideoFrame", "stopped", "stats RTCStatsReport", "log hello Severity tag", "retain", "release",
+			"detector INetworkChangeDetectorObserverInvoker ContextInvoker" }, hooks.Seen);
 		Assert.Equal (true, Vm.Invoke (h, "load", "(Ljava/lang/String;)Z", "jingle_peerconnection_so"));
 		Assert.Equal (true, Vm.Invoke (h, "verify", "([B)Z", JNIEnv.NewArray (new byte [] { 3, 7 })));
 		Assert.Equal (new object [] { 1L, 2L, 3L, 4L, 5L, 6L }, new List<string> { "createNativeNetEqFactory", "createNativeNetworkControllerFactory",
 			"createNativeNetworkStatePredictorFactory", "createNativeAudioDecoderFactory", "createNativeAudioEncoderFactory", "createNative" }
 			.ConvertAll (m => Vm.Invoke (h, m, "()J")!));
+		Assert.Equal (7L, Vm.Invoke (h, "getNativeFrameEncryptor", "()J"));
 		Assert.Empty (Vm.Calls);
+
+		Assert.Equal (0L, FromJava.Make<IAudioProcessingFactory> ("tvi/webrtc/AudioProcessingFactory").CreateNative ());
+		Assert.Equal (0L, FromJava.Make<IFrameEncryptor> ("tvi/webrtc/FrameEncryptor").NativeFrameEncryptor);
+		Assert.Equal (0L, FromJava.Make<IFrameDecryptor> ("tvi/webrtc/FrameDecryptor").NativeFrameDecryptor);
+		Assert.Equal (0L, FromJava.Make<INativePeerConnectionFactory> ("tvi/webrtc/NativePeerConnectionFactory").CreateNativePeerConnection ());
+		var observer = FromJava.Make<INetworkChangeDetector.Observer> ("tvi/webrtc/NetworkChangeDetector$Observer");
+		var context = FromJava.Make<Android.Content.Context> ("android/content/Context");
+		var detector = FromJava.Make<INetworkChangeDetectorFactory> ("tvi/webrtc/NetworkChangeDetectorFactory").Create (observer, context);
+		Assert.Equal ("tvi/webrtc/NetworkChangeDetector", Vm.Get (detector.Handle)!.ClassName);
+		Assert.Equal (new [] { "tvi/webrtc/AudioProcessingFactory createNative.()J", "tvi/webrtc/FrameEncryptor getNativeFrameEncryptor.()J",
+			"tvi/webrtc/FrameDecryptor getNativeFrameDecryptor.()J", "tvi/webrtc/NativePeerConnectionFactory createNativePeerConnection.()J",
+			"tvi/webrtc/NetworkChangeDetectorFactory create.(Ltvi/webrtc/NetworkChangeDetector$Observer;Landroid/content/Context;)Ltvi/webrtc/NetworkChangeDetector;" },
+			Vm.Calls.ConvertAll (c => c.Class + " " + c.Member));
+		Assert.Equal (new [] { Vm.Get (observer.Handle), Vm.Get (context.Handle) }, Vm.Calls [4].Args);
 	}
 }

@@ -379,6 +379,433 @@ namespace Com.Twilio.Video {
 			}
 		}
 
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler<AudioTrackDisabledEventArgs> AudioTrackDisabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackDisabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackDisabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackEnabledEventArgs> AudioTrackEnabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackEnabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackEnabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackPublishPriorityChangedEventArgs> AudioTrackPublishPriorityChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackPublishPriorityChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackPublishPriorityChangedHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackPublishedEventArgs> AudioTrackPublished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackPublishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackPublishedHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackSubscribedEventArgs> AudioTrackSubscribed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackSubscribedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackSubscribedHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackSubscriptionFailedEventArgs> AudioTrackSubscriptionFailed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackSubscriptionFailedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackSubscriptionFailedHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackUnpublishedEventArgs> AudioTrackUnpublished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackUnpublishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackUnpublishedHandler -= value);
+			}
+		}
+
+		public event EventHandler<AudioTrackUnsubscribedEventArgs> AudioTrackUnsubscribed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackUnsubscribedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackUnsubscribedHandler -= value);
+			}
+		}
+
+		public event EventHandler<DataTrackPublishPriorityChangedEventArgs> DataTrackPublishPriorityChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnDataTrackPublishPriorityChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDataTrackPublishPriorityChangedHandler -= value);
+			}
+		}
+
+		public event EventHandler<DataTrackPublishedEventArgs> DataTrackPublished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnDataTrackPublishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDataTrackPublishedHandler -= value);
+			}
+		}
+
+		public event EventHandler<DataTrackSubscribedEventArgs> DataTrackSubscribed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnDataTrackSubscribedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDataTrackSubscribedHandler -= value);
+			}
+		}
+
+		public event EventHandler<DataTrackSubscriptionFailedEventArgs> DataTrackSubscriptionFailed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnDataTrackSubscriptionFailedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDataTrackSubscriptionFailedHandler -= value);
+			}
+		}
+
+		public event EventHandler<DataTrackUnpublishedEventArgs> DataTrackUnpublished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnDataTrackUnpublishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDataTrackUnpublishedHandler -= value);
+			}
+		}
+
+		public event EventHandler<DataTrackUnsubscribedEventArgs> DataTrackUnsubscribed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnDataTrackUnsubscribedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnDataTrackUnsubscribedHandler -= value);
+			}
+		}
+
+		public event EventHandler<NetworkQualityLevelChangedEventArgs> NetworkQualityLevelChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnNetworkQualityLevelChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnNetworkQualityLevelChangedHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackDisabledEventArgs> VideoTrackDisabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackDisabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackDisabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackEnabledEventArgs> VideoTrackEnabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackEnabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackEnabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackPublishPriorityChangedEventArgs> VideoTrackPublishPriorityChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackPublishPriorityChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackPublishPriorityChangedHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackPublishedEventArgs> VideoTrackPublished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackPublishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackPublishedHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackSubscribedEventArgs> VideoTrackSubscribed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackSubscribedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackSubscribedHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackSubscriptionFailedEventArgs> VideoTrackSubscriptionFailed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackSubscriptionFailedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackSubscriptionFailedHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackSwitchedOffEventArgs> VideoTrackSwitchedOff {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackSwitchedOffHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackSwitchedOffHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackSwitchedOnEventArgs> VideoTrackSwitchedOn {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackSwitchedOnHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackSwitchedOnHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackUnpublishedEventArgs> VideoTrackUnpublished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackUnpublishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackUnpublishedHandler -= value);
+			}
+		}
+
+		public event EventHandler<VideoTrackUnsubscribedEventArgs> VideoTrackUnsubscribed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackUnsubscribedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Twilio.Video.RemoteParticipant.IListener, global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackUnsubscribedHandler -= value);
+			}
+		}
+
 		global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor __CreateIListenerImplementor ()
 		{
 			return new global::Com.Twilio.Video.RemoteParticipant.IListenerImplementor (this);

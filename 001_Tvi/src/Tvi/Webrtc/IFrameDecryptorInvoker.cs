@@ -1,0 +1,93 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Tvi.Webrtc {
+
+	/// <summary>
+	/// Wraps a Java object that implements tvi.webrtc.FrameDecryptor and has no managed peer of its own, and
+	/// holds the handlers through which Java reaches a managed implementation of IFrameDecryptor.
+	/// </summary>
+	[global::Android.Runtime.Register ("tvi/webrtc/FrameDecryptor", DoNotGenerateAcw=true)]
+	internal partial class IFrameDecryptorInvoker : global::Java.Lang.Object, global::Tvi.Webrtc.IFrameDecryptor {
+
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Tvi.Webrtc.IFrameDecryptor GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Tvi.Webrtc.IFrameDecryptor> (handle, transfer)!;
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "tvi.webrtc.FrameDecryptor"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IFrameDecryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getNativeFrameDecryptor;
+#pragma warning disable 0169
+		static Delegate GetGetNativeFrameDecryptorHandler ()
+		{
+			if (cb_getNativeFrameDecryptor is null)
+				cb_getNativeFrameDecryptor = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetNativeFrameDecryptor);
+			return cb_getNativeFrameDecryptor;
+		}
+
+		static long n_GetNativeFrameDecryptor (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Tvi.Webrtc.IFrameDecryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.NativeFrameDecryptor;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getNativeFrameDecryptor;
+		public unsafe long NativeFrameDecryptor {
+			get {
+				if (id_getNativeFrameDecryptor == IntPtr.Zero)
+					id_getNativeFrameDecryptor = JNIEnv.GetMethodID (class_ref, "getNativeFrameDecryptor", "()J");
+				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getNativeFrameDecryptor);
+			}
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("tvi/webrtc/FrameDecryptor", typeof (IFrameDecryptorInvoker));
+	}
+}
