@@ -19,9 +19,10 @@ static class Braintree
 		Console.WriteLine ($"BraintreeRequestCodes$Companion maps to {Vm.ManagedTypeOf ("com/braintreepayments/api/BraintreeRequestCodes$Companion")}");
 
 		var activity = Host.FromJava<FragmentActivity> ("androidx/fragment/app/FragmentActivity");
-		var client = new ThreeDSecureClient (activity, Host.FromJava<BraintreeClient> ("com/braintreepayments/api/BraintreeClient"));
+		var client = new ThreeDSecureClient (activity, new BraintreeClient (activity, "sandbox_tokenization_key"));
 		client.ThreeDSecureSuccess += (s, e) => Console.WriteLine ($"ThreeDSecureSuccess: result {e.ThreeDSecureResult}");
-		client.PerformVerification (activity, Host.FromJava<ThreeDSecureRequest> ("com/braintreepayments/api/ThreeDSecureRequest"), new ResultCallback ());
+		var request = new ThreeDSecureRequest { Amount = "10.00", Nonce = "payment-method-nonce" };
+		client.PerformVerification (activity, request, new ResultCallback ());
 
 		// The Java library reports the outcome to the listener and to the callback.
 		var result = Vm.NewObject ("com/braintreepayments/api/ThreeDSecureResult");

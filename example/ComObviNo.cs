@@ -30,7 +30,7 @@ static class ComObviNo
 	{
 		Console.WriteLine ("== 005 captcha dialog ==");
 		var config = new HCaptchaConfig ("site-key", true, false, true, null, null, null, null, null, null, "en",
-			HCaptchaSize.Invisible, HCaptchaOrientation.Portrait, Host.FromJava<HCaptchaTheme> ("com/stripe/hcaptcha/config/HCaptchaTheme"),
+			HCaptchaSize.Invisible, HCaptchaOrientation.Portrait, HCaptchaTheme.Light,
 			null, null, null, 120000L, false, null);
 		var listener = new HCaptchaStateListener (new Callback ("onOpen"), new Callback ("onSuccess"), new Callback ("onFailure"));
 		var onOpen = Vm.LastArgument ("<init>", 0);

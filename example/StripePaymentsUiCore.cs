@@ -20,7 +20,7 @@ static class StripePaymentsUiCore
 	public static void Run ()
 	{
 		Console.WriteLine ("== 013 Stripe payments UI core ==");
-		var id = Host.FromJava<IdentifierSpec> ("com/stripe/android/uicore/elements/IdentifierSpec");
+		var id = new IdentifierSpec ("card", false, IParameterDestination.Api.Params!);
 		var layout = new LayoutSpec (new List<FormItemSpec> { new CardDetailsSectionSpec (id, true), new SaveForFutureUseSpec (id) });
 		var transform = Host.FromJava<TransformSpecToElements> ("com/stripe/android/ui/core/forms/TransformSpecToElements");
 		var controller = new FormController (layout, transform);

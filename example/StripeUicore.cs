@@ -17,7 +17,7 @@ static class StripeUicore
 	public static void Run ()
 	{
 		Console.WriteLine ("== 014 Stripe UI core ==");
-		var id = Host.FromJava<IdentifierSpec> ("com/stripe/android/uicore/elements/IdentifierSpec");
+		var id = new IdentifierSpec ("phone", false, IParameterDestination.Api.Params!);
 		var config = new DigitsConfig ();
 		var element = new SimpleTextElement (id, new SimpleTextFieldController (config, false, ""));
 		Console.WriteLine ($"SimpleTextElement wraps {element}");

@@ -15,6 +15,7 @@ public class BraintreeTests
 	static readonly Type TypeTable = typeof (ThreeDSecureClient).Assembly.GetType ("Java.Interop.__TypeRegistrations")!;
 
 	readonly FragmentActivity activity;
+	readonly BraintreeClient braintree;
 	readonly ThreeDSecureClient client;
 	readonly ThreeDSecureRequest request;
 	readonly ThreeDSecureResult result;
@@ -23,8 +24,9 @@ public class BraintreeTests
 	{
 		Vm.Start ();
 		activity = FromJava.Make<FragmentActivity> ("androidx/fragment/app/FragmentActivity");
-		client = new ThreeDSecureClient (activity, FromJava.Make<BraintreeClient> ("com/braintreepayments/api/BraintreeClient"));
-		request = FromJava.Make<ThreeDSecureRequest> ("com/braintreepayments/api/ThreeDSecureRequest");
+		braintree = new BraintreeClient (activity, "sandbox_key");
+		client = new ThreeDSecureClient (activity, braintree);
+		request = new ThreeDSecureRequest { Amount = "10.00", Nonce = "nonce-1" };
 		result = FromJava.Make<ThreeDSecureResult> ("com/braintreepayments/api/ThreeDSecureResult");
 	}
 
@@ -46,6 +48,7 @@ public class BraintreeTests
 		Assert.Equal (typeof (IBraintreeRequestCodes.Companion), lookup.Invoke (null, new object [] { Companion }));
 		Assert.Null (lookup.Invoke (null, new object [] { "com/braintreepayments/api/NoSuchClass" }));
 		Assert.IsType<IBraintreeRequestCodes.Companion> (FromJava.Make<Java.Lang.Object> (Companion));
+		Assert.IsAssignableFrom<IBraintreeRequestCodes> (FromJava.Make<IBraintreeRequestCodes> ("com/braintreepayments/api/BraintreeRequestCodes"));
 	}
 
 	[Fact]
@@ -66,7 +69,9 @@ public class BraintreeTests
 		Assert.Equal (new [] { "success True True", "failure Exception" }, got);
 		Assert.Equal (new object? [] { result, null }, callback.Got);
 		Assert.Contains (Vm.Calls, c => c.Class == "com/braintreepayments/api/ThreeDSecureClient"
-			&& c.Member == "<init>.(Landroidx/fragment/app/FragmentActivity;Lcom/braintreepayments/api/BraintreeClient;)V" && c.Args [0] == Vm.Get (activity.Handle));
+			&& c.Member == "<init>.(Landroidx/fragment/app/FragmentActivity;Lcom/braintreepayments/api/BraintreeClient;)V" && c.Args [0] == Vm.Get (activity.Handle) && c.Args [1] == Vm.Get (braintree.Handle));
+		var made = Assert.Single (Vm.Calls, c => c.Member == "<init>.(Landroid/content/Context;Ljava/lang/String;)V");
+		Assert.Equal (new object? [] { Vm.Get (activity.Handle), "sandbox_key" }, new [] { made.Args [0], ((JavaObject) made.Args [1]!).Value });
 		Assert.Contains (Vm.Calls, c => c.Name == "performVerification" && c.Args [1] == Vm.Get (request.Handle) && c.Args [2] == Vm.Get (callback.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "continuePerformVerification" && c.Args [2] == Vm.Get (result.Handle));
 	}
@@ -83,6 +88,8 @@ public class BraintreeTests
 		Assert.Equal (new object? [] { request, "client-data", null }, callback.Got);
 		var init = Assert.Single (Vm.Calls, c => c.Name == "initializeChallengeWithLookupResponse");
 		Assert.Equal ("lookup-response", ((JavaObject) init.Args [2]!).Value);
+		var set = Vm.Calls.FindAll (c => c.Target == Vm.Get (request.Handle) && c.Member.EndsWith (".(Ljava/lang/String;)V"));
+		Assert.Equal (new [] { "setAmount 10.00", "setNonce nonce-1" }, set.ConvertAll (c => c.Name + " " + ((JavaObject) c.Args [0]!).Value));
 	}
 
 	[Fact]

@@ -18,7 +18,7 @@ public class ComObviNoTests
 
 	static HCaptchaConfig NewConfig () =>
 		new HCaptchaConfig ("site-key", true, false, true, "rq", "js", "endpoint", "report", "assets", "images", "de",
-			HCaptchaSize.Invisible, HCaptchaOrientation.Portrait, FromJava.Make<HCaptchaTheme> ("com/stripe/hcaptcha/config/HCaptchaTheme"),
+			HCaptchaSize.Invisible, HCaptchaOrientation.Portrait, HCaptchaTheme.Dark,
 			"host", "{}", null, 120000L, true, null);
 
 	class Fn0 : Java.Lang.Object, IFunction0
@@ -43,7 +43,7 @@ public class ComObviNoTests
 		Assert.Equal (20, init.Args.Count);
 		Assert.Equal (new object? [] { "site-key", true, false, true, "rq" }, new [] { V (init.Args [0]), init.Args [1], init.Args [2], init.Args [3], V (init.Args [4]) });
 		Assert.Same (Vm.Get (HCaptchaSize.Invisible.Handle), init.Args [11]);
-		Assert.Equal ("com/stripe/hcaptcha/config/HCaptchaTheme", ((JavaObject) init.Args [13]!).ClassName);
+		Assert.Same (Vm.Get (HCaptchaTheme.Dark.Handle), init.Args [13]);
 		Assert.Equal (new object? [] { null, 120000L, true, null }, new [] { init.Args [16], init.Args [17], init.Args [18], init.Args [19] });
 
 		var copy = config.Copy (config.SiteKey, false, false, false, null, null, null, null, null, null, "fr", config.Size, config.Orientation, config.Theme, null, null, null, config.TokenExpiration, false);

@@ -43,7 +43,7 @@ public class PaymentModelTests
 	{
 		public readonly List<string> Seen = new List<string> ();
 		public Java.Lang.Object? AttachLinkConsumerToLinkAccountSession (string? s, string? c, string? r, ApiRequest.Options? o, IContinuation? k) => null;
-		public Java.Lang.Object? ConfirmConsumerVerification (string? s, string? code, string? r, VerificationType? t, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("confirm " + code + " " + (t != null)); return null; }
+		public Java.Lang.Object? ConfirmConsumerVerification (string? s, string? code, string? r, VerificationType? t, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("confirm " + code + " " + (t == VerificationType.Email)); return null; }
 		public Java.Lang.Object? CreatePaymentDetails (string? s, IConsumerPaymentDetailsCreateParams? p, string? r, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("create " + p!.GetType ().Name); return null; }
 		public Java.Lang.Object? LookupConsumerSession (string? email, string? r, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("lookup " + email + " " + r + " " + (k != null)); return "session"; }
 		public Java.Lang.Object? SharePaymentDetails (string? s, string? id, string? t, string? phone, string? r, ApiRequest.Options? o, IDictionary<string, Java.Lang.Object>? extra, IContinuation? k) => null;
@@ -57,7 +57,7 @@ public class PaymentModelTests
 		var service = new Service ();
 		var result = Vm.Invoke (service.Handle, "lookupConsumerSession", Lookup, "jo@example.com", "android_payment_element", options, continuation);
 		Vm.Invoke (service.Handle, "confirmConsumerVerification", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/model/VerificationType;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
-			"secret", "123456", "surface", Vm.NewObject ("com/stripe/android/model/VerificationType"), options, continuation);
+			"secret", "123456", "surface", VerificationType.Email.Handle, options, continuation);
 		Vm.Invoke (service.Handle, "createPaymentDetails-yxL6bBk", "(Ljava/lang/String;Lcom/stripe/android/model/ConsumerPaymentDetailsCreateParams;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
 			"secret", Vm.NewObject ("com/stripe/android/model/ConsumerPaymentDetailsCreateParams$Card"), "surface", options, continuation);
 		Vm.Invoke (service.Handle, "signUp-1iavgos", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Locale;Ljava/lang/Long;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/model/ConsumerSignUpConsentAction;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;",
@@ -73,7 +73,7 @@ public class PaymentModelTests
 		var api = new ConsumersApiServiceImpl (null, "2020-03-02", "AndroidBindings/1.0", null);
 		var locale = FromJava.Make<Java.Util.Locale> ("java/util/Locale");
 		api.LookupConsumerSession ("jo@example.com", "surface", options, continuation);
-		api.StartConsumerVerification ("secret", locale, "surface", FromJava.Make<VerificationType> ("com/stripe/android/model/VerificationType"), CustomEmailType.LinkOtpEmail, null, options, continuation);
+		api.StartConsumerVerification ("secret", locale, "surface", VerificationType.Sms, CustomEmailType.LinkOtpEmail, null, options, continuation);
 		api.SharePaymentDetails ("secret", "csmrpd_1", "card", null, "surface", options, new Dictionary<string, Java.Lang.Object> { ["payment_method_options"] = "x" }, continuation);
 
 		var lookup = Assert.Single (Vm.Calls, c => c.Class == "com/stripe/android/repository/ConsumersApiServiceImpl" && c.Member == "lookupConsumerSession." + Lookup);
@@ -81,6 +81,7 @@ public class PaymentModelTests
 			new [] { ((JavaObject) lookup.Args [0]!).Value, ((JavaObject) lookup.Args [1]!).Value, lookup.Args [2], lookup.Args [3] });
 		var start = Assert.Single (Vm.Calls, c => c.Name == "startConsumerVerification");
 		Assert.Same (Vm.Get (locale.Handle), start.Args [1]);
+		Assert.Same (Vm.Get (VerificationType.Sms.Handle), start.Args [3]);
 		Assert.Null (start.Args [5]);
 		var share = Assert.Single (Vm.Calls, c => c.Name == "sharePaymentDetails-eH_QyT8");
 		Assert.Equal ("csmrpd_1", ((JavaObject) share.Args [1]!).Value);

@@ -26,7 +26,7 @@ public class StripePaymentsUiCoreTests
 	public StripePaymentsUiCoreTests ()
 	{
 		Vm.Start ();
-		id = FromJava.Make<IdentifierSpec> ("com/stripe/android/uicore/elements/IdentifierSpec");
+		id = new IdentifierSpec ("name", false, IParameterDestination.Api.Params!);
 		context = FromJava.Make<Context> ("android/content/Context");
 	}
 

@@ -22,7 +22,7 @@ public class StripeUicoreTests
 	public StripeUicoreTests ()
 	{
 		Vm.Start ();
-		id = FromJava.Make<IdentifierSpec> (E + "IdentifierSpec");
+		id = new IdentifierSpec ("name", false, IParameterDestination.Api.Params!);
 	}
 
 	static CallRecord Logged (string javaClass, string member) =>
@@ -160,6 +160,8 @@ public class StripeUicoreTests
 		// Not overridden: the library's own getIdentifier answers.
 		Vm.Invoke (note.Handle, "getIdentifier", "()Lcom/stripe/android/uicore/elements/IdentifierSpec;");
 		Assert.Contains (Vm.Calls, c => c.Class == E + "SectionSingleFieldElement" && c.Member == "getIdentifier.()Lcom/stripe/android/uicore/elements/IdentifierSpec;");
+		// A section field composable the Java side hands over is wrapped through its Invoker.
+		Assert.IsAssignableFrom<ISectionFieldComposable> (FromJava.Make<ISectionFieldComposable> (E + "SectionFieldComposable"));
 	}
 
 	class Shipping : Java.Lang.Object, IAutocompleteCapableAddressType
@@ -287,6 +289,8 @@ public class StripeUicoreTests
 		var parcel = FromJava.Make<Android.OS.Parcel> ("android/os/Parcel");
 		IParameterDestination.Api.Params!.WriteToParcel (parcel, Android.OS.ParcelableWriteFlags.ReturnValue);
 		Assert.Equal (new object? [] { Vm.Get (parcel.Handle), 1 }, Logged (E + "ParameterDestination$Api", "writeToParcel.(Landroid/os/Parcel;I)V").Args);
+		var spec = Logged (E + "IdentifierSpec", "<init>.(Ljava/lang/String;ZLcom/stripe/android/uicore/elements/ParameterDestination;)V");
+		Assert.Equal (new object? [] { "name", false, Vm.Get (IParameterDestination.Api.Params!.Handle) }, new [] { Str (spec.Args [0]), spec.Args [1], spec.Args [2] });
 		Assert.Equal ("PhoneNumberTextField", PhoneNumberElementUIKt.PhoneNumberTextFieldTag);
 	}
 

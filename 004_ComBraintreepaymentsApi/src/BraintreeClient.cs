@@ -34,5 +34,28 @@ namespace Com.Braintreepayments.Api {
 		protected BraintreeClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.braintreepayments.api']/class[@name='BraintreeClient']/constructor[@name='BraintreeClient' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
+		public unsafe BraintreeClient (global::Android.Content.Context? context, string authorization) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Landroid/content/Context;Ljava/lang/String;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_authorization = JNIEnv.NewString (authorization);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue (native_authorization);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_authorization);
+				GC.KeepAlive (context);
+			}
+		}
 	}
 }

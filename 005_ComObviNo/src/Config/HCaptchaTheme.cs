@@ -36,5 +36,29 @@ namespace Com.ObviNo.Config {
 		}
 
 		internal HCaptchaTheme (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.stripe.hcaptcha.config']/class[@name='HCaptchaTheme']/field[@name='CONTRAST']"
+		[Register ("CONTRAST")]
+		public static global::Com.ObviNo.Config.HCaptchaTheme Contrast {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.ObviNo.Config.HCaptchaTheme> (_members.StaticFields.GetObjectValue ("CONTRAST.Lcom/stripe/hcaptcha/config/HCaptchaTheme;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.stripe.hcaptcha.config']/class[@name='HCaptchaTheme']/field[@name='DARK']"
+		[Register ("DARK")]
+		public static global::Com.ObviNo.Config.HCaptchaTheme Dark {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.ObviNo.Config.HCaptchaTheme> (_members.StaticFields.GetObjectValue ("DARK.Lcom/stripe/hcaptcha/config/HCaptchaTheme;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.stripe.hcaptcha.config']/class[@name='HCaptchaTheme']/field[@name='LIGHT']"
+		[Register ("LIGHT")]
+		public static global::Com.ObviNo.Config.HCaptchaTheme Light {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.ObviNo.Config.HCaptchaTheme> (_members.StaticFields.GetObjectValue ("LIGHT.Lcom/stripe/hcaptcha/config/HCaptchaTheme;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -2,8 +2,6 @@ using System;
 
 namespace Com.Stripe.Android.Model;
 
-// The interface IStripeParamsModel stands in StripeParamsModel.cs; this file adds its Invoker.
-
 [global::Android.Runtime.RegisterAttribute("com/stripe/android/model/StripeParamsModel", DoNotGenerateAcw = true)]
 internal class IStripeParamsModelInvoker : Java.Lang.Object, IStripeParamsModel
 {

@@ -2,8 +2,6 @@ using System;
 
 namespace Com.Stripe.Android.Model;
 
-// The interface IStripePaymentSource stands in StripePaymentSource.cs; this file adds its Invoker.
-
 /// <summary>
 /// Calls the Java object through this interface using per-instance cached JNI method IDs.
 /// </summary>

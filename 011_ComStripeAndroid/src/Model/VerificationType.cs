@@ -31,5 +31,19 @@ namespace Com.Stripe.Android.Model {
 		}
 
 		internal VerificationType (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register ("EMAIL")]
+		public static global::Com.Stripe.Android.Model.VerificationType Email {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.VerificationType> (_members.StaticFields.GetObjectValue ("EMAIL.Lcom/stripe/android/model/VerificationType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		[global::Android.Runtime.Register ("SMS")]
+		public static global::Com.Stripe.Android.Model.VerificationType Sms {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.VerificationType> (_members.StaticFields.GetObjectValue ("SMS.Lcom/stripe/android/model/VerificationType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
 	}
 }

@@ -28,5 +28,29 @@ namespace Com.Stripe.Android.Uicore.Elements {
 		}
 
 		internal IdentifierSpec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.uicore.elements']/class[@name='IdentifierSpec']/constructor[@name='IdentifierSpec' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='com.stripe.android.uicore.elements.ParameterDestination']]"
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;ZLcom/stripe/android/uicore/elements/ParameterDestination;)V", "")]
+		public unsafe IdentifierSpec (string v1, bool ignoreField, global::Com.Stripe.Android.Uicore.Elements.IParameterDestination destination) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;ZLcom/stripe/android/uicore/elements/ParameterDestination;)V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_v1 = JNIEnv.NewString (v1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_v1);
+				__args [1] = new JniArgumentValue (ignoreField);
+				__args [2] = new JniArgumentValue ((destination == null) ? IntPtr.Zero : ((global::Java.Lang.Object) destination).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_v1);
+				global::System.GC.KeepAlive (destination);
+			}
+		}
 	}
 }
