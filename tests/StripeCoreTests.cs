@@ -10,6 +10,7 @@ using Com.Stripe.Android.Core;
 using Com.Stripe.Android.Core.Exception;
 using Com.Stripe.Android.Core.Frauddetection;
 using Com.Stripe.Android.Core.Injection;
+using Com.Stripe.Android.Core.Model;
 using Com.Stripe.Android.Core.Model.Parsers;
 using Com.Stripe.Android.Core.Networking;
 using Com.Stripe.Android.Core.Storage;
@@ -38,7 +39,15 @@ public class StripeCoreTests
 	static bool Called (string cls, string member, params object? [] args) =>
 		Vm.Calls.Any (c => c.Class == cls && c.Member == member && args.Select ((a, i) => Equals (V (c.Args [i]), a is IJavaObject j ? Vm.Get (j.Handle) : a)).All (x => x));
 
-	// 7.1
+	class Headers : RequestHeadersFactory
+	{
+		public Headers (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected override IDictionary<string, string> ExtraHeaders => new Dictionary<string, string> { ["Stripe-Version"] = "2024-06-20" };
+		protected override string UserAgent => "Shop/1.2";
+		protected override string XStripeUserAgent => "{\"lang\":\"kotlin\"}";
+	}
+
+	// 7.1 (J→C#)
 	[Fact]
 	public void AppAndSdkIdentityReachJava ()
 	{
@@ -50,6 +59,13 @@ public class StripeCoreTests
 		Assert.True (Called ("com/stripe/android/core/networking/StripeClientUserAgentHeaderFactory", "create.(Lcom/stripe/android/core/AppInfo;)Ljava/util/Map;", app));
 		Assert.Empty (headers);
 		Assert.True (Called ("com/stripe/android/core/utils/PluginDetector", "getPluginType.()Ljava/lang/String;"));
+
+		// Java makes an object of the C# subclass and asks it for its headers.
+		var mine = new Headers (Vm.NewObject (Vm.JavaNameOf (typeof (Headers))), JniHandleOwnership.TransferLocalRef);
+		Assert.Equal ("Shop/1.2", V (Vm.Invoke (mine.Handle, "getUserAgent", "()Ljava/lang/String;")));
+		Assert.Equal ("{\"lang\":\"kotlin\"}", V (Vm.Invoke (mine.Handle, "getXStripeUserAgent", "()Ljava/lang/String;")));
+		var extra = (IDictionary<object, object?>) ((JavaObject) Vm.Invoke (mine.Handle, "getExtraHeaders", "()Ljava/util/Map;")!).Value!;
+		Assert.Equal ("2024-06-20", V (extra.Values.Single ()));
 	}
 
 	class Delays : Java.Lang.Object, IRetryDelaySupplier
@@ -64,15 +80,22 @@ public class StripeCoreTests
 	{
 		var delays = new Delays ();
 		var request = FromJava.Make<StripeRequest> ("com/stripe/android/core/networking/StripeRequest");
-		var client = new DefaultStripeNetworkClient (null, null, delays, 3);
+		var connections = FromJava.Make<IConnectionFactory> ("com/stripe/android/core/networking/ConnectionFactory");
+		var client = new DefaultStripeNetworkClient (null, connections, delays, 3);
 		client.ExecuteRequest (request, null);
-		RequestExecutorKt.ExecuteRequestWithModelJsonParser (client, FromJava.Make<StripeErrorJsonParser> ("com/stripe/android/core/model/parsers/StripeErrorJsonParser"), request, null, null);
+		var parser = FromJava.Make<IModelJsonParser> ("com/stripe/android/core/model/parsers/ModelJsonParser");
+		RequestExecutorKt.ExecuteRequestWithModelJsonParser (client, FromJava.Make<StripeErrorJsonParser> ("com/stripe/android/core/model/parsers/StripeErrorJsonParser"), request, parser, null);
+		var response = FromJava.Make<IStripeConnection> ("com/stripe/android/core/networking/StripeConnection").Response;
+		FromJava.Make<IStripeModel> ("com/stripe/android/core/model/StripeModel").Equals (response);
 
+		Assert.Same (Vm.Get (connections.Handle), Vm.Calls.Last (c => c.Name == "<init>").Args [1]);
 		var supplier = Vm.LastArgument ("<init>", 2);
 		Assert.Equal (2000L, Vm.Invoke (supplier, "getDelay-3nIYWDw", "(II)J", 3, 1));
 		Assert.Equal (3000L, Vm.Invoke (supplier, "maxDuration-5sfh64U", "(I)J", 3));
 		Assert.True (Called ("com/stripe/android/core/networking/DefaultStripeNetworkClient", "executeRequest.(Lcom/stripe/android/core/networking/StripeRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", request, null));
-		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/core/networking/RequestExecutorKt" && c.Args [0] == Vm.Get (client.Handle) && c.Args [2] == Vm.Get (request.Handle));
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/core/networking/RequestExecutorKt" && c.Args [0] == Vm.Get (client.Handle) && c.Args [2] == Vm.Get (request.Handle) && c.Args [3] == Vm.Get (parser.Handle));
+		Assert.True (Called ("com/stripe/android/core/networking/StripeConnection", "getResponse.()Lcom/stripe/android/core/networking/StripeResponse;"));
+		Assert.True (Called ("com/stripe/android/core/model/StripeModel", "equals.(Ljava/lang/Object;)Z", response));
 		Assert.Equal (0L, new ExponentialBackoffRetryDelaySupplier ().GetDelay (3, 1));
 	}
 
@@ -81,6 +104,11 @@ public class StripeCoreTests
 		public StripeRequest? Sent;
 		public Java.Lang.Object? ExecuteRequest (StripeRequest? request, IContinuation? p1) { Sent = request; return null; }
 		public Java.Lang.Object? ExecuteRequestForFile (StripeRequest? request, Java.IO.File? outputFile, IContinuation? p2) => null;
+	}
+
+	class Shown : Java.Lang.Object, IAnalyticsEvent
+	{
+		public string EventName => "sheet_shown";
 	}
 
 	// 7.3
@@ -94,6 +122,9 @@ public class StripeCoreTests
 
 		Assert.True (Called ("com/stripe/android/core/networking/DefaultAnalyticsRequestExecutor", "executeAsync.(Lcom/stripe/android/core/networking/AnalyticsRequest;)V", request));
 		Assert.Same (request, client.Sent);
+		Assert.Equal ("sheet_shown", V (Vm.Invoke (new Shown ().Handle, "getEventName", "()Ljava/lang/String;")));
+		_ = FromJava.Make<IAnalyticsEvent> ("com/stripe/android/core/networking/AnalyticsEvent").EventName;
+		Assert.True (Called ("com/stripe/android/core/networking/AnalyticsEvent", "getEventName.()Ljava/lang/String;"));
 	}
 
 	class MemoryStorage : Java.Lang.Object, IAnalyticsRequestV2Storage
@@ -304,7 +335,7 @@ public class StripeCoreTests
 	}
 
 	[Fact]
-	public void EveryConnectorNamesThisAssembly ()
+	public void EveryConnectorNamesATypeOfThisAssembly ()
 	{
 		var assembly = typeof (ILogger).Assembly;
 		var connectors = assembly.GetTypes ()
@@ -314,5 +345,6 @@ public class StripeCoreTests
 			.ToList ();
 		Assert.NotEmpty (connectors);
 		Assert.All (connectors, c => Assert.EndsWith (", " + assembly.GetName ().Name, c));
+		Assert.All (connectors, c => Assert.NotNull (assembly.GetType (c!.Split (':', ',') [1])));
 	}
 }

@@ -64,8 +64,11 @@ public class StripeVelritecTests
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$RuntimeError" && c.Name == "<init>" && c.Args [0] == J (failure));
 		Assert.Contains (Vm.Calls, c => c.Name == "writeToParcel" && c.Args [0] == J (parcel) && (int) c.Args [1]! == 1);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$Canceled$Creator" && c.Name == "createFromParcel");
-		// A result the Java side hands over is wrapped as its own subclass.
+		// A result the Java side hands over is wrapped as its own subclass, else as ChallengeResult.
 		Assert.IsType<ChallengeResult.Timeout> (Java.Lang.Object.GetObject<ChallengeResult> (Vm.NewObject (Tx + "ChallengeResult$Timeout"), JniHandleOwnership.TransferLocalRef));
+		var fromIntent = new ChallengeResult.Companion (null).FromIntent (FromJava.Make<Intent> ("android/content/Intent"))!;
+		Assert.NotNull (fromIntent.IntentData);
+		Assert.Contains (Vm.Calls, c => c.Member == "getIntentData.()Lcom/stripe/android/velritec/transaction/IntentData;" && c.Target == J (fromIntent));
 	}
 
 	[Fact]
@@ -108,8 +111,6 @@ public class StripeVelritecTests
 		}
 	}
 
-	class Transformer : Java.Lang.Object, IMessageTransformer { }
-
 	[Fact]
 	public void RequestExecutorAndTimerAreCalledFromJava ()
 	{
@@ -140,7 +141,8 @@ public class StripeVelritecTests
 	public void ExecutorConfigCarriesItsKeysAndTheRepositoryFactoryMakesARepository ()
 	{
 		var keys = new IChallengeRequestExecutor.Config.Keys (new byte [] { 1, 2 }, new byte [] { 3 });
-		new IChallengeRequestExecutor.Config (new Transformer (), "sdk-ref", FromJava.Make<ChallengeRequestData> ("com/stripe/android/velritec/transactions/ChallengeRequestData"), "https://acs", keys);
+		var transformer = FromJava.Make<IMessageTransformer> ("com/stripe/android/velritec/security/MessageTransformer");
+		new IChallengeRequestExecutor.Config (transformer, "sdk-ref", FromJava.Make<ChallengeRequestData> ("com/stripe/android/velritec/transactions/ChallengeRequestData"), "https://acs", keys);
 		var repositoryFactory = new InitChallengeRepositoryFactory (FromJava.Make<Android.App.Application> ("android/app/Application"), true,
 			FromJava.Make<SdkTransactionId> (Tx + "SdkTransactionId"), FromJava.Make<StripeUiCustomization> ("com/stripe/android/velritec/init/ui/StripeUiCustomization"),
 			new List<Java.Security.Cert.X509Certificate> (), false, FromJava.Make<ICoroutineContext> ("kotlin/coroutines/CoroutineContext"));
@@ -149,7 +151,7 @@ public class StripeVelritecTests
 
 		var keysInit = Assert.Single (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config$Keys" && c.Name == "<init>");
 		Assert.Equal (new object [] { (byte) 1, (byte) 2 }, (object? []) ((JavaObject) keysInit.Args [0]!).Value!);
-		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config" && c.Name == "<init>" && c.Args [4] == J (keys) && c.Args [0] != null);
+		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config" && c.Name == "<init>" && c.Args [4] == J (keys) && c.Args [0] == J (transformer));
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "InitChallengeRepositoryFactory" && c.Name == "<init>" && ((JavaObject) c.Args [4]!).ClassName == "java/util/ArrayList" && (bool) c.Args [1]!);
 		Assert.IsAssignableFrom<IInitChallengeRepository> (repository);
 	}
@@ -165,6 +167,12 @@ public class StripeVelritecTests
 		}
 	}
 
+	class DialogFactory : Java.Lang.Object, IFactory0
+	{
+		public readonly Android.App.Dialog Made = FromJava.Make<Android.App.Dialog> ("android/app/Dialog");
+		public Java.Lang.Object Create () => Made;
+	}
+
 	[Fact]
 	public void ChallengeScreensAndViewBindings ()
 	{
@@ -178,6 +186,10 @@ public class StripeVelritecTests
 		var binding = StripeChallengeZoneViewBinding.Bind (root)!;
 
 		Assert.IsType<Android.App.Dialog> (((IFactory0) dialogs).Create ());
+		var dialogFactory = new DialogFactory ();
+		Assert.Same (Vm.Get (dialogFactory.Made.Handle), Vm.Invoke (dialogFactory.Handle, "create", "()Ljava/lang/Object;"));
+		FromJava.Make<IFactory0> ("com/stripe/android/velritec/utils/Factory0").Create ();
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/velritec/utils/Factory0" && c.Member == "create.()Ljava/lang/Object;");
 		Assert.IsAssignableFrom<IButtonCustomization> (button);
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/velritec/views/ChallengeActivity" && c.Member == "<init>.()V");
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/velritec/views/ChallengeProgressFragment" && c.Name == "<init>" && c.Args [1] == J (txId) && (int) ((JavaObject) c.Args [2]!).Value! == 7);

@@ -1,6 +1,7 @@
 // Stand-in for the Android.Runtime surface of .NET for Android (JNIEnv, JValue,
-// JniHandleOwnership, RegisterAttribute, XAPeerMembers, JNINativeWrapper, ResourceIdManager and
-// the attributes the bindings carry). Every JNI call goes to the stand-in VM in StandIn.Vm.
+// JniHandleOwnership, RegisterAttribute, XAPeerMembers, JNINativeWrapper, ResourceIdManager, the
+// InputStream adapters and the attributes the bindings carry). Every JNI call goes to the
+// stand-in VM in StandIn.Vm.
 using System;
 using System.Runtime.InteropServices;
 using Java.Interop;
@@ -71,6 +72,24 @@ namespace Android.Runtime
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
+	}
+
+	/// <summary>A System.IO.Stream as a java.io.InputStream: the Java stream object holds the managed stream.</summary>
+	public static class InputStreamAdapter
+	{
+		public static IntPtr ToLocalJniHandle (System.IO.Stream? value) => value == null ? IntPtr.Zero : Vm.NewObject ("java/io/InputStream", value);
+	}
+
+	/// <summary>A java.io.InputStream as a System.IO.Stream: the managed stream it holds, else an empty one (the absent library's).</summary>
+	public static class InputStreamInvoker
+	{
+		public static System.IO.Stream? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var stream = handle == IntPtr.Zero ? null : Vm.Require (handle).Value as System.IO.Stream ?? System.IO.Stream.Null;
+			if (transfer != JniHandleOwnership.DoNotTransfer)
+				JNIEnv.DeleteLocalRef (handle);
+			return stream;
+		}
 	}
 
 	public static class JNINativeWrapper

@@ -4,8 +4,6 @@ using System;
 
 namespace Com.Stripe.Android.Core.Model
 {
-	// No IStripeModelInvoker is built: the models that implement it are bound classes, and nothing
-	// wraps a Java object as IStripeModel or hands Java a C# one.
 	[Register ("com/stripe/android/core/model/StripeModel", "", "Com.Stripe.Android.Core.Model.IStripeModelInvoker")]
 #pragma warning disable 0419, 1574, 1587
 

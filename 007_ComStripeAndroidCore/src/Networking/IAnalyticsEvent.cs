@@ -11,7 +11,6 @@ namespace Com.Stripe.Android.Core.Networking
 	/// <remarks>
 	///   <para>An interface describing an analytics event.</para>
 	/// </remarks>
-	// No IAnalyticsEventInvoker is built: no member of the parts takes or returns an AnalyticsEvent.
 	[Register ("com/stripe/android/core/networking/AnalyticsEvent", "", "Com.Stripe.Android.Core.Networking.IAnalyticsEventInvoker")]
 	[global::System.Obsolete("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 #pragma warning disable 0419, 1574, 1587

@@ -9,9 +9,6 @@ namespace Com.Stripe.Android.Core.Networking
 	/// <summary>
 	/// A generic interface to handle the low-level communication to the Stripe API.
 	/// </summary>
-	// No IStripeConnectionInvoker is built: nothing in the parts hands a Java StripeConnection to C#
-	// or a C# one to Java, and createBodyFromResponseStream would need the runtime's InputStream
-	// adapters, which the stand-in host does not have.
 	[Register ("com/stripe/android/core/networking/StripeConnection", "", "Com.Stripe.Android.Core.Networking.IStripeConnectionInvoker")]
 	[global::System.Obsolete("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 	[global::Java.Interop.JavaTypeParameters (new [] { "ResponseBodyType" })]
