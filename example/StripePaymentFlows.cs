@@ -41,6 +41,6 @@ static class StripePaymentFlows
 		launcher.Confirm (FromJava<ConfirmPaymentIntentParams> ("com/stripe/android/model/ConfirmPaymentIntentParams"));
 		// The Java library reports the payment's result to the C# callback.
 		Vm.Invoke (Vm.LastArgument ("create", 2), "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/PaymentResult;)V",
-			Vm.NewObject ("com/stripe/android/payments/paymentlauncher/PaymentResult"));
+			Vm.NewObject ("com/stripe/android/payments/paymentlauncher/PaymentResult$Completed"));
 	}
 }

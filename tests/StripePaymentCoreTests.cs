@@ -136,6 +136,8 @@ public class StripePaymentCoreTests
 		var data = Java<Intent> ("android/content/Intent");
 		stripe.ConfirmPayment (activity, confirm);
 		stripe.HandleNextActionForPayment (activity, "pi_1_secret_2");
+		var alipay = Java<IAlipayAuthenticator> ("com/stripe/android/AlipayAuthenticator");
+		stripe.ConfirmAlipayPayment (confirm, alipay, callback);
 		stripe.OnPaymentResult (50000, data, callback);
 		Vm.Invoke (Vm.LastArgument ("onPaymentResult", 2), "onSuccess", OnSuccess, Java<PaymentIntentResult> ("com/stripe/android/PaymentIntentResult"));
 		var payment = Assert.IsType<PaymentIntentResult> (callback.Result);
@@ -147,6 +149,7 @@ public class StripePaymentCoreTests
 
 		Assert.True (Stripe ("confirmPayment.(Landroidx/activity/ComponentActivity;Lcom/stripe/android/model/ConfirmPaymentIntentParams;)V", activity, confirm));
 		Assert.True (Stripe ("handleNextActionForPayment.(Landroidx/activity/ComponentActivity;Ljava/lang/String;)V", activity, "pi_1_secret_2"));
+		Assert.True (Stripe ("confirmAlipayPayment.(Lcom/stripe/android/model/ConfirmPaymentIntentParams;Lcom/stripe/android/AlipayAuthenticator;Lcom/stripe/android/ApiResultCallback;)V", confirm, alipay, callback));
 		Assert.True (Stripe ("onPaymentResult.(ILandroid/content/Intent;Lcom/stripe/android/ApiResultCallback;)Z", 50000, data, callback));
 		Assert.IsType<PaymentIntent> (payment.Intent);
 		Assert.IsType<SetupIntentResult> (setup.Result);
@@ -176,6 +179,8 @@ public class StripePaymentCoreTests
 		var affirm = PaymentMethodCreateParams.CompanionInstance!.CreateAffirm (billing);
 		var confirmed = new Java.Lang.Boolean (true);
 		new PaymentMethodExtraParams.BacsDebit (confirmed);
+		var usBankAccount = Java<PaymentMethodCreateParams.USBankAccount> ("com/stripe/android/model/PaymentMethodCreateParams$USBankAccount");
+		var ach = PaymentMethodCreateParams.CompanionInstance!.Create (usBankAccount, billing);
 
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$BillingDetails$Builder", "setName.(Ljava/lang/String;)Lcom/stripe/android/model/PaymentMethod$BillingDetails$Builder;", "Ada Lovelace"));
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$BillingDetails$Builder", "build.()Lcom/stripe/android/model/PaymentMethod$BillingDetails;"));
@@ -184,6 +189,8 @@ public class StripePaymentCoreTests
 		Assert.True (Called ("com/stripe/android/model/PaymentMethodExtraParams$BacsDebit", "<init>.(Ljava/lang/Boolean;)V", confirmed));
 		Assert.IsType<PaymentMethodCreateParams> (card);
 		Assert.IsType<PaymentMethodCreateParams> (affirm);
+		Assert.True (Called ("com/stripe/android/model/PaymentMethodCreateParams$Companion", "create.(Lcom/stripe/android/model/PaymentMethodCreateParams$USBankAccount;Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", usBankAccount, billing));
+		Assert.IsType<PaymentMethodCreateParams> (ach);
 	}
 
 	// 10.16
@@ -200,6 +207,9 @@ public class StripePaymentCoreTests
 		var source = Java<SourceTypeModel> ("com/stripe/android/model/SourceTypeModel$Card");
 		var declined = Java<CardException> ("com/stripe/android/exception/CardException");
 		var decline = declined.DeclineCode;
+		var boleto = Java<IStripeIntent.NextActionData> ("com/stripe/android/model/StripeIntent$NextActionData$DisplayBoletoDetails");
+		new IStripeIntent.NextActionData.DisplayBoletoDetails ("https://example.com/boleto");
+		var voucher = Java<IStripeIntent.NextActionData.IDisplayVoucherDetails> ("com/stripe/android/model/StripeIntent$NextActionData$DisplayVoucherDetails");
 
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod", "component8.()Lcom/stripe/android/model/PaymentMethod$Card;"));
 		Assert.True (Called ("com/stripe/android/model/PaymentMethod$Card", "component1.()Lcom/stripe/android/model/CardBrand;"));
@@ -210,6 +220,9 @@ public class StripePaymentCoreTests
 		Assert.IsAssignableFrom<IStripeIntent.NextActionData> (next);
 		Assert.IsType<SourceTypeModel.Card> (source);
 		Assert.True (Called ("com/stripe/android/exception/CardException", "getDeclineCode.()Ljava/lang/String;"));
+		Assert.IsType<IStripeIntent.NextActionData.DisplayBoletoDetails> (boleto);
+		Assert.True (Called ("com/stripe/android/model/StripeIntent$NextActionData$DisplayBoletoDetails", "<init>.(Ljava/lang/String;)V", "https://example.com/boleto"));
+		Assert.Equal ("com/stripe/android/model/StripeIntent$NextActionData$DisplayVoucherDetails", Vm.Get (voucher.Handle)!.ClassName);
 	}
 
 	// 10.22

@@ -57,8 +57,12 @@ public class StripePaymentFlowsTests
 		var stripe = new StripePaymentLauncher (null, null, host, null, false, true, new [] { "PaymentSheet" });
 		stripe.HandleNextActionForSetupIntent ("seti_1_secret");
 
-		var result = Vm.NewObject ("com/stripe/android/payments/paymentlauncher/PaymentResult");
+		Vm.Invoke (given, "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/PaymentResult;)V", Vm.NewObject ("com/stripe/android/payments/paymentlauncher/PaymentResult$Completed"));
+		var completed = callback.Got;
+		var result = Vm.NewObject ("com/stripe/android/payments/paymentlauncher/PaymentResult$Failed");
 		Vm.Invoke (given, "onPaymentResult", "(Lcom/stripe/android/payments/paymentlauncher/PaymentResult;)V", result);
+		var failed = Assert.IsType<PaymentResult.Failed> (callback.Got);
+		var error = failed.Throwable;
 
 		Assert.Contains (Vm.Calls, c => c.Member == "confirm.(Lcom/stripe/android/model/ConfirmPaymentIntentParams;)V" && c.Args [0] == Vm.Get (confirm.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "handleNextActionForPaymentIntent" && (string?) Value (c.Args [0]) == "pi_1_secret");
@@ -66,8 +70,10 @@ public class StripePaymentFlowsTests
 		Assert.NotNull (made);
 		Assert.Contains (Vm.Calls, c => c.Name == "<init>" && c.Class.EndsWith ("/StripePaymentLauncher") && (bool) c.Args [5]! && c.Args [6] is JavaObject);
 		Assert.Contains (Vm.Calls, c => c.Name == "handleNextActionForSetupIntent" && c.Target == Vm.Get (stripe.Handle));
-		Assert.Same (Vm.Get (result), Vm.Get (callback.Got!.Handle));
-		Assert.IsAssignableFrom<PaymentResult> (callback.Got);
+		Assert.IsType<PaymentResult.Completed> (completed);
+		Assert.Same (Vm.Get (result), Vm.Get (failed.Handle));
+		Assert.Contains (Vm.Calls, c => c.Member == "getThrowable.()Ljava/lang/Throwable;" && c.Target == Vm.Get (result));
+		Assert.NotNull (error);
 	}
 
 	class KeyProvider : Java.Lang.Object, IEphemeralKeyProvider
@@ -148,6 +154,9 @@ public class StripePaymentFlowsTests
 		launcher.Unregister ();
 		var result = CollectBankAccountResultKt.ToUSBankAccountResult (FromJava.Make<CollectBankAccountResultInternal> ("com/stripe/android/payments/bankaccount/navigation/CollectBankAccountResultInternal"));
 		var available = FromJava.Make<IIsFinancialConnectionsAvailable> ("com/stripe/android/payments/financialconnections/DefaultIsFinancialConnectionsAvailable");
+		var sessionParams = FromJava.Make<ICreateFinancialConnectionsSessionParams> ("com/stripe/android/model/CreateFinancialConnectionsSessionParams");
+		FromJava.Make<Com.Stripe.Android.Networking.IStripeRepository> ("com/stripe/android/networking/StripeRepository")
+			.CreatePaymentIntentFinancialConnectionsSession ("pi_1", sessionParams, FromJava.Make<ApiRequest.Options> ("com/stripe/android/core/networking/ApiRequest$Options"), continuation);
 
 		// A launcher written in C#, called from Java through the interface's present-with-intent members.
 		var own = new BankLauncher ();
@@ -163,6 +172,7 @@ public class StripePaymentFlowsTests
 		Assert.IsType<DefaultIsFinancialConnectionsAvailable> (available);
 		Assert.False (available.Invoke ());
 		Assert.Contains (Vm.Calls, c => c.Member == "invoke.()Z");
+		Assert.Contains (Vm.Calls, c => c.Name.StartsWith ("createPaymentIntentFinancialConnectionsSession") && (string?) Value (c.Args [0]) == "pi_1" && c.Args [1] == Vm.Get (sessionParams.Handle));
 		Assert.Equal (new [] { "si seti_1_secret", "payment usd" }, own.Seen);
 	}
 
@@ -189,11 +199,13 @@ public class StripePaymentFlowsTests
 		PayWithGoogleUtils.GetPriceString (1099L, FromJava.Make<Java.Util.Currency> ("java/util/Currency"));
 		var repository = new Repository ();
 		var flow = Vm.Invoke (repository.Handle, "isReady", "()Lkotlinx/coroutines/flow/Flow;");
+		var client = FromJava.Make<IGooglePayAvailabilityClient> ("com/stripe/android/googlepaylauncher/GooglePayAvailabilityClient");
 
 		Assert.IsType<GooglePayPaymentMethodLauncher> (launcher);
 		Assert.True (ready.Got);
 		Assert.Contains (Vm.Calls, c => c.Member == "getPriceString.(JLjava/util/Currency;)Ljava/lang/String;" && (long) c.Args [0]! == 1099L);
 		Assert.Same (Vm.Get (repository.Flow.Handle), flow);
+		Assert.Equal ("com/stripe/android/googlepaylauncher/GooglePayAvailabilityClient", Vm.Get (client.Handle)!.ClassName);
 	}
 
 	class Authenticator : PaymentAuthenticator
@@ -270,7 +282,12 @@ public class StripePaymentFlowsTests
 		var interceptor = new DefaultIntentConfirmationInterceptor (context, repository, null, null);
 		interceptor.Intercept ("pi_1_secret", method, null, null, continuation);
 		var config = new IIntentStatusPoller.Config ("pi_1_secret", 3);
-		var poller = DefaultIntentStatusPoller_Factory.NewInstance (repository, null!, config, null!);
+		IIntentStatusPoller poller = DefaultIntentStatusPoller_Factory.NewInstance (repository, null!, config, null!);
+		var scope = FromJava.Make<Xamarin.KotlinX.Coroutines.ICoroutineScope> ("kotlinx/coroutines/CoroutineScope");
+		poller.StartPolling (scope);
+		var state = poller.State;
+		poller.ForcePoll (continuation);
+		poller.StopPolling ();
 
 		var own = new Interceptor ();
 		var step = Vm.Invoke (own.Handle, "intercept", Intercept, "seti_1_secret", method, IntPtr.Zero, IntPtr.Zero, continuation);
@@ -279,6 +296,10 @@ public class StripePaymentFlowsTests
 		Assert.Contains (Vm.Calls, c => c.Member == "intercept." + Intercept && (string?) Value (c.Args [0]) == "pi_1_secret" && c.Args [1] == Vm.Get (method.Handle));
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/polling/IntentStatusPoller$Config" && c.Name == "<init>" && (int) c.Args [1]! == 3);
 		Assert.IsType<DefaultIntentStatusPoller> (poller);
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/polling/DefaultIntentStatusPoller" && c.Name == "startPolling" && c.Args [0] == Vm.Get (scope.Handle));
+		Assert.Contains (Vm.Calls, c => c.Member == "forcePoll.(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;" && c.Args [0] == Vm.Get (continuation.Handle));
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/polling/DefaultIntentStatusPoller" && c.Member == "stopPolling.()V");
+		Assert.NotNull (state);
 		Assert.Equal ("seti_1_secret", own.Secret);
 		Assert.Equal ("com/stripe/android/IntentConfirmationInterceptor$NextStep$Complete", ((JavaObject) step!).ClassName);
 	}

@@ -86,12 +86,15 @@ public class StripePaymentUiTests
 		var valid = Vm.Invoke (Vm.LastArgument ("setShippingInformationValidator"), "isValid", "(Lcom/stripe/android/model/ShippingInformation;)Z", shipping);
 		var message = Vm.Invoke (Vm.LastArgument ("setShippingInformationValidator"), "getErrorMessage", "(Lcom/stripe/android/model/ShippingInformation;)Ljava/lang/String;", shipping);
 		var list = Vm.Invoke (Vm.LastArgument ("setShippingMethodsFactory"), "create", "(Lcom/stripe/android/model/ShippingInformation;)Ljava/util/List;", shipping);
+		var builder = FromJava.Make<IObjectBuilder> ("com/stripe/android/ObjectBuilder");
+		builder.Build ();
 
 		Assert.Equal (false, valid);
 		Assert.Same (shipping, validator.Checked);
 		Assert.Equal ("no PO boxes", ((JavaObject) message!).Value);
 		Assert.Single ((System.Collections.IList) ((JavaObject) list!).Value!);
 		Assert.Contains (Vm.Calls, c => c.Member == "setShippingMethodsRequired.(Z)Lcom/stripe/android/PaymentSessionConfig$Builder;" && (bool) c.Args [0]!);
+		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/ObjectBuilder" && c.Member == "build.()Ljava/lang/Object;" && c.Target == Vm.Get (builder.Handle));
 	}
 
 	[Fact]
@@ -105,11 +108,17 @@ public class StripePaymentUiTests
 
 		var flow = new PaymentFlowActivityStarter (activity, new PaymentSessionConfig.Builder ().Build ());
 		flow.StartForResult (new PaymentFlowActivityStarter.Args.Builder ().SetIsPaymentSessionActive (true).Build ());
+		var javaArgs = FromJava.Make<ActivityStarter.IArgs> ("com/stripe/android/view/ActivityStarter$Args");
+		starter.StartForResult ((Java.Lang.Object) javaArgs);
+		var javaResult = FromJava.Make<ActivityStarter.IResult> ("com/stripe/android/view/ActivityStarter$Result");
+		javaResult.WriteToParcel (FromJava.Make<Android.OS.Parcel> ("android/os/Parcel"), Android.OS.ParcelableWriteFlags.None);
 
 		Assert.Contains (Vm.Calls, c => c.Member == "startForResult.(Lcom/stripe/android/view/ActivityStarter$Args;)V" && c.Target == Vm.Get (starter.Handle) && c.Args [0] == Vm.Get (args.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "startForResult" && c.Target == Vm.Get (flow.Handle));
 		Assert.Contains (Vm.Calls, c => c.Name == "setShouldAttachToCustomer" && (bool) c.Args [0]!);
 		Assert.IsAssignableFrom<AddPaymentMethodActivityStarter.Result> (result);
+		Assert.Contains (Vm.Calls, c => c.Name == "startForResult" && c.Target == Vm.Get (starter.Handle) && c.Args [0] == Vm.Get (javaArgs.Handle));
+		Assert.Contains (Vm.Calls, c => c.Name == "writeToParcel" && c.Target == Vm.Get (javaResult.Handle));
 	}
 
 	[Fact]
@@ -188,6 +197,16 @@ public class StripePaymentUiTests
 		Assert.False (valid || postal || dateValid);
 	}
 
+	class Translator : Java.Lang.Object, Com.Stripe.Android.View.I18n.IErrorMessageTranslator
+	{
+		public string? Seen;
+		public string Translate (int httpCode, string errorMessage, Com.Stripe.Android.Core.StripeError stripeError)
+		{
+			Seen = httpCode + " " + errorMessage;
+			return "Your card was declined.";
+		}
+	}
+
 	[Fact]
 	public void InfrastructureReportsBindsAndAttaches ()
 	{
@@ -207,6 +226,9 @@ public class StripePaymentUiTests
 		var handle = FromJava.Make<AndroidX.Lifecycle.SavedStateHandle> ("androidx/lifecycle/SavedStateHandle");
 		var detach = SessionSavedStateHandler.Instance!.AttachTo (viewModel, handle);
 
+		var translator = new Translator ();
+		var message = Vm.Invoke (translator.Handle, "translate", "(ILjava/lang/String;Lcom/stripe/android/core/StripeError;)Ljava/lang/String;", 402, "card_declined", IntPtr.Zero);
+
 		var report = Assert.Single (Vm.Calls, c => c.Class == "com/stripe/android/payments/core/analytics/RealErrorReporter" && c.Name == "report");
 		Assert.Same (Vm.Get (ev.Handle), report.Args [0]);
 		Assert.Null (report.Args [1]);
@@ -217,6 +239,8 @@ public class StripePaymentUiTests
 		Assert.Contains (Vm.Calls, c => c.Name == "attachTo" && c.Args [0] == Vm.Get (viewModel.Handle) && c.Args [1] == Vm.Get (handle.Handle));
 		Assert.NotNull (detach);
 		Assert.NotNull (bindingRoot);
+		Assert.Equal ("402 card_declined", translator.Seen);
+		Assert.Equal ("Your card was declined.", ((JavaObject) message!).Value);
 	}
 
 	[Fact]

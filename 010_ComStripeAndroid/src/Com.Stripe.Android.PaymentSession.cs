@@ -460,8 +460,6 @@ namespace Com.Stripe.Android {
 		/// A listener backed by a Java class of this name that forwards each callback to the
 		/// matching managed event handler.
 		/// </summary>
-		// Joined to no event: PaymentSession takes its listener only in Init, beside no set/add method an
-		// event could stand on, so a caller passes its own IPaymentSessionListener.
 		[global::Android.Runtime.Register ("mono/com/stripe/android/PaymentSession_PaymentSessionListenerImplementor")]
 		internal sealed class IPaymentSessionListenerImplementor : global::Java.Lang.Object, IPaymentSessionListener {
 

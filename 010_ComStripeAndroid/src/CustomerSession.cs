@@ -772,8 +772,6 @@ namespace Com.Stripe.Android {
 		/// This is a generated Java class under the mono/ prefix. It routes Java onError calls into
 		/// the managed Handler event. The name must match the Java side that the build produces.
 		/// </summary>
-		// Joined to no event: each CustomerSession call takes its own listener as an argument (and a
-		// sub-interface of IRetrievalListener), with no set/add method an event could stand on.
 		[global::Android.Runtime.RegisterAttribute ("mono/com/stripe/android/CustomerSession_RetrievalListenerImplementor")]
 		internal sealed class IRetrievalListenerImplementor : global::Java.Lang.Object, IRetrievalListener {
 

@@ -44,8 +44,6 @@ namespace Com.Stripe.Android {
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.android']/interface[@name='EphemeralKeyUpdateListener']"
-	// Joined to no event: the update listener comes from Java into IEphemeralKeyProvider.CreateEphemeralKey;
-	// nothing hands one to Java.
 	[global::Android.Runtime.Register ("mono/com/stripe/android/EphemeralKeyUpdateListenerImplementor")]
 	internal sealed partial class IEphemeralKeyUpdateListenerImplementor : global::Java.Lang.Object, IEphemeralKeyUpdateListener {
 

@@ -12,6 +12,7 @@ internal delegate void _JniMarshal_PPLI_V (nint jnienv, nint klass, nint p0, int
 internal delegate nint _JniMarshal_PPLL_L (nint jnienv, nint klass, nint p0, nint p1);
 internal delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
 internal delegate void _JniMarshal_PPZL_V (nint jnienv, nint klass, bool p0, nint p1);
+internal delegate nint _JniMarshal_PPILL_L (nint jnienv, nint klass, int p0, nint p1, nint p2);
 internal delegate void _JniMarshal_PPILL_V (nint jnienv, nint klass, int p0, nint p1, nint p2);
 internal delegate void _JniMarshal_PPLLI_V (nint jnienv, nint klass, nint p0, nint p1, int p2);
 internal delegate nint _JniMarshal_PPLLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2);

@@ -207,8 +207,6 @@ namespace Com.Stripe.Android.Cards
         /// This Java class exists so that Java code can call back into the managed Handler through
         /// the listener interface.
         /// </summary>
-        // Joined to no event: the listener is a constructor argument, with no set/add method an event could
-        // stand on, so a caller passes its own IAccountRangeResultListener.
         [Register ("mono/com/stripe/android/cards/CardAccountRangeService_AccountRangeResultListenerImplementor")]
         internal sealed class IAccountRangeResultListenerImplementor : global::Java.Lang.Object, global::Com.Stripe.Android.Cards.CardAccountRangeService.IAccountRangeResultListener {
             object sender;

@@ -7,7 +7,36 @@ namespace Com.Stripe.Android.Model {
 	public partial interface IStripeIntent : global::Com.Stripe.Android.Core.Model.IStripeModel, global::Android.OS.IParcelable {
 
 		public abstract partial class NextActionData : global::Java.Lang.Object, global::Com.Stripe.Android.Core.Model.IStripeModel, global::Android.OS.IParcelable {
+			[global::Android.Runtime.Register ("com/stripe/android/model/StripeIntent$NextActionData$DisplayBoletoDetails", DoNotGenerateAcw=true)]
 			public sealed partial class DisplayBoletoDetails : global::Com.Stripe.Android.Model.IStripeIntent.NextActionData, global::Com.Stripe.Android.Model.IStripeIntent.NextActionData.IDisplayVoucherDetails {
+
+				internal static IntPtr class_ref {
+					get {
+						return _members.JniPeerType.PeerReference.Handle;
+					}
+				}
+
+				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+					get { return _members; }
+				}
+
+				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+				protected override IntPtr ThresholdClass {
+					get { return _members.JniPeerType.PeerReference.Handle; }
+				}
+
+				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+				protected override global::System.Type ThresholdType {
+					get { return _members.ManagedPeerType; }
+				}
+
+				internal DisplayBoletoDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+				{
+				}
 
 				[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;)V", "")]
 				public unsafe DisplayBoletoDetails (string? hostedVoucherUrl)

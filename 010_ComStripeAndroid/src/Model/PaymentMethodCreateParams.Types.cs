@@ -27,8 +27,8 @@ namespace Com.Stripe.Android.Model {
 		{
 		}
 
-		// The Kotlin companion object, held in the class's static field "Companion", as part 007's
-		// Logger hands out its own. The property takes another name than the nested Companion class.
+		// The Kotlin companion object, read from the class's static field "Companion". The property
+		// takes another name than the nested Companion class.
 		[global::Android.Runtime.Register ("Companion")]
 		public static global::Com.Stripe.Android.Model.PaymentMethodCreateParams.Companion? CompanionInstance {
 			get {
@@ -241,6 +241,29 @@ namespace Com.Stripe.Android.Model {
 			}
 
 			internal BacsDebit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+
+		[global::Android.Runtime.Register ("com/stripe/android/model/PaymentMethodCreateParams$USBankAccount", DoNotGenerateAcw=true)]
+		public sealed partial class USBankAccount : global::Java.Lang.Object, global::Android.OS.IParcelable {
+			internal static IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal USBankAccount (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 		}

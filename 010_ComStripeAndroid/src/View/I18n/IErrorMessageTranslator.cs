@@ -2,8 +2,6 @@ namespace Com.Stripe.Android.View.I18n;
 /// <summary>
 /// Turns a server error into the message shown to the user.
 /// </summary>
-// Its Invoker (IErrorMessageTranslatorInvoker) is not written: no file takes or hands over a translator,
-// so no Java object reaches C# as one and no C# one reaches Java.
 [global::Android.Runtime.Register ("com/stripe/android/view/i18n/ErrorMessageTranslator", "", "Com.Stripe.Android.View.I18n.IErrorMessageTranslatorInvoker")]
 public interface IErrorMessageTranslator : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
