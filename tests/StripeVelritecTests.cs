@@ -62,6 +62,8 @@ public class StripeVelritecTests
 
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$Succeeded" && c.Name == "<init>" && c.Args [1] == J (uiType) && c.Args [2] == J (intentData));
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$RuntimeError" && c.Name == "<init>" && c.Args [0] == J (failure));
+		Assert.Contains (Vm.Calls, c => c.Class == "java/lang/Throwable" && c.Member == "<init>.(Ljava/lang/String;)V" && c.Args [0] is JavaObject { Value: "boom" });
+		Assert.Equal ("boom", failure.Message);
 		Assert.Contains (Vm.Calls, c => c.Name == "writeToParcel" && c.Args [0] == J (parcel) && (int) c.Args [1]! == 1);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$Canceled$Creator" && c.Name == "createFromParcel");
 		// A result the Java side hands over is wrapped as its own subclass.

@@ -153,12 +153,28 @@ namespace Java.Lang
 			this.handle = Peers.Take (this, handle, transfer);
 		}
 
-		public Throwable () : this (null) { }
-
-		public Throwable (string? message) : base (message)
+		public Throwable ()
 		{
-			if (handle == IntPtr.Zero)
-				handle = Peers.Take (this, Vm.NewObject (Vm.JavaNameOf (GetType ())), JniHandleOwnership.TransferLocalRef);
+			if (handle != IntPtr.Zero)
+				return;
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+		}
+
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public Throwable (string? message)
+		{
+			if (handle != IntPtr.Zero)
+				return;
+			IntPtr native_message = JNIEnv.NewString (message);
+			try {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (native_message)), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (native_message));
+				// Java's Throwable keeps the message in its detailMessage field; getMessage gives it back.
+				_members.InstanceFields.SetValue ("detailMessage.Ljava/lang/String;", this, new JniObjectReference (native_message));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_message);
+			}
 		}
 
 		public IntPtr Handle => handle;
@@ -170,6 +186,15 @@ namespace Java.Lang
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 
 		protected virtual Type ThresholdType => typeof (Throwable);
+
+		/// <summary>The Java object's message (getMessage): null when it was made without one.</summary>
+		public override string? Message {
+			[Register ("getMessage", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceFields.GetObjectValue ("detailMessage.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
