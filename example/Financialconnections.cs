@@ -1,17 +1,29 @@
 using System;
 using Com.Stripe.Android.Financialconnections.DI;
 using Com.Stripe.Android.Financialconnections.Features.Accountupdate;
+using StandIn;
 
-/// <summary>008: a screen's view model from its factory, and the image loader from the module.</summary>
+/// <summary>008: a screen's view model from its factory, given C# providers, and the image loader from the module.</summary>
 static class Financialconnections
 {
+	/// <summary>A provider written in C#: the Java side asks it for its value through get().</summary>
+	class Provider : Java.Lang.Object, JavaX.Inject.IProvider
+	{
+		readonly string value;
+		public Provider (string value) => this.value = value;
+		public Java.Lang.Object? Get () => value;
+	}
+
 	public static void Run ()
 	{
 		Console.WriteLine ("== 008 financial connections ==");
 		var p = new JavaX.Inject.IProvider [6];
 		for (int i = 0; i < p.Length; i++)
-			p [i] = Host.FromJava<JavaX.Inject.IProvider> ("javax/inject/Provider");
+			p [i] = new Provider ("dependency " + i);
 		var factory = AccountUpdateRequiredViewModel_Factory.Create (p [0], p [1], p [2], p [3], p [4], p [5]);
+		// The factory's Java side asks a provider it was handed for its value.
+		var provided = Vm.Invoke (Vm.LastArgument ("create", 5), "get", "()Ljava/lang/Object;");
+		Console.WriteLine ($"provider get: {provided}");
 		var model = factory.Get (Host.FromJava<Java.Lang.Object> ("java/lang/Object"));
 		Console.WriteLine ($"view model: {model} as {model?.GetType ().Name}");
 		Console.WriteLine ($"view model provider: {AccountUpdateRequiredViewModel_Factory_Impl.Create (factory)?.GetType ().Name}");

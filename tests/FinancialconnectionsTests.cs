@@ -26,11 +26,13 @@ public class FinancialconnectionsTests
 		var a = Provider (); var b = Provider (); var c = Provider ();
 		var factory = CancelAuthorizationSession_Factory.Create (a, b, c);
 		factory!.Get ();
+		a.Get ();
 
 		var create = Assert.Single (Vm.Calls, r => r.Class == Pkg + "domain/CancelAuthorizationSession_Factory" && r.Name == "create");
 		Assert.Equal ("create.(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)L" + Pkg + "domain/CancelAuthorizationSession_Factory;", create.Member);
 		Assert.Equal (Objects ((Java.Lang.Object) a, (Java.Lang.Object) b, (Java.Lang.Object) c), create.Args);
 		Assert.Contains (Vm.Calls, r => r.Member == "get.()Ljava/lang/Object;" && r.Target == Vm.Get (factory.Handle));
+		Assert.Contains (Vm.Calls, r => r.Class == "javax/inject/Provider" && r.Member == "get.()Ljava/lang/Object;" && r.Target == Vm.Get (a.Handle));
 	}
 
 	[Fact]

@@ -131,8 +131,12 @@ public class PaymentModelTests
 		var model = new ParamsModel ();
 		var map = (JavaObject) Vm.Invoke (model.Handle, "toParamMap", "()Ljava/util/Map;")!;
 		var id = (JavaObject) Vm.Invoke (model.Handle, "getId", "()Ljava/lang/String;")!;
+		Vm.Invoke (model.Handle, "writeToParcel", "(Landroid/os/Parcel;I)V", Vm.NewObject ("android/os/Parcel"), 1);
+		var contents = Vm.Invoke (model.Handle, "describeContents", "()I");
 
 		Assert.Equal ("src_1", id.Value);
+		Assert.Equal (0, contents);
+		Assert.DoesNotContain (Vm.Calls, c => c.Target == Vm.Get (model.Handle));
 		var entry = Assert.Single ((Dictionary<object, object?>) map.Value!);
 		Assert.Equal (new object? [] { "id", "src_1" }, new [] { ((JavaObject) entry.Key).Value, ((JavaObject) entry.Value!).Value });
 	}

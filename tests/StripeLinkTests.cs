@@ -33,7 +33,10 @@ public class StripeLinkTests
 	static bool Called (string cls, string member, params object? [] args) =>
 		Vm.Calls.Any (c => c.Class == cls && c.Member == member && args.Select ((a, i) => Equals (c.Args [i], a is IJavaObject j ? Vm.Get (j.Handle) : a)).All (x => x));
 
-	class Provider : Java.Lang.Object, JavaX.Inject.IProvider { }
+	class Provider : Java.Lang.Object, JavaX.Inject.IProvider
+	{
+		public Java.Lang.Object? Get () => "from C#";
+	}
 
 	class Coordinator : Java.Lang.Object, ILinkConfigurationCoordinator
 	{
@@ -126,10 +129,12 @@ public class StripeLinkTests
 	{
 		var p = new Provider ();
 		var manager = DefaultLinkAccountManager_Factory.Create (p, p, p, p).Get ();
+		var provided = (JavaObject) Vm.Invoke (Vm.LastArgument ("create", 3), "get", "()Ljava/lang/Object;")!;
 		var injector = WalletViewModel_Factory_MembersInjector.Create (p);
 		var model = FromJava.Make<ViewModel> ("androidx/lifecycle/ViewModel");
 		LinkActivityViewModel_Factory_MembersInjector.InjectViewModel (manager, model);
 
+		Assert.Equal ("from C#", provided.Value);
 		Assert.IsAssignableFrom<Dagger.IMembersInjector> (injector);
 		Assert.True (Called ("com/stripe/android/link/account/DefaultLinkAccountManager_Factory", "create.(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)Lcom/stripe/android/link/account/DefaultLinkAccountManager_Factory;", p, p, p, p));
 		Assert.True (Called ("com/stripe/android/link/LinkActivityViewModel_Factory_MembersInjector", "injectViewModel.(Ljava/lang/Object;Landroidx/lifecycle/ViewModel;)V", manager, model));

@@ -29,7 +29,7 @@ public class StripePaymentSheetCustomerTests
 
 	class Host : Java.Lang.Object, ILifecycleOwner, IActivityResultRegistryOwner { }
 
-	class Provider : Java.Lang.Object, JavaX.Inject.IProvider { }
+	class Provider : Java.Lang.Object, JavaX.Inject.IProvider { public Java.Lang.Object? Get () => null; }
 
 	class SheetCallback : Java.Lang.Object, ICustomerSheetResultCallback
 	{

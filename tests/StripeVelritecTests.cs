@@ -151,6 +151,7 @@ public class StripeVelritecTests
 
 		var keysInit = Assert.Single (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config$Keys" && c.Name == "<init>");
 		Assert.Equal (new object [] { (byte) 1, (byte) 2 }, (object? []) ((JavaObject) keysInit.Args [0]!).Value!);
+		Assert.Equal ("[B", ((JavaObject) keysInit.Args [0]!).ClassName);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config" && c.Name == "<init>" && c.Args [4] == J (keys) && c.Args [0] != null);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "InitChallengeRepositoryFactory" && c.Name == "<init>" && ((JavaObject) c.Args [4]!).ClassName == "java/util/ArrayList" && (bool) c.Args [1]!);
 		Assert.IsAssignableFrom<IInitChallengeRepository> (repository);

@@ -24,5 +24,11 @@ namespace Dagger.Internal
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		public IProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Java.Lang.Object? Get ()
+		{
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("get.()Ljava/lang/Object;", this, null);
+			return Java.Lang.Object.GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

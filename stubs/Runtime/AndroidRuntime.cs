@@ -211,8 +211,22 @@ namespace Android.Runtime
 			var values = new object? [array.Length];
 			for (int i = 0; i < array.Length; i++)
 				values [i] = Vm.ToJava (array [i]);
-			return Vm.NewObject ("[" + typeof (T).Name, values);
+			return Vm.NewObject ("[" + ElementDescriptor (typeof (T)), values);
 		}
+
+		/// <summary>An array's element type as Java names it: "B" for byte, "Ljava/lang/String;", "Lname;" for a Java type.</summary>
+		static string ElementDescriptor (Type type) => Type.GetTypeCode (type) switch {
+			TypeCode.Boolean => "Z",
+			TypeCode.Byte or TypeCode.SByte => "B",
+			TypeCode.Char => "C",
+			TypeCode.Int16 => "S",
+			TypeCode.Int32 => "I",
+			TypeCode.Int64 => "J",
+			TypeCode.Single => "F",
+			TypeCode.Double => "D",
+			TypeCode.String => "Ljava/lang/String;",
+			_ => "L" + Vm.JavaNameOf (type) + ";",
+		};
 
 		public static T []? GetArray<T> (IntPtr array_ptr) => (T []?) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Stripe.Android.Link {
 
-	// The Link launcher that 012's LinkHandler_Factory hands to the Java side.
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.link']/class[@name='LinkPaymentLauncher']"
 	[global::Android.Runtime.Register ("com/stripe/android/link/LinkPaymentLauncher", DoNotGenerateAcw=true)]
 	public sealed partial class LinkPaymentLauncher : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/link/LinkPaymentLauncher", typeof (LinkPaymentLauncher));
