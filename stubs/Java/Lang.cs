@@ -188,11 +188,11 @@ namespace Java.Lang
 		protected virtual Type ThresholdType => typeof (Throwable);
 
 		/// <summary>The Java object's message (getMessage): null when it was made without one.</summary>
-		public override string? Message {
+		public override string Message {
 			[Register ("getMessage", "()Ljava/lang/String;", "")]
 			get {
 				var __rm = _members.InstanceFields.GetObjectValue ("detailMessage.Ljava/lang/String;", this);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
