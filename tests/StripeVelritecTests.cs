@@ -62,6 +62,8 @@ public class StripeVelritecTests
 
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$Succeeded" && c.Name == "<init>" && c.Args [1] == J (uiType) && c.Args [2] == J (intentData));
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$RuntimeError" && c.Name == "<init>" && c.Args [0] == J (failure));
+		Assert.Contains (Vm.Calls, c => c.Class == "java/lang/Throwable" && c.Member == "<init>.(Ljava/lang/String;)V" && c.Args [0] is JavaObject { Value: "boom" });
+		Assert.Equal ("boom", failure.Message);
 		Assert.Contains (Vm.Calls, c => c.Name == "writeToParcel" && c.Args [0] == J (parcel) && (int) c.Args [1]! == 1);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeResult$Canceled$Creator" && c.Name == "createFromParcel");
 		// A result the Java side hands over is wrapped as its own subclass, else as ChallengeResult.
@@ -151,6 +153,7 @@ public class StripeVelritecTests
 
 		var keysInit = Assert.Single (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config$Keys" && c.Name == "<init>");
 		Assert.Equal (new object [] { (byte) 1, (byte) 2 }, (object? []) ((JavaObject) keysInit.Args [0]!).Value!);
+		Assert.Equal ("[B", ((JavaObject) keysInit.Args [0]!).ClassName);
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "ChallengeRequestExecutor$Config" && c.Name == "<init>" && c.Args [4] == J (keys) && c.Args [0] == J (transformer));
 		Assert.Contains (Vm.Calls, c => c.Class == Tx + "InitChallengeRepositoryFactory" && c.Name == "<init>" && ((JavaObject) c.Args [4]!).ClassName == "java/util/ArrayList" && (bool) c.Args [1]!);
 		Assert.IsAssignableFrom<IInitChallengeRepository> (repository);
