@@ -11,13 +11,22 @@ static class StripePaymentSheet
 	class ResultCallback : Java.Lang.Object, IPaymentSheetResultCallback
 	{
 		public void OnPaymentSheetResult (PaymentSheetResult result) =>
-			Console.WriteLine ($"PaymentSheetResultCallback.onPaymentSheetResult: {result.GetType ().Name}");
+			Console.WriteLine ("PaymentSheetResultCallback.onPaymentSheetResult: " + result switch {
+				PaymentSheetResult.Completed => "completed",
+				PaymentSheetResult.Canceled => "canceled",
+				PaymentSheetResult.Failed failed => "failed, " + failed.Error.GetType ().Name,
+				_ => result.GetType ().Name,
+			});
 	}
 
 	public static void Run ()
 	{
 		Console.WriteLine ("== 012 Stripe payment sheet ==");
-		var config = new Sheet.Configuration.Builder ("Example shop").AllowsDelayedPaymentMethods (true).Build ();
+		var config = new Sheet.Configuration.Builder ("Example shop")
+			.Customer (new Sheet.CustomerConfiguration ("cus_example", "ek_example_secret"))
+			.GooglePay (new Sheet.GooglePayConfiguration (Sheet.GooglePayConfiguration.Environment.Test, "US"))
+			.AllowsDelayedPaymentMethods (true)
+			.Build ();
 		var sheet = new Sheet (Host.FromJava<ComponentActivity> ("androidx/activity/ComponentActivity"), new ResultCallback ());
 		sheet.PresentWithPaymentIntent ("pi_example_secret", config);
 		Console.WriteLine ($"Configuration.Builder.build gave {config.GetType ().Name}");

@@ -1,5 +1,6 @@
-// Part 012 (BellaVel), customer sheet: the sheet built with a C# result callback that the Java side
-// calls back, and the customer adapter asking a C# provider for the customer's ephemeral key.
+// Part 012 (BellaVel), customer sheet: the sheet built from a C# configuration and a C# result callback,
+// presented, the Java side calling the callback back, and the customer adapter asking a C# provider
+// for the customer's ephemeral key.
 using System;
 using Android.App;
 using Android.Content;
@@ -34,9 +35,10 @@ static class StripePaymentSheetCustomer
 	{
 		Console.WriteLine ("== 012 customer sheet ==");
 		var host = new ActivityHost ();
-		var sheet = CustomerSheet_Factory.NewInstance (Host.FromJava<Application> ("android/app/Application"), host, host, null!, new ResultCallback (),
-			Host.FromJava<CustomerSheet.Configuration> ("com/stripe/android/customersheet/CustomerSheet$Configuration"), null!);
+		var config = new CustomerSheet.Configuration.Builder ("Example shop").Build ();
+		var sheet = CustomerSheet_Factory.NewInstance (Host.FromJava<Application> ("android/app/Application"), host, host, null!, new ResultCallback (), config, null!);
 		Console.WriteLine ($"CustomerSheet_Factory.newInstance gave {sheet.GetType ().Name}");
+		sheet.Present ();
 		// The Java sheet reports what the customer chose to the callback it was given.
 		Vm.Invoke (Vm.LastArgument ("newInstance", 4), "onCustomerSheetResult", "(Lcom/stripe/android/customersheet/CustomerSheetResult;)V",
 			Vm.NewObject ("com/stripe/android/customersheet/CustomerSheetResult$Selected"));

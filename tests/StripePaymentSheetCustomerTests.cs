@@ -56,13 +56,17 @@ public class StripePaymentSheetCustomerTests
 	{
 		var host = new Host ();
 		var callback = new SheetCallback ();
-		var config = FromJava.Make<CustomerSheet.Configuration> ("com/stripe/android/customersheet/CustomerSheet$Configuration");
+		var config = new CustomerSheet.Configuration.Builder ("Shop").Build ();
+		Assert.Equal ("com/stripe/android/customersheet/CustomerSheet$Configuration$Builder", Call ("build").Class);
+		Assert.Equal ("Shop", ((JavaObject) Call ("<init>").Args [0]!).Value);
 		var sheet = CustomerSheet_Factory.NewInstance (FromJava.Make<Application> ("android/app/Application"), host, host, null!, callback, config, null!);
 
 		var call = Call ("newInstance");
 		Assert.Equal ("com/stripe/android/customersheet/CustomerSheet_Factory", call.Class);
 		Assert.Equal (new object? [] { J (host), J (host), null, J (callback), J (config), null }, call.Args.Skip (1));
 		Assert.IsType<CustomerSheet> (sheet);
+		sheet.Present ();
+		Assert.Same (J (sheet), Call ("present").Target);
 
 		Vm.Invoke (Vm.LastArgument ("newInstance", 4), "onCustomerSheetResult", "(Lcom/stripe/android/customersheet/CustomerSheetResult;)V",
 			Vm.NewObject ("com/stripe/android/customersheet/CustomerSheetResult$Selected"));

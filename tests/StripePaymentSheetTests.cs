@@ -35,7 +35,10 @@ public class StripePaymentSheetTests
 	{
 		readonly List<string> seen;
 		public Callbacks (List<string> seen) => this.seen = seen;
-		public void OnPaymentSheetResult (PaymentSheetResult result) => seen.Add ("result " + result.GetType ().Name);
+		public void OnPaymentSheetResult (PaymentSheetResult result) => seen.Add ("result " + result switch {
+			PaymentSheetResult.Failed failed => "Failed " + failed.Error.GetType ().Name,
+			_ => result.GetType ().Name,
+		});
 		public void OnPaymentOption (PaymentOption option) => seen.Add ("option " + option.GetType ().Name);
 		public void OnConfigured (bool success, Java.Lang.Throwable? error) => seen.Add ("configured " + success);
 		public void ConfirmExternalPaymentMethod (string type, PaymentMethod.BillingDetails details) => seen.Add ($"external {type} {details.GetType ().Name}");
@@ -54,15 +57,19 @@ public class StripePaymentSheetTests
 	{
 		var callback = new Callbacks (seen);
 		var sheet = new Sheet (activity, callback);
+		var given = Vm.LastArgument ("<init>", 1);
 		sheet.PresentWithPaymentIntent ("pi_1");
 		sheet.PresentWithSetupIntent ("seti_1", null);
-		var intent = FromJava.Make<Sheet.IntentConfiguration> (Ps + "$IntentConfiguration");
+		var intent = new Sheet.IntentConfiguration (new Sheet.IntentConfiguration.Mode.Setup ("usd"));
 		sheet.PresentWithIntentConfiguration (intent);
 
-		Vm.Invoke (Vm.LastArgument ("<init>", 1), "onPaymentSheetResult", "(Lcom/stripe/android/paymentsheet/PaymentSheetResult;)V",
-			Sent ("com/stripe/android/paymentsheet/PaymentSheetResult$Completed"));
+		foreach (var outcome in new [] { "Completed", "Canceled", "Failed" })
+			Vm.Invoke (given, "onPaymentSheetResult", "(Lcom/stripe/android/paymentsheet/PaymentSheetResult;)V",
+				Sent ("com/stripe/android/paymentsheet/PaymentSheetResult$" + outcome));
 
-		Assert.Equal (new [] { "result PaymentSheetResultInvoker" }, seen);
+		Assert.Equal (new [] { "result Completed", "result Canceled", "result Failed Throwable" }, seen);
+		Assert.True (Called ("com/stripe/android/paymentsheet/PaymentSheetResult$Failed", "getError.()Ljava/lang/Throwable;"));
+		Assert.True (Called (Ps + "$IntentConfiguration$Mode$Setup", "<init>.(Ljava/lang/String;)V", "usd"));
 		Assert.True (Called (Ps, "<init>.(Landroidx/activity/ComponentActivity;Lcom/stripe/android/paymentsheet/PaymentSheetResultCallback;)V", activity, callback));
 		Assert.True (Called (Ps, "presentWithPaymentIntent.(Ljava/lang/String;)V", "pi_1"));
 		Assert.True (Called (Ps, "presentWithSetupIntent.(Ljava/lang/String;Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration;)V", "seti_1", null));
@@ -73,12 +80,17 @@ public class StripePaymentSheetTests
 	[Fact]
 	public void TheConfigurationIsBuiltOnItsOwnJavaClasses ()
 	{
-		var env = FromJava.Make<Sheet.GooglePayConfiguration.Environment> (Ps + "$GooglePayConfiguration$Environment");
+		var env = Sheet.GooglePayConfiguration.Environment.Test;
 		var googlePay = new Sheet.GooglePayConfiguration (env, "US");
+		var customer = new Sheet.CustomerConfiguration ("cus_1", "ek_1");
 		var billing = FromJava.Make<Sheet.BillingDetailsCollectionConfiguration> (Ps + "$BillingDetailsCollectionConfiguration");
-		var brands = Sheet.CardBrandAcceptance.All ();
+		var address = Sheet.BillingDetailsCollectionConfiguration.AddressCollectionMode.Full;
+		var visa = Sheet.CardBrandAcceptance.BrandCategory.Visa;
+		var amex = Sheet.CardBrandAcceptance.BrandCategory.Amex;
+		var brands = Sheet.CardBrandAcceptance.Allowed (new [] { visa, amex });
 		var config = new Sheet.Configuration.Builder ("Shop")
 			.GooglePay (googlePay)
+			.Customer (customer)
 			.BillingDetailsCollectionConfiguration (billing)
 			.CardBrandAcceptance (brands)
 			.Build ();
@@ -87,11 +99,16 @@ public class StripePaymentSheetTests
 		Assert.IsType<Sheet.Configuration> (config);
 		Assert.Equal ("CardBrandAcceptanceInvoker", brands.GetType ().Name);
 		Assert.IsType<Sheet.PaymentMethodLayout> (Sheet.PaymentMethodLayout.Vertical);
+		Assert.Equal (Ps + "$GooglePayConfiguration$Environment", Vm.Get (env.Handle)!.ClassName);
+		Assert.Equal (Ps + "$BillingDetailsCollectionConfiguration$AddressCollectionMode", Vm.Get (address.Handle)!.ClassName);
 		Assert.True (Called (Ps + "$GooglePayConfiguration", "<init>.(Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration$Environment;Ljava/lang/String;)V", env, "US"));
+		Assert.True (Called (Ps + "$CustomerConfiguration", "<init>.(Ljava/lang/String;Ljava/lang/String;)V", "cus_1", "ek_1"));
+		Assert.True (Called (Ps + "$Configuration$Builder", "customer.(Lcom/stripe/android/paymentsheet/PaymentSheet$CustomerConfiguration;)Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration$Builder;", customer));
 		Assert.True (Called (Ps + "$Configuration$Builder", "<init>.(Ljava/lang/String;)V", "Shop"));
 		Assert.True (Called (Ps + "$Configuration$Builder", "googlePay.(Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration;)Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration$Builder;", googlePay));
 		Assert.True (Called (Ps + "$Configuration$Builder", "billingDetailsCollectionConfiguration.(Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration;)Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration$Builder;", billing));
-		Assert.True (Called (Ps + "$CardBrandAcceptance", "all.()Lcom/stripe/android/paymentsheet/PaymentSheet$CardBrandAcceptance;"));
+		var allowed = (JavaObject) Vm.Calls.Last (c => c.Name == "allowed").Args [0]!;
+		Assert.Equal (new [] { Vm.Get (visa.Handle), Vm.Get (amex.Handle) }, (IList<object?>) allowed.Value!);
 		Assert.True (Called (Ps + "$Configuration$Builder", "build.()Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration;"));
 		Assert.True (Called (Ps + "$PrimaryButton", "<init>.()V"));
 	}
@@ -126,9 +143,12 @@ public class StripePaymentSheetTests
 	{
 		var callbacks = new Callbacks (seen);
 		var sheet = new Sheet (activity, (ICreateIntentCallback) callbacks, (IPaymentSheetResultCallback) callbacks);
-		sheet.PresentWithIntentConfiguration (FromJava.Make<Sheet.IntentConfiguration> (Ps + "$IntentConfiguration"), null);
+		var given = Vm.LastArgument ("<init>", 1);
+		var mode = new Sheet.IntentConfiguration.Mode.Payment (1099, "usd");
+		var intent = new Sheet.IntentConfiguration (mode);
+		sheet.PresentWithIntentConfiguration (intent, null);
 
-		var result = (JavaObject) Vm.Invoke (Vm.LastArgument ("<init>", 1), "onCreateIntent", "(Lcom/stripe/android/model/PaymentMethod;ZLkotlin/coroutines/Continuation;)Ljava/lang/Object;",
+		var result = (JavaObject) Vm.Invoke (given, "onCreateIntent", "(Lcom/stripe/android/model/PaymentMethod;ZLkotlin/coroutines/Continuation;)Ljava/lang/Object;",
 			Sent ("com/stripe/android/model/PaymentMethod"), true, Sent ("kotlin/coroutines/Continuation"))!;
 		var failure = new ICreateIntentResult.Failure (new Java.Lang.Exception ("declined"), "Declined");
 
@@ -137,6 +157,9 @@ public class StripePaymentSheetTests
 		Assert.True (Called ("com/stripe/android/paymentsheet/CreateIntentResult$Success", "<init>.(Ljava/lang/String;)V", "pi_secret"));
 		Assert.True (Called ("com/stripe/android/paymentsheet/CreateIntentResult$Failure", "<init>.(Ljava/lang/Exception;Ljava/lang/String;)V"));
 		Assert.IsAssignableFrom<ICreateIntentResult> (failure);
+		Assert.True (Called (Ps + "$IntentConfiguration$Mode$Payment", "<init>.(JLjava/lang/String;)V", 1099L, "usd"));
+		Assert.True (Called (Ps + "$IntentConfiguration", "<init>.(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode;)V", mode));
+		Assert.True (Called (Ps, "presentWithIntentConfiguration.(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration;Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration;)V", intent, null));
 	}
 
 	// 12.5 (J→C#)

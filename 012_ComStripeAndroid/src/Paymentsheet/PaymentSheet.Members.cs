@@ -4,10 +4,9 @@ using Java.Interop;
 
 namespace Com.Stripe.Android.Paymentsheet {
 
-	// What the pieces of PaymentSheet (PaymentSheet.cs, PaymentSheet.2.cs to .6.cs, PaymentSheet.PaymentSheetConfiguration.cs,
-	// Com.Stripe.Android.Paymentsheet.PaymentSheet*.cs) call and no piece holds: the nested classes they name, the member
-	// tables of the nested classes that had none, the handle constructors the runtime wraps Java objects with, and the
-	// Parcelable members and Invokers of the abstract classes.
+	// PaymentSheet's nested classes: their member tables, the handle constructors the runtime wraps Java objects with,
+	// the constructors and enum constants an app configures the sheet with, and the Parcelable members and Invokers of
+	// the abstract classes.
 	public sealed partial class PaymentSheet {
 
 		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$Appearance", DoNotGenerateAcw=true)]
@@ -46,6 +45,30 @@ namespace Com.Stripe.Android.Paymentsheet {
 			}
 
 			internal CustomerConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.CustomerConfiguration']/constructor[@name='PaymentSheet.CustomerConfiguration' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+			[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+			public unsafe CustomerConfiguration (string id, string ephemeralKeySecret) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				const string __id = "(Ljava/lang/String;Ljava/lang/String;)V";
+
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_id = JNIEnv.NewString (id);
+				IntPtr native_ephemeralKeySecret = JNIEnv.NewString (ephemeralKeySecret);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue (native_id);
+					__args [1] = new JniArgumentValue (native_ephemeralKeySecret);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_id);
+					JNIEnv.DeleteLocalRef (native_ephemeralKeySecret);
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetails", DoNotGenerateAcw=true)]
@@ -168,6 +191,24 @@ namespace Com.Stripe.Android.Paymentsheet {
 				}
 
 				internal Environment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+				[global::Android.Runtime.Register ("Production")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.GooglePayConfiguration.Environment Production {
+					get {
+						const string __id = "Production.Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration$Environment;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.GooglePayConfiguration.Environment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
+
+				[global::Android.Runtime.Register ("Test")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.GooglePayConfiguration.Environment Test {
+					get {
+						const string __id = "Test.Lcom/stripe/android/paymentsheet/PaymentSheet$GooglePayConfiguration$Environment;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.GooglePayConfiguration.Environment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
 			}
 		}
 
@@ -189,7 +230,6 @@ namespace Com.Stripe.Android.Paymentsheet {
 
 			internal BillingDetailsCollectionConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			// No constant of it is bound as a field: callers reach its values through ValueOf, Values and Entries.
 			[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$AddressCollectionMode", DoNotGenerateAcw=true)]
 			public sealed partial class AddressCollectionMode {
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -205,6 +245,33 @@ namespace Com.Stripe.Android.Paymentsheet {
 				}
 
 				internal AddressCollectionMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+				[global::Android.Runtime.Register ("Automatic")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration.AddressCollectionMode Automatic {
+					get {
+						const string __id = "Automatic.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$AddressCollectionMode;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration.AddressCollectionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
+
+				[global::Android.Runtime.Register ("Never")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration.AddressCollectionMode Never {
+					get {
+						const string __id = "Never.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$AddressCollectionMode;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration.AddressCollectionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
+
+				[global::Android.Runtime.Register ("Full")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration.AddressCollectionMode Full {
+					get {
+						const string __id = "Full.Lcom/stripe/android/paymentsheet/PaymentSheet$BillingDetailsCollectionConfiguration$AddressCollectionMode;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.BillingDetailsCollectionConfiguration.AddressCollectionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
 			}
 		}
 
@@ -235,6 +302,42 @@ namespace Com.Stripe.Android.Paymentsheet {
 				}
 
 				internal BrandCategory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+				[global::Android.Runtime.Register ("Visa")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory Visa {
+					get {
+						const string __id = "Visa.Lcom/stripe/android/paymentsheet/PaymentSheet$CardBrandAcceptance$BrandCategory;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
+
+				[global::Android.Runtime.Register ("Mastercard")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory Mastercard {
+					get {
+						const string __id = "Mastercard.Lcom/stripe/android/paymentsheet/PaymentSheet$CardBrandAcceptance$BrandCategory;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
+
+				[global::Android.Runtime.Register ("Amex")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory Amex {
+					get {
+						const string __id = "Amex.Lcom/stripe/android/paymentsheet/PaymentSheet$CardBrandAcceptance$BrandCategory;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
+
+				[global::Android.Runtime.Register ("Discover")]
+				public static global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory Discover {
+					get {
+						const string __id = "Discover.Lcom/stripe/android/paymentsheet/PaymentSheet$CardBrandAcceptance$BrandCategory;";
+						var __rm = _members.StaticFields.GetObjectValue (__id);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Paymentsheet.PaymentSheet.CardBrandAcceptance.BrandCategory> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					}
+				}
 			}
 		}
 
@@ -291,6 +394,26 @@ namespace Com.Stripe.Android.Paymentsheet {
 			}
 
 			internal IntentConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.IntentConfiguration']/constructor[@name='PaymentSheet.IntentConfiguration' and count(parameter)=1 and parameter[1][@type='com.stripe.android.paymentsheet.PaymentSheet.IntentConfiguration.Mode']]"
+			[global::Android.Runtime.Register (".ctor", "(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode;)V", "")]
+			public unsafe IntentConfiguration (global::Com.Stripe.Android.Paymentsheet.PaymentSheet.IntentConfiguration.Mode mode) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				const string __id = "(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode;)V";
+
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((mode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (mode);
+				}
+			}
 
 			[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode", DoNotGenerateAcw=true)]
 			public abstract partial class Mode {
@@ -366,6 +489,90 @@ namespace Com.Stripe.Android.Paymentsheet {
 					}
 
 					internal Setup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+					// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.IntentConfiguration.Mode.Setup']/constructor[@name='PaymentSheet.IntentConfiguration.Mode.Setup' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+					[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
+					public unsafe Setup (string? currency) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+					{
+						const string __id = "(Ljava/lang/String;)V";
+
+						if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+							return;
+
+						IntPtr native_currency = JNIEnv.NewString (currency);
+						try {
+							JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+							__args [0] = new JniArgumentValue (native_currency);
+							var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+							SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+							_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+						} finally {
+							JNIEnv.DeleteLocalRef (native_currency);
+						}
+					}
+
+					[global::Android.Runtime.Register ("describeContents", "()I", "")]
+					public override unsafe int DescribeContents ()
+					{
+						const string __id = "describeContents.()I";
+						return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
+					}
+
+					[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+					public override unsafe void WriteToParcel (global::Android.OS.Parcel? dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
+					{
+						const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
+						try {
+							JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+							__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+							__args [1] = new JniArgumentValue ((int) flags);
+							_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+						} finally {
+							global::System.GC.KeepAlive (dest);
+						}
+					}
+				}
+
+				// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.IntentConfiguration.Mode.Payment']"
+				[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode$Payment", DoNotGenerateAcw=true)]
+				public sealed partial class Payment : global::Com.Stripe.Android.Paymentsheet.PaymentSheet.IntentConfiguration.Mode {
+					static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode$Payment", typeof (global::Com.Stripe.Android.Paymentsheet.PaymentSheet.IntentConfiguration.Mode.Payment));
+
+					public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+						get { return _members; }
+					}
+
+					protected override IntPtr ThresholdClass {
+						get { return _members.JniPeerType.PeerReference.Handle; }
+					}
+
+					protected override global::System.Type ThresholdType {
+						get { return _members.ManagedPeerType; }
+					}
+
+					internal Payment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+					// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheet.IntentConfiguration.Mode.Payment']/constructor[@name='PaymentSheet.IntentConfiguration.Mode.Payment' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='java.lang.String']]"
+					[global::Android.Runtime.Register (".ctor", "(JLjava/lang/String;)V", "")]
+					public unsafe Payment (long amount, string currency) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+					{
+						const string __id = "(JLjava/lang/String;)V";
+
+						if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+							return;
+
+						IntPtr native_currency = JNIEnv.NewString (currency);
+						try {
+							JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+							__args [0] = new JniArgumentValue (amount);
+							__args [1] = new JniArgumentValue (native_currency);
+							var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+							SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+							_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+						} finally {
+							JNIEnv.DeleteLocalRef (native_currency);
+						}
+					}
 
 					[global::Android.Runtime.Register ("describeContents", "()I", "")]
 					public override unsafe int DescribeContents ()

@@ -26,6 +26,85 @@ namespace Com.Stripe.Android.Paymentsheet {
 		}
 
 		protected PaymentSheetResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheetResult$Canceled", DoNotGenerateAcw=true)]
+		public sealed partial class Canceled : global::Com.Stripe.Android.Paymentsheet.PaymentSheetResult {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheetResult$Canceled", typeof (Canceled));
+
+			internal static new IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal Canceled (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+
+		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheetResult$Completed", DoNotGenerateAcw=true)]
+		public sealed partial class Completed : global::Com.Stripe.Android.Paymentsheet.PaymentSheetResult {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheetResult$Completed", typeof (Completed));
+
+			internal static new IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal Completed (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+
+		[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheetResult$Failed", DoNotGenerateAcw=true)]
+		public sealed partial class Failed : global::Com.Stripe.Android.Paymentsheet.PaymentSheetResult {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/paymentsheet/PaymentSheetResult$Failed", typeof (Failed));
+
+			internal static new IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal Failed (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.paymentsheet']/class[@name='PaymentSheetResult.Failed']/method[@name='getError' and count(parameter)=0]"
+			public unsafe global::Java.Lang.Throwable Error {
+				[global::Android.Runtime.Register ("getError", "()Ljava/lang/Throwable;", "")]
+				get {
+					const string __id = "getError.()Ljava/lang/Throwable;";
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				}
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/stripe/android/paymentsheet/PaymentSheetResult", DoNotGenerateAcw=true)]
