@@ -150,12 +150,14 @@ public class StripePaymentSheetTests
 
 		var result = (JavaObject) Vm.Invoke (given, "onCreateIntent", "(Lcom/stripe/android/model/PaymentMethod;ZLkotlin/coroutines/Continuation;)Ljava/lang/Object;",
 			Sent ("com/stripe/android/model/PaymentMethod"), true, Sent ("kotlin/coroutines/Continuation"))!;
-		var failure = new ICreateIntentResult.Failure (new Java.Lang.Exception ("declined"), "Declined");
+		var error = new Java.Lang.Exception ("declined");
+		var failure = new ICreateIntentResult.Failure (error, "Declined");
 
 		Assert.Equal (new [] { "create PaymentMethod True" }, seen);
 		Assert.Equal ("com/stripe/android/paymentsheet/CreateIntentResult$Success", result.ClassName);
 		Assert.True (Called ("com/stripe/android/paymentsheet/CreateIntentResult$Success", "<init>.(Ljava/lang/String;)V", "pi_secret"));
-		Assert.True (Called ("com/stripe/android/paymentsheet/CreateIntentResult$Failure", "<init>.(Ljava/lang/Exception;Ljava/lang/String;)V"));
+		Assert.True (Called ("java/lang/Exception", "<init>.(Ljava/lang/String;)V", "declined"));
+		Assert.True (Called ("com/stripe/android/paymentsheet/CreateIntentResult$Failure", "<init>.(Ljava/lang/Exception;Ljava/lang/String;)V", error, "Declined"));
 		Assert.IsAssignableFrom<ICreateIntentResult> (failure);
 		Assert.True (Called (Ps + "$IntentConfiguration$Mode$Payment", "<init>.(JLjava/lang/String;)V", 1099L, "usd"));
 		Assert.True (Called (Ps + "$IntentConfiguration", "<init>.(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration$Mode;)V", mode));
