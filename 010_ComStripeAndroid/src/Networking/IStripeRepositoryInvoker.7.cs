@@ -47,6 +47,7 @@ namespace Com.Stripe.Android.Networking {
 				id_retrieveStripeIntent_x45_BWLJW6A_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "retrieveStripeIntent-BWLJW6A", "(Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Ljava/util/List;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
 			IntPtr native_expandFields = global::Android.Runtime.JavaList<string?>.ToLocalJniHandle (expandFields);
+			try {
 			// The array size must equal the number of parameters in the descriptor, and the order
 			// must match it: here 4.
 			JValue* __args = stackalloc JValue [4];
@@ -57,12 +58,14 @@ namespace Com.Stripe.Android.Networking {
 			// TransferLocalRef hands the returned local reference to the wrapper, which takes
 			// ownership of it. It must not be deleted again here.
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_retrieveStripeIntent_x45_BWLJW6A_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// The temporary references are deleted only after the call returns, because the JValue
 			// array still points at them during the call. Skipping this would leak local-reference
 			// slots on every call.
 			JNIEnv.DeleteLocalRef (native_clientSecret);
 			JNIEnv.DeleteLocalRef (native_expandFields);
-			return __ret;
+			}
 		}
 
 #pragma warning disable 0169
@@ -114,6 +117,7 @@ namespace Com.Stripe.Android.Networking {
 			// The set is converted to a new Java Set local reference, and the call below consumes
 			// it. It is deleted with the two strings afterwards.
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
+			try {
 			JValue* __args = stackalloc JValue [6];
 			__args [0] = new JValue (native_customerId);
 			__args [1] = new JValue (native_publishableKey);
@@ -123,12 +127,14 @@ namespace Com.Stripe.Android.Networking {
 			__args [5] = new JValue (p5);
 			// The result reference is owned by the wrapper, as in the other calls.
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setCustomerShippingInfo_x45_hUnOzRk_Ljava_lang_String_Ljava_lang_String_Ljava_util_Set_Lcom_stripe_android_model_ShippingInformation_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// All three temporaries are released only after the call. Deleting them earlier would
 			// leave dangling handles in __args.
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_publishableKey);
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
-			return __ret;
+			}
 		}
 
 #pragma warning disable 0169
@@ -177,6 +183,7 @@ namespace Com.Stripe.Android.Networking {
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
 			IntPtr native_sourceType = JNIEnv.NewString (sourceType);
+			try {
 			// This is sized 7 to match the seven JVM parameters.
 			JValue* __args = stackalloc JValue [7];
 			__args [0] = new JValue (native_customerId);
@@ -189,6 +196,8 @@ namespace Com.Stripe.Android.Networking {
 			// The continuation p6 is passed as an existing Java object. Resumption of the
 			// coroutine happens on the Java side through it.
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultCustomerSource_x45_bMdYcbs_Ljava_lang_String_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_publishableKey);
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
@@ -196,7 +205,7 @@ namespace Com.Stripe.Android.Networking {
 			// Every NewString above has its own DeleteLocalRef here. Adding a string parameter
 			// means adding a matching delete.
 			JNIEnv.DeleteLocalRef (native_sourceType);
-			return __ret;
+			}
 		}
 
 #pragma warning disable 0169
@@ -240,6 +249,7 @@ namespace Com.Stripe.Android.Networking {
 			// This creates a Java Map from the managed dictionary. It is a separate local
 			// reference that is deleted after the call.
 			IntPtr native_extraParams = global::Android.Runtime.JavaDictionary<string, object>.ToLocalJniHandle (extraParams);
+			try {
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_consumerSessionClientSecret);
 			__args [1] = new JValue (native_id);
@@ -249,11 +259,13 @@ namespace Com.Stripe.Android.Networking {
 			// The result, which may be the suspended marker, is owned by the wrapper via
 			// TransferLocalRef.
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_sharePaymentDetails_x45_yxL6bBk_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_id);
 			// The map reference is freed after the call, like the string temporaries.
 			JNIEnv.DeleteLocalRef (native_extraParams);
-			return __ret;
+			}
 		}
 
 #pragma warning disable 0169
