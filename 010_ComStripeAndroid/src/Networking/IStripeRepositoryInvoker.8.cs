@@ -53,19 +53,22 @@ namespace Com.Stripe.Android.Networking
             __args[4] = new JValue(requestOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(requestOptions)).Handle);
             __args[5] = new JValue(p5 == null ? IntPtr.Zero : ((Java.Lang.Object)(p5)).Handle);
             // Runs synchronously on the calling thread. If the Java side throws, the exception is
-            // raised here, and the DeleteLocalRef calls below are skipped.
-            var __rm = JNIEnv.CallObjectMethod(Handle, id_updateIssuingCardPin_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
-            // TransferLocalRef hands the returned local reference to the wrapper, which becomes
-            // responsible for releasing it. __rm must not be deleted separately.
-            var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
-            // The argument strings are deleted only after the call returns, because Java reads
-            // them during the call. Deleting them releases only this side's handle. A Java object
-            // that stored the string keeps its own reference.
-            JNIEnv.DeleteLocalRef(native_cardId);
-            JNIEnv.DeleteLocalRef(native_newPin);
-            JNIEnv.DeleteLocalRef(native_verificationId);
-            JNIEnv.DeleteLocalRef(native_userOneTimeCode);
-            return __rsp1;
+            // raised here, and the finally block below still runs the DeleteLocalRef calls.
+            try {
+                var __rm = JNIEnv.CallObjectMethod(Handle, id_updateIssuingCardPin_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
+                // TransferLocalRef hands the returned local reference to the wrapper, which becomes
+                // responsible for releasing it. __rm must not be deleted separately.
+                var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
+                return __rsp1;
+            } finally {
+                // The argument strings are deleted only after the call ends, because Java reads
+                // them during the call. Deleting them releases only this side's handle. A Java object
+                // that stored the string keeps its own reference.
+                JNIEnv.DeleteLocalRef(native_cardId);
+                JNIEnv.DeleteLocalRef(native_newPin);
+                JNIEnv.DeleteLocalRef(native_verificationId);
+                JNIEnv.DeleteLocalRef(native_userOneTimeCode);
+            }
         }
 
         /// <summary>
@@ -116,12 +119,15 @@ namespace Com.Stripe.Android.Networking
             __args[1] = new JValue(paymentMethodUpdateParams == null ? IntPtr.Zero : ((Java.Lang.Object)(paymentMethodUpdateParams)).Handle);
             __args[2] = new JValue(options == null ? IntPtr.Zero : ((Java.Lang.Object)(options)).Handle);
             __args[3] = new JValue(p3 == null ? IntPtr.Zero : ((Java.Lang.Object)(p3)).Handle);
-            var __rm = JNIEnv.CallObjectMethod(Handle, id_updatePaymentMethod_x45_BWLJW6A_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodUpdateParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
-            // The returned reference is owned by the wrapper, and only the id string is freed
-            // afterward. The params, options and continuation were passed by borrowed handles.
-            var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(native_paymentMethodId);
-            return __rsp1;
+            try {
+                var __rm = JNIEnv.CallObjectMethod(Handle, id_updatePaymentMethod_x45_BWLJW6A_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodUpdateParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
+                // The returned reference is owned by the wrapper, and only the id string is freed
+                // afterward. The params, options and continuation were passed by borrowed handles.
+                var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
+                return __rsp1;
+            } finally {
+                JNIEnv.DeleteLocalRef(native_paymentMethodId);
+            }
         }
 
         /// <summary>
@@ -167,11 +173,14 @@ namespace Com.Stripe.Android.Networking
             __args[1] = new JValue(native_descriptorCode);
             __args[2] = new JValue(requestOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(requestOptions)).Handle);
             __args[3] = new JValue(p3 == null ? IntPtr.Zero : ((Java.Lang.Object)(p3)).Handle);
-            var __rm = JNIEnv.CallObjectMethod(Handle, id_verifyPaymentIntentWithMicrodeposits_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
-            var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(native_clientSecret);
-            JNIEnv.DeleteLocalRef(native_descriptorCode);
-            return __rsp1;
+            try {
+                var __rm = JNIEnv.CallObjectMethod(Handle, id_verifyPaymentIntentWithMicrodeposits_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
+                var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
+                return __rsp1;
+            } finally {
+                JNIEnv.DeleteLocalRef(native_clientSecret);
+                JNIEnv.DeleteLocalRef(native_descriptorCode);
+            }
         }
 
         /// <summary>
@@ -219,12 +228,15 @@ namespace Com.Stripe.Android.Networking
             __args[2] = new JValue(secondAmount);
             __args[3] = new JValue(requestOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(requestOptions)).Handle);
             __args[4] = new JValue(p4 == null ? IntPtr.Zero : ((Java.Lang.Object)(p4)).Handle);
-            var __rm = JNIEnv.CallObjectMethod(Handle, id_verifyPaymentIntentWithMicrodeposits_x45_yxL6bBk_Ljava_lang_String_IILcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
-            var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
-            // Only the client secret needs freeing, because the int arguments create no
-            // references.
-            JNIEnv.DeleteLocalRef(native_clientSecret);
-            return __rsp1;
+            try {
+                var __rm = JNIEnv.CallObjectMethod(Handle, id_verifyPaymentIntentWithMicrodeposits_x45_yxL6bBk_Ljava_lang_String_IILcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
+                var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
+                return __rsp1;
+            } finally {
+                // Only the client secret needs freeing, because the int arguments create no
+                // references.
+                JNIEnv.DeleteLocalRef(native_clientSecret);
+            }
         }
 
         /// <summary>
@@ -266,11 +278,14 @@ namespace Com.Stripe.Android.Networking
             __args[1] = new JValue(native_descriptorCode);
             __args[2] = new JValue(requestOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(requestOptions)).Handle);
             __args[3] = new JValue(p3 == null ? IntPtr.Zero : ((Java.Lang.Object)(p3)).Handle);
-            var __rm = JNIEnv.CallObjectMethod(Handle, id_verifySetupIntentWithMicrodeposits_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
-            var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(native_clientSecret);
-            JNIEnv.DeleteLocalRef(native_descriptorCode);
-            return __rsp1;
+            try {
+                var __rm = JNIEnv.CallObjectMethod(Handle, id_verifySetupIntentWithMicrodeposits_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
+                var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
+                return __rsp1;
+            } finally {
+                JNIEnv.DeleteLocalRef(native_clientSecret);
+                JNIEnv.DeleteLocalRef(native_descriptorCode);
+            }
         }
 
         /// <summary>
@@ -312,10 +327,13 @@ namespace Com.Stripe.Android.Networking
             __args[2] = new JValue(secondAmount);
             __args[3] = new JValue(requestOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(requestOptions)).Handle);
             __args[4] = new JValue(p4 == null ? IntPtr.Zero : ((Java.Lang.Object)(p4)).Handle);
-            var __rm = JNIEnv.CallObjectMethod(Handle, id_verifySetupIntentWithMicrodeposits_x45_yxL6bBk_Ljava_lang_String_IILcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
-            var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(native_clientSecret);
-            return __rsp1;
+            try {
+                var __rm = JNIEnv.CallObjectMethod(Handle, id_verifySetupIntentWithMicrodeposits_x45_yxL6bBk_Ljava_lang_String_IILcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args);
+                var __rsp1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(__rm, JniHandleOwnership.TransferLocalRef);
+                return __rsp1;
+            } finally {
+                JNIEnv.DeleteLocalRef(native_clientSecret);
+            }
         }
     }
 }
