@@ -130,11 +130,14 @@ namespace Com.Stripe.Android.Core.Networking {
 			if (id_createBodyFromResponseStream_Ljava_io_InputStream_ == IntPtr.Zero)
 				id_createBodyFromResponseStream_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "createBodyFromResponseStream", "(Ljava/io/InputStream;)Ljava/lang/Object;");
 			IntPtr native_responseStream = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (responseStream);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_responseStream);
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createBodyFromResponseStream_Ljava_io_InputStream_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_responseStream);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_responseStream);
+			}
 		}
 	}
 }

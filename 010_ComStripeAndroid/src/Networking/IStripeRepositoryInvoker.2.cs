@@ -37,15 +37,18 @@ namespace Com.Stripe.Android.Networking {
 				id_cancelPaymentIntentSource_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "cancelPaymentIntentSource-BWLJW6A", "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_paymentIntentId = JNIEnv.NewString (paymentIntentId);
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_paymentIntentId);
 			__args [1] = new JValue (native_sourceId);
 			__args [2] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			global::Java.Lang.Object? __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cancelPaymentIntentSource_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __result;
+			} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_paymentIntentId);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);
-			return __result;
+			}
 		}
 
 		static Delegate cb_cancelSetupIntentSource_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -76,15 +79,18 @@ namespace Com.Stripe.Android.Networking {
 				id_cancelSetupIntentSource_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "cancelSetupIntentSource-BWLJW6A", "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_setupIntentId = JNIEnv.NewString (setupIntentId);
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_setupIntentId);
 			__args [1] = new JValue (native_sourceId);
 			__args [2] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			global::Java.Lang.Object? __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cancelSetupIntentSource_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __result;
+			} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_setupIntentId);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);
-			return __result;
+			}
 		}
 
 		static Delegate cb_complete3ds2Auth_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -113,13 +119,16 @@ namespace Com.Stripe.Android.Networking {
 			if (id_complete3ds2Auth_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_complete3ds2Auth_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "complete3ds2Auth-0E7RQCE", "(Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
+			try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_sourceId);
 			__args [1] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			global::Java.Lang.Object? __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_complete3ds2Auth_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);
 			return __result;
+			} finally {
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);
+			}
 		}
 
 		static Delegate cb_confirmPaymentIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_;
@@ -149,14 +158,17 @@ namespace Com.Stripe.Android.Networking {
 			if (id_confirmPaymentIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_confirmPaymentIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "confirmPaymentIntent-BWLJW6A", "(Lcom/stripe/android/model/ConfirmPaymentIntentParams;Lcom/stripe/android/core/networking/ApiRequest$Options;Ljava/util/List;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_expandFields = JavaList<string>.ToLocalJniHandle (expandFields);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (confirmPaymentIntentParams == null ? IntPtr.Zero : ((global::Java.Lang.Object) confirmPaymentIntentParams).Handle);
 			__args [1] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 			__args [2] = new JValue (native_expandFields);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			global::Java.Lang.Object? __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_confirmPaymentIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_expandFields);
 			return __result;
+			} finally {
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_expandFields);
+			}
 		}
 
 		static Delegate cb_confirmSetupIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmSetupIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_;
@@ -186,14 +198,17 @@ namespace Com.Stripe.Android.Networking {
 			if (id_confirmSetupIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmSetupIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_confirmSetupIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmSetupIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "confirmSetupIntent-BWLJW6A", "(Lcom/stripe/android/model/ConfirmSetupIntentParams;Lcom/stripe/android/core/networking/ApiRequest$Options;Ljava/util/List;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_expandFields = JavaList<string>.ToLocalJniHandle (expandFields);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (confirmSetupIntentParams == null ? IntPtr.Zero : ((global::Java.Lang.Object) confirmSetupIntentParams).Handle);
 			__args [1] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 			__args [2] = new JValue (native_expandFields);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			global::Java.Lang.Object? __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_confirmSetupIntent_x45_BWLJW6A_Lcom_stripe_android_model_ConfirmSetupIntentParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_expandFields);
 			return __result;
+			} finally {
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_expandFields);
+			}
 		}
 
 		static Delegate cb_createFile_x45_0E7RQCE_Lcom_stripe_android_core_model_StripeFileParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;

@@ -80,6 +80,7 @@ namespace Com.Stripe.Android.Networking {
 			// it after the call.
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
+			try {
 			// The argument slots are filled in the same order as the JNI signature. Reordering
 			// them passes values to the wrong Java parameters.
 			JValue* __args = stackalloc JValue [6];
@@ -94,11 +95,13 @@ namespace Com.Stripe.Android.Networking {
 			// matching DeleteLocalRef. Without it, local refs build up on this thread until the
 			// JNI local reference table overflows.
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_deleteCustomerSource_x45_hUnOzRk_Ljava_lang_String_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_publishableKey);
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
 			JNIEnv.DeleteLocalRef (native_sourceId);
-			return __ret;
+			}
 		}
 
 		/// <summary>
@@ -136,6 +139,7 @@ namespace Com.Stripe.Android.Networking {
 				id_detachPaymentMethod_x45_BWLJW6A_Ljava_util_Set_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "detachPaymentMethod-BWLJW6A", "(Ljava/util/Set;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_paymentMethodId = JNIEnv.NewString (paymentMethodId);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_productUsageTokens);
 			__args [1] = new JValue (native_paymentMethodId);
@@ -144,9 +148,11 @@ namespace Com.Stripe.Android.Networking {
 			// The conversions above must stay alive until CallObjectMethod has returned. They are
 			// deleted only after that point.
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_detachPaymentMethod_x45_BWLJW6A_Ljava_util_Set_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
 			JNIEnv.DeleteLocalRef (native_paymentMethodId);
-			return __ret;
+			}
 		}
 
 		/// <summary>
@@ -259,14 +265,17 @@ namespace Com.Stripe.Android.Networking {
 			if (id_getPaymentMethods_x45_BWLJW6A_Lcom_stripe_android_model_ListPaymentMethodsParams_Ljava_util_Set_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_getPaymentMethods_x45_BWLJW6A_Lcom_stripe_android_model_ListPaymentMethodsParams_Ljava_util_Set_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "getPaymentMethods-BWLJW6A", "(Lcom/stripe/android/model/ListPaymentMethodsParams;Ljava/util/Set;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (listPaymentMethodsParams == null ? IntPtr.Zero : ((global::Java.Lang.Object) listPaymentMethodsParams).Handle);
 			__args [1] = new JValue (native_productUsageTokens);
 			__args [2] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_getPaymentMethods_x45_BWLJW6A_Lcom_stripe_android_model_ListPaymentMethodsParams_Ljava_util_Set_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_productUsageTokens);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_productUsageTokens);
+			}
 		}
 
 		/// <summary>

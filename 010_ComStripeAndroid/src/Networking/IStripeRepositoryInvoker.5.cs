@@ -20,6 +20,7 @@ namespace Com.Stripe.Android.Networking {
 			// itself.
 			var native_consumerSessionClientSecret = JNIEnv.NewString (consumerSessionClientSecret);
 			var native_consumerAccountPublishableKey = JNIEnv.NewString (consumerAccountPublishableKey);
+			try {
 			// The four slots must follow the order and count of the JNI signature: secret, key,
 			// options, continuation. Stack allocation needs no freeing, but the array is only
 			// valid inside this call.
@@ -31,12 +32,14 @@ namespace Com.Stripe.Android.Networking {
 			// TransferLocalRef hands the returned local reference to the wrapper, so it is not
 			// deleted separately here.
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod (Handle, id_logOut_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// The string references are released only after CallObjectMethod returns, because the
 			// argument array still points at them during the call. Releasing them earlier would
 			// pass dead handles to Java.
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_consumerAccountPublishableKey);
-			return __rm;
+			}
 		}
 
 		/// <summary>
@@ -88,15 +91,18 @@ namespace Com.Stripe.Android.Networking {
 			// The single string argument is the only local reference created here. Options and
 			// continuation are wrapped objects passed by their existing handles.
 			var native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_clientSecret);
 			__args [1] = new JValue (options);
 			__args [2] = new JValue (p2);
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod (Handle, id_refreshPaymentIntent_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// The secret's local reference is deleted after the call and after the result has been
 			// wrapped.
 			JNIEnv.DeleteLocalRef (native_clientSecret);
-			return __rm;
+			}
 		}
 
 		/// <summary>
@@ -135,15 +141,18 @@ namespace Com.Stripe.Android.Networking {
 			if (id_refreshSetupIntent_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_refreshSetupIntent_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "refreshSetupIntent-0E7RQCE", "(Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			var native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_clientSecret);
 			__args [1] = new JValue (options);
 			__args [2] = new JValue (p2);
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod (Handle, id_refreshSetupIntent_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// Only the string reference is owned here. The argument wrappers stay owned by their
 			// callers.
 			JNIEnv.DeleteLocalRef (native_clientSecret);
-			return __rm;
+			}
 		}
 
 		static Delegate? cb_retrieveCardElementConfig_x45_0E7RQCE_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_Map_Lkotlin_coroutines_Continuation_;
@@ -182,15 +191,18 @@ namespace Com.Stripe.Android.Networking {
 			// ToLocalJniHandle produces a Java map local reference for the dictionary. It is owned
 			// by this method and deleted after the call.
 			IntPtr native__params = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (@params);
+			try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (requestOptions);
 			__args [1] = new JValue (native__params);
 			__args [2] = new JValue (p2);
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod (Handle, id_retrieveCardElementConfig_x45_0E7RQCE_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_Map_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// The map handle is deleted once the call has returned, which keeps the local
 			// reference table from growing on repeated calls.
 			JNIEnv.DeleteLocalRef (native__params);
-			return __rm;
+			}
 		}
 
 		static Delegate? cb_retrieveCardMetadata_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -224,13 +236,16 @@ namespace Com.Stripe.Android.Networking {
 				id_retrieveCardMetadata_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "retrieveCardMetadata-0E7RQCE", "(Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			// This string reference is the only owned handle in this method.
 			var native_cardNumber = JNIEnv.NewString (cardNumber);
+			try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_cardNumber);
 			__args [1] = new JValue (requestOptions);
 			__args [2] = new JValue (p2);
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod (Handle, id_retrieveCardMetadata_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_cardNumber);
 			return __rm;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_cardNumber);
+			}
 		}
 
 		/// <summary>
@@ -275,17 +290,20 @@ namespace Com.Stripe.Android.Networking {
 			// A Java Set handle is built from the .NET collection. It is a new local reference
 			// that must be deleted after the call.
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_customerId);
 			__args [1] = new JValue (native_productUsageTokens);
 			__args [2] = new JValue (requestOptions);
 			__args [3] = new JValue (p3);
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod (Handle, id_retrieveCustomer_x45_BWLJW6A_Ljava_lang_String_Ljava_util_Set_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// Both owned references are released after the call: first the string, then the set.
 			// Their order does not matter, but both deletions are required.
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
-			return __rm;
+			}
 		}
 
 		static Delegate? cb_retrieveElementsSession_x45_0E7RQCE_Lcom_stripe_android_model_ElementsSessionParams_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;

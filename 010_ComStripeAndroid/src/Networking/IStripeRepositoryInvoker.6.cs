@@ -41,6 +41,7 @@ namespace Com.Stripe.Android.Networking {
 			IntPtr native_cardId = global::Android.Runtime.JNIEnv.NewString (cardId);
 			IntPtr native_verificationId = global::Android.Runtime.JNIEnv.NewString (verificationId);
 			IntPtr native_userOneTimeCode = global::Android.Runtime.JNIEnv.NewString (userOneTimeCode);
+			try {
 			// The stackalloc length must equal the number of JNI parameters in the signature:
 			// three strings, the options and the continuation, so 5. The index order must follow
 			// the descriptor order.
@@ -57,13 +58,15 @@ namespace Com.Stripe.Android.Networking {
 			// Object because a suspend function may return either its value or the suspension
 			// marker.
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveIssuingCardPin_x45_yxL6bBk_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// The string references are released only after the call returns, because the callee
 			// reads them during the call. Without these deletes, repeated calls from one native
 			// frame would fill the local reference table.
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cardId);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_verificationId);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_userOneTimeCode);
-			return __ret;
+			}
 		}
 
 		/// <summary>
@@ -100,16 +103,19 @@ namespace Com.Stripe.Android.Networking {
 				id_retrieveObject_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "retrieveObject-0E7RQCE", "(Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 
 			IntPtr native_url = global::Android.Runtime.JNIEnv.NewString (url);
+			try {
 			// The array holds three slots for url, options and continuation, in descriptor order.
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [3];
 			__args [0] = new global::Android.Runtime.JValue (native_url);
 			__args [1] = new global::Android.Runtime.JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [2] = new global::Android.Runtime.JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObject_x45_0E7RQCE_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// Only the url string was created here, so it is the only reference released. The
 			// options and continuation handles belong to their managed wrappers.
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_url);
-			return __ret;
+			}
 		}
 
 		static Delegate GetRetrievePaymentIntent_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_Handler ()
@@ -143,6 +149,7 @@ namespace Com.Stripe.Android.Networking {
 			// The managed list is marshalled to a Java List through a new local reference. It is
 			// released after the call, just like the string handles.
 			IntPtr native_expandFields = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
+			try {
 			// The array holds four slots, in order: client secret, options, expand list,
 			// continuation.
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [4];
@@ -151,11 +158,13 @@ namespace Com.Stripe.Android.Networking {
 			__args [2] = new global::Android.Runtime.JValue (native_expandFields);
 			__args [3] = new global::Android.Runtime.JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrievePaymentIntent_x45_BWLJW6A_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// Both references created above are released. Releasing just one would leave the other
 			// in the local table until the thread returns to Java.
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_clientSecret);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_expandFields);
-			return __ret;
+			}
 		}
 
 		static Delegate GetRetrievePaymentMethodMessage_Ljava_util_List_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_Handler ()
@@ -197,6 +206,7 @@ namespace Com.Stripe.Android.Networking {
 			IntPtr native_country = global::Android.Runtime.JNIEnv.NewString (country);
 			IntPtr native_locale = global::Android.Runtime.JNIEnv.NewString (locale);
 			IntPtr native_logoColor = global::Android.Runtime.JNIEnv.NewString (logoColor);
+			try {
 			// The array holds eight slots. Slot 1 holds the amount as an int JValue, so the
 			// parameter order must match the "(Ljava/util/List;I...)" descriptor exactly, or the
 			// JVM reads a handle as an int.
@@ -212,6 +222,8 @@ namespace Com.Stripe.Android.Networking {
 			__args [6] = new global::Android.Runtime.JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [7] = new global::Android.Runtime.JValue (p7 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrievePaymentMethodMessage_x45_eH_QyT8_Ljava_util_List_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// The deletes mirror the five creations above. The options and continuation handles
 			// are not deleted, because they are borrowed from their wrappers.
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_paymentMethods);
@@ -219,7 +231,7 @@ namespace Com.Stripe.Android.Networking {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_country);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_locale);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_logoColor);
-			return __ret;
+			}
 		}
 
 		static Delegate GetRetrieveSetupIntent_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_Handler ()
@@ -253,6 +265,7 @@ namespace Com.Stripe.Android.Networking {
 			// returns.
 			IntPtr native_clientSecret = global::Android.Runtime.JNIEnv.NewString (clientSecret);
 			IntPtr native_expandFields = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
+			try {
 			// The array holds four slots, in order: client secret, options, expand list,
 			// continuation.
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [4];
@@ -261,9 +274,11 @@ namespace Com.Stripe.Android.Networking {
 			__args [2] = new global::Android.Runtime.JValue (native_expandFields);
 			__args [3] = new global::Android.Runtime.JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveSetupIntent_x45_BWLJW6A_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_clientSecret);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_expandFields);
-			return __ret;
+			}
 		}
 
 		static Delegate GetRetrieveSource_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_Handler ()
@@ -296,6 +311,7 @@ namespace Com.Stripe.Android.Networking {
 			// Two string references are created, and both are released after the call.
 			IntPtr native_sourceId = global::Android.Runtime.JNIEnv.NewString (sourceId);
 			IntPtr native_clientSecret = global::Android.Runtime.JNIEnv.NewString (clientSecret);
+			try {
 			// The array holds four slots, in order: source ID, client secret, options,
 			// continuation.
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [4];
@@ -304,9 +320,11 @@ namespace Com.Stripe.Android.Networking {
 			__args [2] = new global::Android.Runtime.JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 			__args [3] = new global::Android.Runtime.JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveSource_x45_BWLJW6A_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_clientSecret);
-			return __ret;
+			}
 		}
 
 		/// <summary>

@@ -23,6 +23,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
 			IntPtr native_sourceType = JNIEnv.NewString (sourceType);
+			try {
 			// The slot count must equal the Java parameter count, 7 here. The slot order must
 			// follow the descriptor: customerId, publishableKey, the Set, sourceId, sourceType,
 			// options, continuation.
@@ -43,6 +44,8 @@ namespace Com.Stripe.Android.Networking
 			// hands the returned local reference to the wrapper, so no DeleteLocalRef is needed
 			// for it.
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addCustomerSource_x45_bMdYcbs_Ljava_lang_String_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// Only the local references created above are released. Each JNI frame has a limited
 			// local reference table, so leaving them would pile up across repeated calls. A null
 			// string produced IntPtr.Zero, and deleting a zero reference does nothing.
@@ -51,7 +54,7 @@ namespace Com.Stripe.Android.Networking
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
 			JNIEnv.DeleteLocalRef (native_sourceId);
 			JNIEnv.DeleteLocalRef (native_sourceType);
-			return __rm;
+			}
 		}
 
 #pragma warning disable 0169
@@ -100,6 +103,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_paymentIntentId = JNIEnv.NewString (paymentIntentId);
 			IntPtr native_financialConnectionsSessionId = JNIEnv.NewString (financialConnectionsSessionId);
 			IntPtr native_expandFields = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
+			try {
 			// Six slots, in descriptor order: client secret, intent id, session id, options,
 			// expand list, continuation.
 			JValue* __args = stackalloc JValue [6];
@@ -112,13 +116,15 @@ namespace Com.Stripe.Android.Networking
 			// The return follows the suspend-function contract. It is either the result or the
 			// suspension marker, with completion then delivered through p5.
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_attachFinancialConnectionsSessionToPaymentIntent_x45_hUnOzRk_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_clientSecret);
 			JNIEnv.DeleteLocalRef (native_paymentIntentId);
 			JNIEnv.DeleteLocalRef (native_financialConnectionsSessionId);
 			// expandFields was converted into a local reference above, so it is released together
 			// with the strings.
 			JNIEnv.DeleteLocalRef (native_expandFields);
-			return __rm;
+			}
 		}
 
 #pragma warning disable 0169
@@ -157,6 +163,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_setupIntentId = JNIEnv.NewString (setupIntentId);
 			IntPtr native_financialConnectionsSessionId = JNIEnv.NewString (financialConnectionsSessionId);
 			IntPtr native_expandFields = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (expandFields);
+			try {
 			JValue* __args = stackalloc JValue [6];
 			__args [0] = new JValue (native_clientSecret);
 			__args [1] = new JValue (native_setupIntentId);
@@ -167,11 +174,13 @@ namespace Com.Stripe.Android.Networking
 			// As with the other suspend calls, the caller must handle a possible suspension marker
 			// here.
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_attachFinancialConnectionsSessionToSetupIntent_x45_hUnOzRk_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_List_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_clientSecret);
 			JNIEnv.DeleteLocalRef (native_setupIntentId);
 			JNIEnv.DeleteLocalRef (native_financialConnectionsSessionId);
 			JNIEnv.DeleteLocalRef (native_expandFields);
-			return __rm;
+			}
 		}
 
 #pragma warning disable 0169
@@ -211,6 +220,7 @@ namespace Com.Stripe.Android.Networking
 			IntPtr native_radarSessionToken = JNIEnv.NewString (radarSessionToken);
 			IntPtr native_hcaptchaToken = JNIEnv.NewString (hcaptchaToken);
 			IntPtr native_hcaptchaEKey = JNIEnv.NewString (hcaptchaEKey);
+			try {
 			// Five slots: radar token, captcha token, captcha key, options, continuation.
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_radarSessionToken);
@@ -219,12 +229,14 @@ namespace Com.Stripe.Android.Networking
 			__args [3] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_attachHCaptchaToRadarSession_x45_yxL6bBk_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// Only the three strings are freed here. The options and continuation handles belong
 			// to their wrappers.
 			JNIEnv.DeleteLocalRef (native_radarSessionToken);
 			JNIEnv.DeleteLocalRef (native_hcaptchaToken);
 			JNIEnv.DeleteLocalRef (native_hcaptchaEKey);
-			return __rm;
+			}
 		}
 
 #pragma warning disable 0169
@@ -265,6 +277,7 @@ namespace Com.Stripe.Android.Networking
 			// released after the call along with the two strings.
 			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (productUsageTokens);
 			IntPtr native_paymentMethodId = JNIEnv.NewString (paymentMethodId);
+			try {
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_customerId);
 			__args [1] = new JValue (native_productUsageTokens);
@@ -274,10 +287,12 @@ namespace Com.Stripe.Android.Networking
 			// The Object return carries either the suspend result or the suspension marker, with
 			// the later result delivered through p4.
 			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_attachPaymentMethod_x45_yxL6bBk_Ljava_lang_String_Ljava_util_Set_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_productUsageTokens);
 			JNIEnv.DeleteLocalRef (native_paymentMethodId);
-			return __rm;
+			}
 		}
 
 #pragma warning disable 0169
@@ -312,15 +327,18 @@ namespace Com.Stripe.Android.Networking
 			if (id_buildPaymentUserAgent_Ljava_util_Set_ == IntPtr.Zero)
 				id_buildPaymentUserAgent_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "buildPaymentUserAgent", "(Ljava/util/Set;)Ljava/lang/String;");
 			IntPtr native_attribution = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (attribution);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_attribution);
 			// GetString with TransferLocalRef copies the Java string into managed memory and
 			// releases the returned local reference. A null Java result gives null.
 			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_buildPaymentUserAgent_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// The attribution Set reference was created for this call alone, so it is freed as
 			// soon as the string has been read.
 			JNIEnv.DeleteLocalRef (native_attribution);
-			return __rm;
+			}
 		}
 	}
 }

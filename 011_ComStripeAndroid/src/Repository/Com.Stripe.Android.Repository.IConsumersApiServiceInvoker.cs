@@ -166,6 +166,7 @@ namespace Com.Stripe.Android.Repository {
 			IntPtr native_consumerSessionClientSecret = JNIEnv.NewString (consumerSessionClientSecret);
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
 			IntPtr native_requestSurface = JNIEnv.NewString (requestSurface);
+			try {
 			// The slot count and order must match the descriptor: five arguments here. Objects are
 			// passed by their existing handles, and only the strings get new local references.
 			JValue* __args = stackalloc JValue [5];
@@ -179,10 +180,12 @@ namespace Com.Stripe.Android.Repository {
 			// TransferLocalRef hands the returned local reference to the wrapper, which releases
 			// it. The string references are deleted only after the Java method has returned.
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_attachLinkConsumerToLinkAccountSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_clientSecret);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_confirmConsumerVerification_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_model_VerificationType_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -216,6 +219,7 @@ namespace Com.Stripe.Android.Repository {
 			IntPtr native_consumerSessionClientSecret = JNIEnv.NewString (consumerSessionClientSecret);
 			IntPtr native_verificationCode = JNIEnv.NewString (verificationCode);
 			IntPtr native_requestSurface = JNIEnv.NewString (requestSurface);
+			try {
 			// Six slots: three strings, the verification type, the options and the continuation.
 			JValue* __args = stackalloc JValue [6];
 			__args [0] = new JValue (native_consumerSessionClientSecret);
@@ -225,10 +229,12 @@ namespace Com.Stripe.Android.Repository {
 			__args [4] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [5] = new JValue (p5 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p5).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_confirmConsumerVerification_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_model_VerificationType_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_verificationCode);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_createPaymentDetails_x45_yxL6bBk_Ljava_lang_String_Lcom_stripe_android_model_ConsumerPaymentDetailsCreateParams_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -262,6 +268,7 @@ namespace Com.Stripe.Android.Repository {
 				id_createPaymentDetails_x45_yxL6bBk_Ljava_lang_String_Lcom_stripe_android_model_ConsumerPaymentDetailsCreateParams_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "createPaymentDetails-yxL6bBk", "(Ljava/lang/String;Lcom/stripe/android/model/ConsumerPaymentDetailsCreateParams;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_consumerSessionClientSecret = JNIEnv.NewString (consumerSessionClientSecret);
 			IntPtr native_requestSurface = JNIEnv.NewString (requestSurface);
+			try {
 			// Five slots, of which only the two strings are new references.
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_consumerSessionClientSecret);
@@ -272,9 +279,11 @@ namespace Com.Stripe.Android.Repository {
 			__args [3] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createPaymentDetails_x45_yxL6bBk_Ljava_lang_String_Lcom_stripe_android_model_ConsumerPaymentDetailsCreateParams_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_lookupConsumerSession_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -305,6 +314,7 @@ namespace Com.Stripe.Android.Repository {
 				id_lookupConsumerSession_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "lookupConsumerSession", "(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_email = JNIEnv.NewString (email);
 			IntPtr native_requestSurface = JNIEnv.NewString (requestSurface);
+			try {
 			// Four slots: email, request surface, options and continuation. Only the two strings
 			// are deleted afterwards.
 			JValue* __args = stackalloc JValue [4];
@@ -313,9 +323,11 @@ namespace Com.Stripe.Android.Repository {
 			__args [2] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_lookupConsumerSession_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_email);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
-			return __ret;
+			}
 		}
 
 		/// <summary>
@@ -366,6 +378,7 @@ namespace Com.Stripe.Android.Repository {
 			// The dictionary becomes a new local Java map reference. It is owned here and deleted
 			// along with the strings after the call.
 			IntPtr native_extraParams = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (extraParams);
+			try {
 			// Eight slots: five strings, the options, the map and the continuation.
 			JValue* __args = stackalloc JValue [8];
 			__args [0] = new JValue (native_consumerSessionClientSecret);
@@ -379,13 +392,15 @@ namespace Com.Stripe.Android.Repository {
 			__args [6] = new JValue (native_extraParams);
 			__args [7] = new JValue (p7 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_sharePaymentDetails_x45_eH_QyT8_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Ljava_util_Map_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_paymentDetailsId);
 			JNIEnv.DeleteLocalRef (native_expectedPaymentMethodType);
 			JNIEnv.DeleteLocalRef (native_billingPhone);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
 			JNIEnv.DeleteLocalRef (native_extraParams);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_signUp_x45_1iavgos_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Long_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_model_ConsumerSignUpConsentAction_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -441,6 +456,7 @@ namespace Com.Stripe.Android.Repository {
 			IntPtr native_paymentIntentId = JNIEnv.NewString (paymentIntentId);
 			IntPtr native_setupIntentId = JNIEnv.NewString (setupIntentId);
 			IntPtr native_requestSurface = JNIEnv.NewString (requestSurface);
+			try {
 			// Thirteen slots, indices 0 to 12, in descriptor order. The eight strings are the only
 			// new references here and the only ones deleted below.
 			JValue* __args = stackalloc JValue [13];
@@ -460,6 +476,8 @@ namespace Com.Stripe.Android.Repository {
 			__args [11] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [12] = new JValue (p12 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p12).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_signUp_x45_1iavgos_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_Long_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_model_ConsumerSignUpConsentAction_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_email);
 			JNIEnv.DeleteLocalRef (native_phoneNumber);
 			JNIEnv.DeleteLocalRef (native_country);
@@ -468,7 +486,7 @@ namespace Com.Stripe.Android.Repository {
 			JNIEnv.DeleteLocalRef (native_paymentIntentId);
 			JNIEnv.DeleteLocalRef (native_setupIntentId);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_startConsumerVerification_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_String_Lcom_stripe_android_model_VerificationType_Lcom_stripe_android_model_CustomEmailType_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_;
@@ -508,6 +526,7 @@ namespace Com.Stripe.Android.Repository {
 			IntPtr native_consumerSessionClientSecret = JNIEnv.NewString (consumerSessionClientSecret);
 			IntPtr native_requestSurface = JNIEnv.NewString (requestSurface);
 			IntPtr native_connectionsMerchantName = JNIEnv.NewString (connectionsMerchantName);
+			try {
 			// Eight slots, of which only the three strings are new references to delete
 			// afterwards.
 			JValue* __args = stackalloc JValue [8];
@@ -522,10 +541,12 @@ namespace Com.Stripe.Android.Repository {
 			__args [6] = new JValue (requestOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestOptions).Handle);
 			__args [7] = new JValue (p7 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_startConsumerVerification_Ljava_lang_String_Ljava_util_Locale_Ljava_lang_String_Lcom_stripe_android_model_VerificationType_Lcom_stripe_android_model_CustomEmailType_Ljava_lang_String_Lcom_stripe_android_core_networking_ApiRequest_Options_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_consumerSessionClientSecret);
 			JNIEnv.DeleteLocalRef (native_requestSurface);
 			JNIEnv.DeleteLocalRef (native_connectionsMerchantName);
-			return __ret;
+			}
 		}
 
 	}

@@ -188,6 +188,7 @@ internal class ICustomerAdapterInvoker : global::Java.Lang.Object, global::Com.S
 		// The Java string is a local reference owned by this call. It must stay alive until
 		// CallObjectMethod returns and is deleted only afterwards.
 		IntPtr native_paymentMethodId = JNIEnv.NewString (paymentMethodId);
+		try {
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_paymentMethodId);
 		// A null managed argument is passed as a zero handle, which Java receives as null.
@@ -195,8 +196,10 @@ internal class ICustomerAdapterInvoker : global::Java.Lang.Object, global::Com.S
 		// TransferLocalRef hands the returned local reference to the wrapper, so it is not deleted
 		// again here.
 		global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_attachPaymentMethod_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-		JNIEnv.DeleteLocalRef (native_paymentMethodId);
 		return __ret;
+		} finally {
+		JNIEnv.DeleteLocalRef (native_paymentMethodId);
+		}
 	}
 
 	/// <summary>
@@ -232,12 +235,15 @@ internal class ICustomerAdapterInvoker : global::Java.Lang.Object, global::Com.S
 		if (id_detachPaymentMethod_Ljava_lang_String_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 			id_detachPaymentMethod_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "detachPaymentMethod", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 		IntPtr native_paymentMethodId = JNIEnv.NewString (paymentMethodId);
+		try {
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_paymentMethodId);
 		__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 		global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_detachPaymentMethod_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-		JNIEnv.DeleteLocalRef (native_paymentMethodId);
 		return __ret;
+		} finally {
+		JNIEnv.DeleteLocalRef (native_paymentMethodId);
+		}
 	}
 
 	static Delegate cb_retrievePaymentMethods_Lkotlin_coroutines_Continuation_;
@@ -414,6 +420,7 @@ internal class ICustomerAdapterInvoker : global::Java.Lang.Object, global::Com.S
 		if (id_updatePaymentMethod_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodUpdateParams_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 			id_updatePaymentMethod_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodUpdateParams_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "updatePaymentMethod", "(Ljava/lang/String;Lcom/stripe/android/model/PaymentMethodUpdateParams;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 		IntPtr native_paymentMethodId = JNIEnv.NewString (paymentMethodId);
+		try {
 		// Stack storage holds only the three raw handles for the duration of the call. No
 		// references are owned by this array.
 		JValue* __args = stackalloc JValue [3];
@@ -421,8 +428,10 @@ internal class ICustomerAdapterInvoker : global::Java.Lang.Object, global::Com.S
 		__args [1] = new JValue (@params == null ? IntPtr.Zero : ((global::Java.Lang.Object) @params).Handle);
 		__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 		global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_updatePaymentMethod_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodUpdateParams_Lkotlin_coroutines_Continuation_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-		JNIEnv.DeleteLocalRef (native_paymentMethodId);
 		return __ret;
+		} finally {
+		JNIEnv.DeleteLocalRef (native_paymentMethodId);
+		}
 	}
 
 }
