@@ -77,10 +77,13 @@ namespace Com.Stripe.Android.Core {
 			if (id_debug_Ljava_lang_String_ == IntPtr.Zero)
 				id_debug_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "debug", "(Ljava/lang/String;)V");
 			IntPtr native_msg = JNIEnv.NewString (msg);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_msg);
 			JNIEnv.CallVoidMethod (Handle, id_debug_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_error_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -107,11 +110,14 @@ namespace Com.Stripe.Android.Core {
 			if (id_error_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_error_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "error", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_msg = JNIEnv.NewString (msg);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_msg);
 			__args [1] = new JValue ((t == null) ? IntPtr.Zero : t.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_error_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_info_Ljava_lang_String_;
@@ -137,10 +143,13 @@ namespace Com.Stripe.Android.Core {
 			if (id_info_Ljava_lang_String_ == IntPtr.Zero)
 				id_info_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "info", "(Ljava/lang/String;)V");
 			IntPtr native_msg = JNIEnv.NewString (msg);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_msg);
 			JNIEnv.CallVoidMethod (Handle, id_info_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_warning_Ljava_lang_String_;
@@ -166,10 +175,13 @@ namespace Com.Stripe.Android.Core {
 			if (id_warning_Ljava_lang_String_ == IntPtr.Zero)
 				id_warning_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "warning", "(Ljava/lang/String;)V");
 			IntPtr native_msg = JNIEnv.NewString (msg);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_msg);
 			JNIEnv.CallVoidMethod (Handle, id_warning_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 	}

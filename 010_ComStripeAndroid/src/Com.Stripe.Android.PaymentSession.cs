@@ -192,11 +192,14 @@ namespace Com.Stripe.Android {
 				// The Java string made here is a local reference. It is deleted after the call so
 				// repeated errors do not fill the local reference table.
 				IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+				try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (errorCode);
 				__args [1] = new JValue (native_errorMessage);
 				JNIEnv.CallVoidMethod (Handle, id_onError_ILjava_lang_String_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_errorMessage);
+				}
 			}
 
 			static Delegate? cb_onPaymentSessionDataChanged_Lcom_stripe_android_PaymentSessionData_;

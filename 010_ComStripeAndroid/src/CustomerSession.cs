@@ -729,12 +729,15 @@ namespace Com.Stripe.Android {
 				// The message is converted to a new Java string for the call and deleted right
 				// after. A null message becomes a JNI null.
 				IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (errorCode);
 				__args [1] = new JValue (native_errorMessage);
 				__args [2] = new JValue ((stripeError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stripeError).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_errorMessage);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/CustomerSession$CustomerRetrievalListener", typeof (ICustomerRetrievalListenerInvoker));
@@ -896,12 +899,15 @@ namespace Com.Stripe.Android {
 				// The Java string is created for the call and released immediately after
 				// CallVoidMethod returns.
 				IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (errorCode);
 				__args [1] = new JValue (native_errorMessage);
 				__args [2] = new JValue ((stripeError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stripeError).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_errorMessage);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/CustomerSession$RetrievalListener", typeof (IRetrievalListenerInvoker));
@@ -1008,12 +1014,15 @@ namespace Com.Stripe.Android {
 				if (id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_ == IntPtr.Zero)
 					id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;Lcom/stripe/android/core/StripeError;)V");
 				IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (errorCode);
 				__args [1] = new JValue (native_errorMessage);
 				__args [2] = new JValue ((stripeError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stripeError).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_errorMessage);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/CustomerSession$PaymentMethodRetrievalListener", typeof (IPaymentMethodRetrievalListenerInvoker));
@@ -1094,10 +1103,13 @@ namespace Com.Stripe.Android {
 				// ToLocalJniHandle produces a local reference for the list. It is deleted after
 				// the call, so repeated calls do not grow the local reference table.
 				IntPtr native_paymentMethods = global::Android.Runtime.JavaList<global::Com.Stripe.Android.Model.PaymentMethod>.ToLocalJniHandle (paymentMethods);
+				try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_paymentMethods);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPaymentMethodsRetrieved_Ljava_util_List_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_paymentMethods);
+				}
 			}
 
 			static Delegate? cb_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_;
@@ -1124,12 +1136,15 @@ namespace Com.Stripe.Android {
 				if (id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_ == IntPtr.Zero)
 					id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;Lcom/stripe/android/core/StripeError;)V");
 				IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (errorCode);
 				__args [1] = new JValue (native_errorMessage);
 				__args [2] = new JValue ((stripeError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stripeError).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_errorMessage);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/CustomerSession$PaymentMethodsRetrievalListener", typeof (IPaymentMethodsRetrievalListenerInvoker));
@@ -1237,12 +1252,15 @@ namespace Com.Stripe.Android {
 				if (id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_ == IntPtr.Zero)
 					id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;Lcom/stripe/android/core/StripeError;)V");
 				IntPtr native_errorMessage = JNIEnv.NewString (errorMessage);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (errorCode);
 				__args [1] = new JValue (native_errorMessage);
 				__args [2] = new JValue ((stripeError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stripeError).Handle);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_Lcom_stripe_android_core_StripeError_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_errorMessage);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/CustomerSession$SourceRetrievalListener", typeof (ISourceRetrievalListenerInvoker));

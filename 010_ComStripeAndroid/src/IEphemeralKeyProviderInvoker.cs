@@ -103,14 +103,17 @@ namespace Com.Stripe.Android {
 			if (id_createEphemeralKey_Ljava_lang_String_Lcom_stripe_android_EphemeralKeyUpdateListener_ == IntPtr.Zero)
 				id_createEphemeralKey_Ljava_lang_String_Lcom_stripe_android_EphemeralKeyUpdateListener_ = JNIEnv.GetMethodID (class_ref, "createEphemeralKey", "(Ljava/lang/String;Lcom/stripe/android/EphemeralKeyUpdateListener;)V");
 			IntPtr native_apiVersion = JNIEnv.NewString (apiVersion);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_apiVersion);
 			// A null listener reaches Java as a null reference.
 			__args [1] = new JValue ((keyUpdateListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) keyUpdateListener).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_createEphemeralKey_Ljava_lang_String_Lcom_stripe_android_EphemeralKeyUpdateListener_, __args);
+			} finally {
 			// The Java string is a local reference made for this call. Deleting it afterwards
 			// keeps repeated calls from filling the local reference table.
 			JNIEnv.DeleteLocalRef (native_apiVersion);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/EphemeralKeyProvider", typeof (IEphemeralKeyProviderInvoker));

@@ -117,12 +117,15 @@ namespace Com.Stripe.Android {
 			if (id_onKeyUpdate_Ljava_lang_String_ == IntPtr.Zero)
 				id_onKeyUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onKeyUpdate", "(Ljava/lang/String;)V");
 			IntPtr native_stripeResponseJson = JNIEnv.NewString (stripeResponseJson);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_stripeResponseJson);
 			JNIEnv.CallVoidMethod  (Handle, id_onKeyUpdate_Ljava_lang_String_, __args);
+			} finally {
 			// Frees the local string reference made for this call, so frequent updates do not pile
 			// up local references.
 			JNIEnv.DeleteLocalRef (native_stripeResponseJson);
+			}
 		}
 
 		IntPtr id_onKeyUpdateFailure_ILjava_lang_String_;
@@ -131,12 +134,15 @@ namespace Com.Stripe.Android {
 			if (id_onKeyUpdateFailure_ILjava_lang_String_ == IntPtr.Zero)
 				id_onKeyUpdateFailure_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onKeyUpdateFailure", "(ILjava/lang/String;)V");
 			IntPtr native_message = JNIEnv.NewString (message);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			// Argument order must match "(ILjava/lang/String;)V": the int first, then the string.
 			__args [0] = new JValue (responseCode);
 			__args [1] = new JValue (native_message);
 			JNIEnv.CallVoidMethod  (Handle, id_onKeyUpdateFailure_ILjava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_message);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/EphemeralKeyUpdateListener", typeof (IEphemeralKeyUpdateListenerInvoker));

@@ -81,6 +81,7 @@ namespace Com.Stripe.Android {
 			if (id_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethod_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethod_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "intercept", "(Ljava/lang/String;Lcom/stripe/android/model/PaymentMethod;Lcom/stripe/android/model/ConfirmPaymentIntentParams$Shipping;Lcom/stripe/android/model/ConfirmPaymentIntentParams$SetupFutureUsage;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_clientSecret);
 			__args [1] = new JValue ((paymentMethod == null) ? IntPtr.Zero : ((global::Java.Lang.Object) paymentMethod).Handle);
@@ -88,8 +89,10 @@ namespace Com.Stripe.Android {
 			__args [3] = new JValue ((setupForFutureUsage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) setupForFutureUsage).Handle);
 			__args [4] = new JValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethod_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientSecret);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_clientSecret);
+			}
 		}
 
 		static Delegate? cb_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodCreateParams_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_;
@@ -119,6 +122,7 @@ namespace Com.Stripe.Android {
 			if (id_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodCreateParams_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodCreateParams_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "intercept", "(Ljava/lang/String;Lcom/stripe/android/model/PaymentMethodCreateParams;Lcom/stripe/android/model/ConfirmPaymentIntentParams$Shipping;Lcom/stripe/android/model/ConfirmPaymentIntentParams$SetupFutureUsage;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_clientSecret);
 			__args [1] = new JValue ((paymentMethodCreateParams == null) ? IntPtr.Zero : ((global::Java.Lang.Object) paymentMethodCreateParams).Handle);
@@ -126,8 +130,10 @@ namespace Com.Stripe.Android {
 			__args [3] = new JValue ((setupForFutureUsage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) setupForFutureUsage).Handle);
 			__args [4] = new JValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_intercept_Ljava_lang_String_Lcom_stripe_android_model_PaymentMethodCreateParams_Lcom_stripe_android_model_ConfirmPaymentIntentParams_Shipping_Lcom_stripe_android_model_ConfirmPaymentIntentParams_SetupFutureUsage_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_clientSecret);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_clientSecret);
+			}
 		}
 	}
 }

@@ -77,11 +77,14 @@ namespace Com.Stripe.Android.Core.Injection {
 			if (id_nextKey_Ljava_lang_String_ == IntPtr.Zero)
 				id_nextKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "nextKey", "(Ljava/lang/String;)Ljava/lang/String;");
 			IntPtr native_prefix = JNIEnv.NewString (prefix);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_prefix);
 			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_nextKey_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_prefix);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_prefix);
+			}
 		}
 
 		static Delegate? cb_register_Lcom_stripe_android_core_injection_Injector_Ljava_lang_String_;
@@ -108,11 +111,14 @@ namespace Com.Stripe.Android.Core.Injection {
 			if (id_register_Lcom_stripe_android_core_injection_Injector_Ljava_lang_String_ == IntPtr.Zero)
 				id_register_Lcom_stripe_android_core_injection_Injector_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "register", "(Lcom/stripe/android/core/injection/Injector;Ljava/lang/String;)V");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue ((injector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) injector).Handle);
 			__args [1] = new JValue (native_key);
 			JNIEnv.CallVoidMethod (Handle, id_register_Lcom_stripe_android_core_injection_Injector_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_retrieve_Ljava_lang_String_;
@@ -138,11 +144,14 @@ namespace Com.Stripe.Android.Core.Injection {
 			if (id_retrieve_Ljava_lang_String_ == IntPtr.Zero)
 				id_retrieve_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "retrieve", "(Ljava/lang/String;)Lcom/stripe/android/core/injection/Injector;");
 			IntPtr native_injectorKey = JNIEnv.NewString (injectorKey);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_injectorKey);
 			var __ret = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Core.Injection.IInjector> (JNIEnv.CallObjectMethod (Handle, id_retrieve_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_injectorKey);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_injectorKey);
+			}
 		}
 
 	}

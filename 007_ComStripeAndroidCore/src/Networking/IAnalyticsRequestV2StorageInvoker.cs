@@ -106,17 +106,20 @@ namespace Com.Stripe.Android.Core.Networking {
 			// NewString creates a local ref that this method owns; it is freed after the call
 			// returns.
 			IntPtr native_id = JNIEnv.NewString (id);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_id);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			// Returns either the result or the coroutine suspension marker; ownership of the
 			// returned local ref passes to the wrapper.
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_delete_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			// Freed only after CallObjectMethod, since Java reads the string during the call; each
 			// call adds one local ref, so without this a loop of calls would fill the local ref
 			// table.
 			JNIEnv.DeleteLocalRef (native_id);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_retrieve_Ljava_lang_String_Lkotlin_coroutines_Continuation_;
@@ -147,12 +150,15 @@ namespace Com.Stripe.Android.Core.Networking {
 				id_retrieve_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "retrieve", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			// Local string ref owned here and deleted after the call, as in Delete.
 			IntPtr native_id = JNIEnv.NewString (id);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_id);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_retrieve_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_id);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 
 		static Delegate? cb_store_Lcom_stripe_android_core_networking_AnalyticsRequestV2_Lkotlin_coroutines_Continuation_;

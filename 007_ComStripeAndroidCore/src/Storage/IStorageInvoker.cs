@@ -102,12 +102,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_getBoolean_Ljava_lang_String_Z == IntPtr.Zero)
 				id_getBoolean_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "getBoolean", "(Ljava/lang/String;Z)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (defaultValue);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_getBoolean_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_getFloat_Ljava_lang_String_F;
@@ -133,12 +136,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_getFloat_Ljava_lang_String_F == IntPtr.Zero)
 				id_getFloat_Ljava_lang_String_F = JNIEnv.GetMethodID (class_ref, "getFloat", "(Ljava/lang/String;F)F");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (defaultValue);
 			var __ret = JNIEnv.CallFloatMethod (Handle, id_getFloat_Ljava_lang_String_F, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_getInt_Ljava_lang_String_I;
@@ -164,12 +170,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_getInt_Ljava_lang_String_I == IntPtr.Zero)
 				id_getInt_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "getInt", "(Ljava/lang/String;I)I");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (defaultValue);
 			var __ret = JNIEnv.CallIntMethod (Handle, id_getInt_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_getLong_Ljava_lang_String_J;
@@ -195,12 +204,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_getLong_Ljava_lang_String_J == IntPtr.Zero)
 				id_getLong_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "getLong", "(Ljava/lang/String;J)J");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (defaultValue);
 			var __ret = JNIEnv.CallLongMethod (Handle, id_getLong_Ljava_lang_String_J, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_getString_Ljava_lang_String_Ljava_lang_String_;
@@ -228,13 +240,16 @@ namespace Com.Stripe.Android.Core.Storage {
 				id_getString_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getString", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
 			IntPtr native_key = JNIEnv.NewString (key);
 			IntPtr native_defaultValue = JNIEnv.NewString (defaultValue);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (native_defaultValue);
 			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getString_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_key);
 			JNIEnv.DeleteLocalRef (native_defaultValue);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_remove_Ljava_lang_String_;
@@ -260,11 +275,14 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_remove_Ljava_lang_String_ == IntPtr.Zero)
 				id_remove_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/String;)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_key);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_remove_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_storeValue_Ljava_lang_String_Z;
@@ -290,12 +308,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_storeValue_Ljava_lang_String_Z == IntPtr.Zero)
 				id_storeValue_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "storeValue", "(Ljava/lang/String;Z)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (value);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_storeValue_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_storeValue_Ljava_lang_String_F;
@@ -321,12 +342,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_storeValue_Ljava_lang_String_F == IntPtr.Zero)
 				id_storeValue_Ljava_lang_String_F = JNIEnv.GetMethodID (class_ref, "storeValue", "(Ljava/lang/String;F)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (value);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_storeValue_Ljava_lang_String_F, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_storeValue_Ljava_lang_String_I;
@@ -352,12 +376,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_storeValue_Ljava_lang_String_I == IntPtr.Zero)
 				id_storeValue_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "storeValue", "(Ljava/lang/String;I)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (value);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_storeValue_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_storeValue_Ljava_lang_String_Ljava_lang_String_;
@@ -385,13 +412,16 @@ namespace Com.Stripe.Android.Core.Storage {
 				id_storeValue_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "storeValue", "(Ljava/lang/String;Ljava/lang/String;)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
 			IntPtr native_value = JNIEnv.NewString (value);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (native_value);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_storeValue_Ljava_lang_String_Ljava_lang_String_, __args);
+			return __ret;
+			} finally {
 			JNIEnv.DeleteLocalRef (native_key);
 			JNIEnv.DeleteLocalRef (native_value);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_storeValue_Ljava_lang_String_J;
@@ -417,12 +447,15 @@ namespace Com.Stripe.Android.Core.Storage {
 			if (id_storeValue_Ljava_lang_String_J == IntPtr.Zero)
 				id_storeValue_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "storeValue", "(Ljava/lang/String;J)Z");
 			IntPtr native_key = JNIEnv.NewString (key);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (value);
 			var __ret = JNIEnv.CallBooleanMethod (Handle, id_storeValue_Ljava_lang_String_J, __args);
-			JNIEnv.DeleteLocalRef (native_key);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 	}

@@ -358,11 +358,14 @@ namespace Com.Stripe.Android.Cards
                 if (id_onAccountRangesResult_Ljava_util_List_ == IntPtr.Zero)
                     id_onAccountRangesResult_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onAccountRangesResult", "(Ljava/util/List;)V");
                 IntPtr native_accountRanges = global::Android.Runtime.JavaList<global::Com.Stripe.Android.Model.AccountRange>.ToLocalJniHandle (accountRanges);
+                try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_accountRanges);
                 JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAccountRangesResult_Ljava_util_List_, __args);
+                } finally {
                 // The local list reference created above is released once Java has returned.
                 JNIEnv.DeleteLocalRef (native_accountRanges);
+                }
             }
 
         }

@@ -171,6 +171,7 @@ namespace Com.Stripe.Android.Cards {
 				// after the call returns. Local references fill a limited per-thread table if they
 				// are not freed.
 				IntPtr native_publishableKey = JNIEnv.NewString (publishableKey);
+				try {
 				// Arguments must sit in the order of the JNI signature: the repository first, then
 				// the key.
 				JValue* __args = stackalloc JValue [2];
@@ -178,8 +179,10 @@ namespace Com.Stripe.Android.Cards {
 				__args [0] = new JValue (stripeRepository == null ? IntPtr.Zero : ((global::Java.Lang.Object) stripeRepository).Handle);
 				__args [1] = new JValue (native_publishableKey);
 				global::Com.Stripe.Android.Cards.ICardAccountRangeRepository? __retval = global::Java.Lang.Object.GetObject<Com.Stripe.Android.Cards.ICardAccountRangeRepository> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createWithStripeRepository_Lcom_stripe_android_networking_StripeRepository_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_publishableKey);
 				return __retval;
+				} finally {
+				JNIEnv.DeleteLocalRef (native_publishableKey);
+				}
 			}
 
 			/// <summary>

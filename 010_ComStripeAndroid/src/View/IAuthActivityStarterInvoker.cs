@@ -112,12 +112,15 @@ namespace Com.Stripe.Android.View {
 			if (id_start_Ljava_lang_Object_ == IntPtr.Zero)
 				id_start_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "start", "(Ljava/lang/Object;)V");
 			IntPtr native_args = JNIEnv.ToLocalJniHandle (args);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_args);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_start_Ljava_lang_Object_, __args);
+			} finally {
 			// The argument's local reference must stay valid until the call returns, and is
 			// released only afterwards.
 			JNIEnv.DeleteLocalRef (native_args);
+			}
 		}
 		
 	}

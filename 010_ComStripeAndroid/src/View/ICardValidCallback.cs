@@ -94,13 +94,16 @@ namespace Com.Stripe.Android.View {
 			// Builds a Java Set from the managed collection as a local reference, which is deleted
 			// once the call returns.
 			IntPtr native_invalidFields = global::Android.Runtime.JavaSet<Com.Stripe.Android.View.ICardValidCallback.Fields>.ToLocalJniHandle (invalidFields);
+			try {
 			// The order must follow the "(ZLjava/util/Set;)V" signature: the boolean first, then
 			// the set.
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (isValid);
 			__args [1] = new JValue (native_invalidFields);
 			JNIEnv.CallVoidMethod  (Handle, id_onInputChanged_ZLjava_util_Set_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_invalidFields);
+			}
 		}
 #pragma warning restore 0169
 	}

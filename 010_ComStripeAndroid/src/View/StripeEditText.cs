@@ -103,10 +103,13 @@ namespace Com.Stripe.Android.View {
 				if (id_displayErrorMessage_Ljava_lang_String_ == IntPtr.Zero)
 					id_displayErrorMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "displayErrorMessage", "(Ljava/lang/String;)V");
 				IntPtr native_message = JNIEnv.NewString (message);
+				try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_message);
 				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_displayErrorMessage_Ljava_lang_String_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_message);
+				}
 			}
 		}
 

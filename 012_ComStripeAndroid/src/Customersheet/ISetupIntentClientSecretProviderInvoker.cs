@@ -77,12 +77,15 @@ namespace Com.Stripe.Android.Customersheet {
 			if (id_provideSetupIntentClientSecret_Ljava_lang_String_Lkotlin_coroutines_Continuation_ == IntPtr.Zero)
 				id_provideSetupIntentClientSecret_Ljava_lang_String_Lkotlin_coroutines_Continuation_ = JNIEnv.GetMethodID (class_ref, "provideSetupIntentClientSecret", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;");
 			IntPtr native_customerId = JNIEnv.NewString (customerId);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_customerId);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_provideSetupIntentClientSecret_Ljava_lang_String_Lkotlin_coroutines_Continuation_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_customerId);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_customerId);
+			}
 		}
 	}
 }

@@ -248,14 +248,17 @@ namespace Com.Stripe.Android.Paymentsheet {
 				// This local reference must stay valid until the Java call returns, so it is
 				// deleted only after CallVoidMethod.
 				IntPtr native_paymentIntentClientSecret = JNIEnv.NewString (paymentIntentClientSecret);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_paymentIntentClientSecret);
 				__args [1] = new JValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				__args [2] = new JValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_configureWithPaymentIntent_Ljava_lang_String_Lcom_stripe_android_paymentsheet_PaymentSheet_Configuration_Lcom_stripe_android_paymentsheet_PaymentSheet_FlowController_ConfigCallback_, __args);
+				} finally {
 				// Freeing here rather than before the call keeps the string reference valid while
 				// Java reads it.
 				JNIEnv.DeleteLocalRef (native_paymentIntentClientSecret);
+				}
 			}
 			
 			static Delegate? cb_configureWithSetupIntent_Ljava_lang_String_Lcom_stripe_android_paymentsheet_PaymentSheet_Configuration_Lcom_stripe_android_paymentsheet_PaymentSheet_FlowController_ConfigCallback_;
@@ -285,12 +288,15 @@ namespace Com.Stripe.Android.Paymentsheet {
 				// Same rule as the payment-intent variant: the string's local reference is freed
 				// only after the Java method has returned.
 				IntPtr native_setupIntentClientSecret = JNIEnv.NewString (setupIntentClientSecret);
+				try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_setupIntentClientSecret);
 				__args [1] = new JValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				__args [2] = new JValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_configureWithSetupIntent_Ljava_lang_String_Lcom_stripe_android_paymentsheet_PaymentSheet_Configuration_Lcom_stripe_android_paymentsheet_PaymentSheet_FlowController_ConfigCallback_, __args);
+				} finally {
 				JNIEnv.DeleteLocalRef (native_setupIntentClientSecret);
+				}
 			}
 			
 			static Delegate? cb_confirm;

@@ -185,15 +185,17 @@ namespace Com.Stripe.Android.Uicore.Address {
 			if (id_supportsAutoComplete_Ljava_lang_String_Lcom_stripe_android_uicore_elements_IsPlacesAvailable_ == IntPtr.Zero)
 				id_supportsAutoComplete_Ljava_lang_String_Lcom_stripe_android_uicore_elements_IsPlacesAvailable_ = JNIEnv.GetMethodID (class_ref, "supportsAutoComplete", "(Ljava/lang/String;Lcom/stripe/android/uicore/elements/IsPlacesAvailable;)Z");
 			IntPtr native_country = JNIEnv.NewString (country);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_country);
 			// A null isPlacesAvailable is passed to Java as a null reference, not rejected here.
 			__args [1] = new JValue (isPlacesAvailable == null ? IntPtr.Zero : ((global::Java.Lang.Object) isPlacesAvailable).Handle);
 			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_supportsAutoComplete_Ljava_lang_String_Lcom_stripe_android_uicore_elements_IsPlacesAvailable_, __args);
-			// The string reference is freed only on the normal path. If the Java call throws, this
-			// line is not reached.
-			JNIEnv.DeleteLocalRef (native_country);
 			return __ret;
+			} finally {
+			// The string reference is freed also when the Java call throws.
+			JNIEnv.DeleteLocalRef (native_country);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/android/uicore/address/AutocompleteCapableAddressType", typeof (IAutocompleteCapableAddressTypeInvoker));

@@ -251,13 +251,16 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			// This local ref for the argument is created here and must be deleted after the call,
 			// because nothing else frees it.
 			IntPtr native_rawValue = JNIEnv.NewString (rawValue);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_rawValue);
 			// The result is read before the argument ref is deleted; once the call has returned,
 			// the order of these two steps does not matter.
 			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_convertFromRaw_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_rawValue);
 			return __rm;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_rawValue);
+			}
 		}
 
 		static Delegate? cb_getSelectedItemLabel_I;

@@ -303,12 +303,15 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			// The managed string is copied into a new Java string. It is freed right after the
 			// call, so it does not use up the local reference table.
 			IntPtr native_rawValue = JNIEnv.NewString (rawValue);
+			try {
 			// A single JValue on the stack carries the one String argument of
 			// onRawValueChange(String).
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_rawValue);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRawValueChange_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_rawValue);
+			}
 		}
 
 		static Delegate? cb_getError;

@@ -261,11 +261,14 @@ namespace Com.Stripe.Android.Uicore.Elements
 			// Converts the managed dictionary into a new local Java Map reference. It is deleted
 			// after the call so repeated calls within one JNI frame do not accumulate local refs.
 			IntPtr native_rawValuesMap = JavaDictionary<global::Com.Stripe.Android.Uicore.Elements.IdentifierSpec, string>.ToLocalJniHandle (rawValuesMap);
+			try {
 			// One argument slot, matching the single Map parameter in "(Ljava/util/Map;)V".
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_rawValuesMap);
 			JNIEnv.CallVoidMethod (Handle, id_setRawValue_Ljava_util_Map_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_rawValuesMap);
+			}
 		}
 
 	}

@@ -275,6 +275,7 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			// The managed string is copied into a new Java string, which needs its own local
 			// reference for the duration of the call.
 			IntPtr native_rawValue = JNIEnv.NewString (rawValue);
+			try {
 			// A single JValue on the stack carries the one argument. It lives only for this call
 			// and needs no heap allocation.
 			JValue* __args = stackalloc JValue [1];
@@ -282,10 +283,12 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			// TransferLocalRef makes GetString free the returned local reference after copying it
 			// into a managed string.
 			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_convertFromRaw_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+			} finally {
 			// The argument reference is deleted only after the call returns, because Java reads it
 			// during the call.
 			JNIEnv.DeleteLocalRef (native_rawValue);
-			return __rm;
+			}
 		}
 
 		static Delegate? cb_convertToRaw_Ljava_lang_String_;
@@ -311,11 +314,14 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			if (id_convertToRaw_Ljava_lang_String_ == IntPtr.Zero)
 				id_convertToRaw_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "convertToRaw", "(Ljava/lang/String;)Ljava/lang/String;");
 			IntPtr native_displayName = JNIEnv.NewString (displayName);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_displayName);
 			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_convertToRaw_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_displayName);
 			return __rm;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_displayName);
+			}
 		}
 
 		static Delegate? cb_determineState_Ljava_lang_String_;
@@ -341,13 +347,16 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			if (id_determineState_Ljava_lang_String_ == IntPtr.Zero)
 				id_determineState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "determineState", "(Ljava/lang/String;)Lcom/stripe/android/uicore/elements/TextFieldState;");
 			IntPtr native_input = JNIEnv.NewString (input);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_input);
 			// The result is wrapped as ITextFieldState. TransferLocalRef passes ownership of the
 			// returned reference to that wrapper.
 			var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Uicore.Elements.ITextFieldState> (JNIEnv.CallObjectMethod (Handle, id_determineState_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_input);
 			return __rm;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_input);
+			}
 		}
 
 		static Delegate? cb_filter_Ljava_lang_String_;
@@ -373,13 +382,16 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			if (id_filter_Ljava_lang_String_ == IntPtr.Zero)
 				id_filter_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "filter", "(Ljava/lang/String;)Ljava/lang/String;");
 			IntPtr native_userTyped = JNIEnv.NewString (userTyped);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_userTyped);
 			// Filter, ConvertToRaw and ConvertFromRaw all follow the same steps: copy the
 			// argument, call, convert the result, then free the argument.
 			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_filter_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_userTyped);
 			return __rm;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_userTyped);
+			}
 		}
 
 		/// <summary>

@@ -539,13 +539,16 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			// The Java string is a local ref created here, so it must be deleted after the call;
 			// the returned object is a separate local ref whose ownership passes to the wrapper.
 			IntPtr native_displayFormatted = JNIEnv.NewString (displayFormatted);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_displayFormatted);
 			global::Com.Stripe.Android.Uicore.Elements.ITextFieldState __ret = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Uicore.Elements.ITextFieldState> (JNIEnv.CallObjectMethod  (Handle, id_onValueChange_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __ret;
+			} finally {
 			// Deleted only after CallObjectMethod returns, because the callee needs the string
 			// while it runs.
 			JNIEnv.DeleteLocalRef (native_displayFormatted);
-			return __ret;
+			}
 		}
 
 		static Delegate? cb_getFormFieldValue;
@@ -650,12 +653,15 @@ namespace Com.Stripe.Android.Uicore.Elements {
 			if (id_onRawValueChange_Ljava_lang_String_ == IntPtr.Zero)
 				id_onRawValueChange_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onRawValueChange", "(Ljava/lang/String;)V");
 			IntPtr native_rawValue = JNIEnv.NewString (rawValue);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_rawValue);
 			JNIEnv.CallVoidMethod (Handle, id_onRawValueChange_Ljava_lang_String_, __args);
+			} finally {
 			// Same local-ref rule as OnValueChange: the string lives only for the duration of the
 			// call.
 			JNIEnv.DeleteLocalRef (native_rawValue);
+			}
 		}
 
 		static Delegate? cb_getError;

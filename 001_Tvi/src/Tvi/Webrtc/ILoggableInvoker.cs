@@ -89,13 +89,16 @@ namespace Tvi.Webrtc {
 				id_onLogMessage_Ljava_lang_String_Ltvi_webrtc_Logging_Severity_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onLogMessage", "(Ljava/lang/String;Ltvi/webrtc/Logging$Severity;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (native_p2);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLogMessage_Ljava_lang_String_Ltvi_webrtc_Logging_Severity_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("tvi/webrtc/Loggable", typeof (ILoggableInvoker));

@@ -89,14 +89,17 @@ namespace Tvi.Webrtc {
 			if (id_verify_arrayB == IntPtr.Zero)
 				id_verify_arrayB = JNIEnv.GetMethodID (class_ref, "verify", "([B)Z");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_verify_arrayB, __args);
+			return __ret;
+			} finally {
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
-			return __ret;
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("tvi/webrtc/SSLCertificateVerifier", typeof (ISSLCertificateVerifierInvoker));

@@ -86,10 +86,13 @@ namespace Tvi.Webrtc {
 			if (id_onCreateFailure_Ljava_lang_String_ == IntPtr.Zero)
 				id_onCreateFailure_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onCreateFailure", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onCreateFailure_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onCreateSuccess_Ltvi_webrtc_SessionDescription_;
@@ -142,10 +145,13 @@ namespace Tvi.Webrtc {
 			if (id_onSetFailure_Ljava_lang_String_ == IntPtr.Zero)
 				id_onSetFailure_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSetFailure", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSetFailure_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onSetSuccess;

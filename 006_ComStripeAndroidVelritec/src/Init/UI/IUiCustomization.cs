@@ -490,13 +490,16 @@ namespace Com.Stripe.Android.Velritec.Init.UI {
 			// This local string reference is owned here and is kept alive until the result has
 			// been wrapped, then deleted.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			// The result is wrapped before native_p0 is deleted, so the argument stays valid for
 			// the whole Java call.
 			global::Com.Stripe.Android.Velritec.Init.UI.IButtonCustomization __ret = global::Java.Lang.Object.GetObject<Com.Stripe.Android.Velritec.Init.UI.IButtonCustomization> (JNIEnv.CallObjectMethod  (Handle, id_getButtonCustomization_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setButtonCustomization_Lcom_stripe_android_velritec_init_ui_ButtonCustomization_Lcom_stripe_android_velritec_init_ui_UiCustomization_ButtonType_;
@@ -565,11 +568,14 @@ namespace Com.Stripe.Android.Velritec.Init.UI {
 			// its existing peer handle. native_p1 is deleted after the call, and if CallVoidMethod
 			// throws it is left for JNI to free when the frame ends.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (native_p1);
 			JNIEnv.CallVoidMethod (Handle, id_setButtonCustomization_Lcom_stripe_android_velritec_init_ui_ButtonCustomization_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 	}

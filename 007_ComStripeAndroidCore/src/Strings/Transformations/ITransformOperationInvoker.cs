@@ -77,11 +77,14 @@ namespace Com.Stripe.Android.Core.Strings.Transformations {
 			if (id_transform_Ljava_lang_String_ == IntPtr.Zero)
 				id_transform_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "transform", "(Ljava/lang/String;)Ljava/lang/String;");
 			IntPtr native_value = JNIEnv.NewString (value);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_value);
 			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_transform_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_value);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 
 	}

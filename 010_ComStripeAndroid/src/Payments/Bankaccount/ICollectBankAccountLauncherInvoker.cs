@@ -148,6 +148,7 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			IntPtr native_customerId = JNIEnv.NewString (customerId);
 			IntPtr native_onBehalfOf = JNIEnv.NewString (onBehalfOf);
 			IntPtr native_currency = JNIEnv.NewString (currency);
+			try {
 			// There is one slot per Java parameter, 8 here, and the slot index must follow the
 			// signature order. For example, slot 6 must hold the Integer and slot 7 the currency
 			// string.
@@ -165,6 +166,7 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			__args [6] = new JValue (p6 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p6).Handle);
 			__args [7] = new JValue (native_currency);
 			JNIEnv.CallVoidMethod (Handle, id_presentWithDeferredPayment_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_Ljava_lang_String_, __args);
+			} finally {
 			// These deletes must come after CallVoidMethod, because Java reads the strings during
 			// the call.
 			JNIEnv.DeleteLocalRef (native_publishableKey);
@@ -173,6 +175,7 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_onBehalfOf);
 			JNIEnv.DeleteLocalRef (native_currency);
+			}
 		}
 
 		static Delegate? cb_presentWithDeferredSetup_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -210,6 +213,7 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			IntPtr native_elementsSessionId = JNIEnv.NewString (elementsSessionId);
 			IntPtr native_customerId = JNIEnv.NewString (customerId);
 			IntPtr native_onBehalfOf = JNIEnv.NewString (onBehalfOf);
+			try {
 			// Six slots, in the same order as the signature above; slot 2 is the configuration
 			// handle.
 			JValue* __args = stackalloc JValue [6];
@@ -220,11 +224,13 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			__args [4] = new JValue (native_customerId);
 			__args [5] = new JValue (native_onBehalfOf);
 			JNIEnv.CallVoidMethod (Handle, id_presentWithDeferredSetup_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_publishableKey);
 			JNIEnv.DeleteLocalRef (native_stripeAccountId);
 			JNIEnv.DeleteLocalRef (native_elementsSessionId);
 			JNIEnv.DeleteLocalRef (native_customerId);
 			JNIEnv.DeleteLocalRef (native_onBehalfOf);
+			}
 		}
 
 		static Delegate? cb_presentWithPaymentIntent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_;
@@ -258,6 +264,7 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			IntPtr native_publishableKey = JNIEnv.NewString (publishableKey);
 			IntPtr native_stripeAccountId = JNIEnv.NewString (stripeAccountId);
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			// Four slots: three converted strings and the configuration handle.
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_publishableKey);
@@ -265,9 +272,11 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			__args [2] = new JValue (native_clientSecret);
 			__args [3] = new JValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_presentWithPaymentIntent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_publishableKey);
 			JNIEnv.DeleteLocalRef (native_stripeAccountId);
 			JNIEnv.DeleteLocalRef (native_clientSecret);
+			}
 		}
 
 		static Delegate? cb_presentWithSetupIntent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_;
@@ -299,15 +308,18 @@ namespace Com.Stripe.Android.Payments.Bankaccount {
 			IntPtr native_publishableKey = JNIEnv.NewString (publishableKey);
 			IntPtr native_stripeAccountId = JNIEnv.NewString (stripeAccountId);
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_publishableKey);
 			__args [1] = new JValue (native_stripeAccountId);
 			__args [2] = new JValue (native_clientSecret);
 			__args [3] = new JValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_presentWithSetupIntent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_stripe_android_payments_bankaccount_CollectBankAccountConfiguration_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_publishableKey);
 			JNIEnv.DeleteLocalRef (native_stripeAccountId);
 			JNIEnv.DeleteLocalRef (native_clientSecret);
+			}
 		}
 
 		static Delegate? cb_unregister;

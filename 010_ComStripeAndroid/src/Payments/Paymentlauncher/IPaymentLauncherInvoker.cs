@@ -183,10 +183,13 @@ namespace Com.Stripe.Android.Payments.Paymentlauncher {
 			// The Java string is a local reference owned here and deleted once the call returns.
 			// Without that, repeated calls on one thread would pile up local references.
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_clientSecret);
 			JNIEnv.CallVoidMethod (Handle, id_handleNextActionForPaymentIntent_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_clientSecret);
+			}
 		}
 
 		
@@ -195,10 +198,13 @@ namespace Com.Stripe.Android.Payments.Paymentlauncher {
 			if (id_handleNextActionForSetupIntent_Ljava_lang_String_ == IntPtr.Zero)
 				id_handleNextActionForSetupIntent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "handleNextActionForSetupIntent", "(Ljava/lang/String;)V");
 			IntPtr native_clientSecret = JNIEnv.NewString (clientSecret);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_clientSecret);
 			JNIEnv.CallVoidMethod (Handle, id_handleNextActionForSetupIntent_Ljava_lang_String_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_clientSecret);
+			}
 		}
 
 		/// <summary>

@@ -86,11 +86,14 @@ namespace Com.Twilio.Video {
 			if (id_isAudioProcessorSupported_Ljava_lang_String_ == IntPtr.Zero)
 				id_isAudioProcessorSupported_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isAudioProcessorSupported", "(Ljava/lang/String;)Z");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isAudioProcessorSupported_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
+			} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/twilio/video/AudioProcessorSupportCheck", typeof (IAudioProcessorSupportCheckInvoker));

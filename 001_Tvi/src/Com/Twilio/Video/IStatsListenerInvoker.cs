@@ -86,10 +86,13 @@ namespace Com.Twilio.Video {
 			if (id_onStats_Ljava_util_List_ == IntPtr.Zero)
 				id_onStats_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onStats", "(Ljava/util/List;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Twilio.Video.StatsReport>.ToLocalJniHandle (p0);
+			try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStats_Ljava_util_List_, __args);
+			} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/twilio/video/StatsListener", typeof (IStatsListenerInvoker));

@@ -58,6 +58,7 @@ namespace Com.Stripe.Android.Payments.Core.Analytics {
 			// A new local reference is made for the map on every call. It is deleted after the
 			// call, so repeated reports do not use up the JNI local reference table.
 			IntPtr native_additionalNonPiiParams = global::Android.Runtime.JavaDictionary<string, string?>.ToLocalJniHandle (additionalNonPiiParams);
+			try {
 			// The three slots follow the order of the JNI signature (event, exception, map).
 			// Reordering them would pass arguments to the wrong parameters without any error.
 			JValue* __args = stackalloc JValue [3];
@@ -65,9 +66,10 @@ namespace Com.Stripe.Android.Payments.Core.Analytics {
 			__args [1] = new JValue (stripeException);
 			__args [2] = new JValue (native_additionalNonPiiParams);
 			JNIEnv.CallVoidMethod  (Handle, id_report_Lcom_stripe_android_payments_core_analytics_ErrorReporter_ErrorEvent_Lcom_stripe_android_core_exception_StripeException_Ljava_util_Map_, __args);
-			// Reached only when CallVoidMethod returns normally. If the Java call throws, this
-			// local reference stays until the native frame ends.
+			} finally {
+			// Reached also when the Java call throws, so the local reference is always released.
 			JNIEnv.DeleteLocalRef (native_additionalNonPiiParams);
+			}
 		}
 
 		static Delegate cb_reportFraudDetectionError_Lcom_stripe_android_core_exception_StripeException_;
