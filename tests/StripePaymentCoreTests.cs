@@ -51,6 +51,17 @@ public class StripePaymentCoreTests
 		public Java.Lang.Object? Invoke () => new Java.Lang.String ("pk_test_1");
 	}
 
+	/// <summary>A Java repository whose request fails before it suspends, as it does when offline.</summary>
+	[Register ("com/stripe/android/networking/StripeRepository")]
+	class OfflineRepository : Java.Lang.Object
+	{
+		[Register ("retrieveStripeIntent-BWLJW6A", "(Ljava/lang/String;Lcom/stripe/android/core/networking/ApiRequest$Options;Ljava/util/List;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetRetrieveStripeIntentHandler")]
+		void RetrieveStripeIntent () { }
+
+		static Delegate GetRetrieveStripeIntentHandler () =>
+			(Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) ((env, self, clientSecret, options, expandFields, continuation) => throw new System.IO.IOException ("offline"));
+	}
+
 	static object? V (object? arg) => arg is JavaObject { Value: string s } ? s : arg;
 
 	static bool Called (string cls, string member, params object? [] args) =>
@@ -243,6 +254,18 @@ public class StripePaymentCoreTests
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/networking/StripeApiRepository" && c.Name.StartsWith ("createPaymentMethod") && Equals (c.Args [0], Vm.Get (pmParams.Handle)));
 		Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/networking/StripeApiRepository" && c.Name.StartsWith ("confirmPaymentIntent"));
 		Assert.Same (intent, continuation.Result);
+	}
+
+	[Fact]
+	public void AFailedRepositoryRequestReleasesItsArguments ()
+	{
+		var repository = global::Java.Lang.Object.GetObject<IStripeRepository> (new OfflineRepository ().Handle, JniHandleOwnership.DoNotTransfer)!;
+		var options = Java<ApiRequest.Options> ("com/stripe/android/core/networking/ApiRequest$Options");
+		var continuation = new Continuation ();
+		int references = Vm.ReferenceCount;
+
+		Assert.Throws<System.IO.IOException> (() => repository.RetrieveStripeIntent ("pi_1_secret_2", options, new [] { "payment_method" }, continuation));
+		Assert.Equal (references, Vm.ReferenceCount);
 	}
 
 	// The rules the jobs rest on
