@@ -61,8 +61,8 @@ namespace Com.Stripe.Android.Cards {
 			// The Java object is created and its local reference is handed to this wrapper before
 			// FinishCreateInstance runs, so the peer has a handle by the time construction
 			// completes.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -77,8 +77,8 @@ namespace Com.Stripe.Android.Cards {
 				// A null argument goes across as a null Java reference; any non-null value must be
 				// a Java.Lang.Object or the cast throws.
 				__args [0] = new JniArgumentValue ((accountRanges == null) ? IntPtr.Zero : ((global::Java.Lang.Object) accountRanges).Handle);
-				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/stripe/android/cards/StaticCardAccountRanges;)V", GetType (), __args);
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/stripe/android/cards/StaticCardAccountRanges;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/stripe/android/cards/StaticCardAccountRanges;)V", this, __args);
 			} finally {
 				// Keeps the argument reachable until the JNI call has returned, so its Java peer

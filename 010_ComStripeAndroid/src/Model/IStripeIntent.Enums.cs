@@ -150,19 +150,19 @@ namespace Com.Stripe.Android.Model
 			{
 				// The Java string is a local reference created here; the finally block deletes it
 				// so repeated lookups do not exhaust the JNI local reference table.
-				var __p0 = global::Android.Runtime.JNIEnv.NewString (value);
+				var native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
 					const string __id = "valueOf.(Ljava/lang/String;)Lcom/stripe/android/model/StripeIntent$NextActionType;";
 					// One argument slot on the stack is enough for the single string parameter;
 					// the pointer is only valid within this call.
 					Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
-					__args [0] = new Java.Interop.JniArgumentValue (__p0);
+					__args [0] = new Java.Interop.JniArgumentValue (native_value);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IStripeIntent.NextActionType> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Deleting in finally keeps the local reference from leaking even when valueOf
 					// throws, which it does for a name that matches no constant.
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 
@@ -299,18 +299,18 @@ namespace Com.Stripe.Android.Model
 			{
 				// The Java string is a local reference owned by this method and must be released
 				// in the finally block below, whether or not the call succeeds.
-				var __p0 = global::Android.Runtime.JNIEnv.NewString (value);
+				var native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
 					const string __id = "valueOf.(Ljava/lang/String;)Lcom/stripe/android/model/StripeIntent$Status;";
 					// Single stack slot for the name argument; it must not outlive this method.
 					Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
-					__args [0] = new Java.Interop.JniArgumentValue (__p0);
+					__args [0] = new Java.Interop.JniArgumentValue (native_value);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IStripeIntent.Status> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Runs on both success and failure; an unknown name makes the Java valueOf
 					// throw, and the local string reference would otherwise leak.
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 
@@ -423,18 +423,18 @@ namespace Com.Stripe.Android.Model
 			{
 				// A local Java string is created for the argument; the finally block releases it
 				// regardless of whether the lookup throws.
-				var __p0 = global::Android.Runtime.JNIEnv.NewString (value);
+				var native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
 					const string __id = "valueOf.(Ljava/lang/String;)Lcom/stripe/android/model/StripeIntent$Usage;";
 					// Single stack slot for the name argument; it must not outlive this method.
 					Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
-					__args [0] = new Java.Interop.JniArgumentValue (__p0);
+					__args [0] = new Java.Interop.JniArgumentValue (native_value);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IStripeIntent.Usage> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Released on every path, including when the Java valueOf rejects a name that
 					// matches no constant.
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 

@@ -23,18 +23,18 @@ namespace Com.Stripe.Android.Model {
 				// The slot count must equal the number of parameters in the JNI signature below.
 				// Each slot must sit in the same position as its Java parameter: billing details,
 				// then map, then redisplay choice.
-				JniArgumentValue* __a = stackalloc JniArgumentValue [3];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null wrapper is passed as IntPtr.Zero, which Java receives as null. Billing
 				// details are optional on this path.
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
 				// A null redisplay choice is passed as a Java null. The Java side then applies
 				// whatever default it uses.
-				__a [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				__args [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
 				// The method key is the Java name, a dot, and the exact JNI signature. It must
 				// match the Register attribute above character for character, because overloads of
 				// the same name differ only in signature.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createKlarna.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createKlarna.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns it. Deleting it separately here would free the handle twice. A zero handle
 				// from Java yields null.
@@ -76,11 +76,11 @@ namespace Com.Stripe.Android.Model {
 			try {
 				// One slot is allocated, matching the single BillingDetails parameter in the
 				// signature.
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
 				// This key selects the one-argument createMobilePay overload. Three other
 				// overloads share the name and differ only in signature.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMobilePay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMobilePay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (billingDetails);
@@ -99,10 +99,10 @@ namespace Com.Stripe.Android.Model {
 			try {
 				// Two slots are allocated: billing details first, metadata second, as in the
 				// signature.
-				JniArgumentValue* __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMobilePay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMobilePay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The map reference is deleted even when the Java method throws. Without this,
@@ -123,13 +123,13 @@ namespace Com.Stripe.Android.Model {
 			// is created before try and deleted in finally.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [3];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				__a [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				__args [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
 				// In the three-argument signature the redisplay choice comes last. Reordering the
 				// slots would pass objects of the wrong Java types.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMobilePay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMobilePay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -161,9 +161,9 @@ namespace Com.Stripe.Android.Model {
 			// Only a wrapper handle is passed here, and the wrapper owns that handle, so nothing
 			// needs deleting in finally.
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMultibanco.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMultibanco.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (billingDetails);
@@ -180,10 +180,10 @@ namespace Com.Stripe.Android.Model {
 			// itself.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMultibanco.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMultibanco.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This deletion must stay in finally and must come after the Java call. Deleting
@@ -204,11 +204,11 @@ namespace Com.Stripe.Android.Model {
 			try {
 				// Three slots are allocated, matching the three-parameter createMultibanco
 				// signature.
-				JniArgumentValue* __a = stackalloc JniArgumentValue [3];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				__a [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMultibanco.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				__args [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMultibanco.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -227,9 +227,9 @@ namespace Com.Stripe.Android.Model {
 			// createOxxo has no zero-argument overload here. The shortest form takes billing
 			// details, which may still be null.
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createOxxo.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createOxxo.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (billingDetails);
@@ -246,10 +246,10 @@ namespace Com.Stripe.Android.Model {
 			// to release.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createOxxo.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createOxxo.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The converted map is released here, and the billing and metadata wrappers are
@@ -270,11 +270,11 @@ namespace Com.Stripe.Android.Model {
 			try {
 				// The slot order is billing details, then map, then redisplay choice, as in the
 				// Register signature.
-				JniArgumentValue* __a = stackalloc JniArgumentValue [3];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				__a [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createOxxo.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				__args [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createOxxo.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -292,9 +292,9 @@ namespace Com.Stripe.Android.Model {
 		{
 			// The single billing argument may be null, which is sent as a Java null.
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createP24.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createP24.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (billingDetails);
@@ -311,10 +311,10 @@ namespace Com.Stripe.Android.Model {
 			// below.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createP24.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createP24.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -333,11 +333,11 @@ namespace Com.Stripe.Android.Model {
 			// call, then delete the map and keep all three wrappers alive.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [3];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				__a [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createP24.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				__args [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createP24.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -367,11 +367,11 @@ namespace Com.Stripe.Android.Model {
 			// this overload.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Slot zero holds the map here, unlike the other factories where slot zero is
 				// billing details.
-				__a [0] = new JniArgumentValue (native_metadata);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPayPal.(Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				__args [0] = new JniArgumentValue (native_metadata);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPayPal.(Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -389,12 +389,12 @@ namespace Com.Stripe.Android.Model {
 			// billing parameter.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (native_metadata);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_metadata);
 				// The redisplay choice sits in slot one because the signature has no billing
 				// parameter.
-				__a [1] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPayPal.(Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				__args [1] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPayPal.(Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -422,9 +422,9 @@ namespace Com.Stripe.Android.Model {
 			// The billing wrapper is the only object whose lifetime matters, so it alone is kept
 			// alive in finally.
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRevolutPay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRevolutPay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (billingDetails);
@@ -441,10 +441,10 @@ namespace Com.Stripe.Android.Model {
 			// finally.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [2];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRevolutPay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRevolutPay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -463,11 +463,11 @@ namespace Com.Stripe.Android.Model {
 			// only one deleted.
 			global::System.IntPtr native_metadata = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (metadata);
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [3];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				__a [1] = new JniArgumentValue (native_metadata);
-				__a [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRevolutPay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				__args [1] = new JniArgumentValue (native_metadata);
+				__args [2] = new JniArgumentValue (allowRedisplay == null ? IntPtr.Zero : ((global::Java.Lang.Object) allowRedisplay).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRevolutPay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;Ljava/util/Map;Lcom/stripe/android/model/PaymentMethod$AllowRedisplay;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_metadata);
@@ -495,9 +495,9 @@ namespace Com.Stripe.Android.Model {
 		{
 			// The single billing argument is kept alive until the Java call returns.
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createSatispay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __a);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (billingDetails == null ? IntPtr.Zero : ((global::Java.Lang.Object) billingDetails).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createSatispay.(Lcom/stripe/android/model/PaymentMethod$BillingDetails;)Lcom/stripe/android/model/PaymentMethodCreateParams;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.PaymentMethodCreateParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (billingDetails);

@@ -59,22 +59,22 @@ namespace Com.Stripe.Android.Networking
 
 				// Seven slots, one per Provider, kept in the same order as the Java parameter
 				// list; a null provider is passed as a null Java reference.
-				JniArgumentValue* __w = stackalloc JniArgumentValue [7];
-				__w [0] = new JniArgumentValue (appContextProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) appContextProvider).Handle);
-				__w [1] = new JniArgumentValue (publishableKeyProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) publishableKeyProvider).Handle);
-				__w [2] = new JniArgumentValue (workContextProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) workContextProvider).Handle);
-				__w [3] = new JniArgumentValue (productUsageTokensProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) productUsageTokensProvider).Handle);
-				__w [4] = new JniArgumentValue (paymentAnalyticsRequestFactoryProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) paymentAnalyticsRequestFactoryProvider).Handle);
-				__w [5] = new JniArgumentValue (analyticsRequestExecutorProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) analyticsRequestExecutorProvider).Handle);
-				__w [6] = new JniArgumentValue (loggerProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) loggerProvider).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
+				__args [0] = new JniArgumentValue (appContextProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) appContextProvider).Handle);
+				__args [1] = new JniArgumentValue (publishableKeyProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) publishableKeyProvider).Handle);
+				__args [2] = new JniArgumentValue (workContextProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) workContextProvider).Handle);
+				__args [3] = new JniArgumentValue (productUsageTokensProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) productUsageTokensProvider).Handle);
+				__args [4] = new JniArgumentValue (paymentAnalyticsRequestFactoryProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) paymentAnalyticsRequestFactoryProvider).Handle);
+				__args [5] = new JniArgumentValue (analyticsRequestExecutorProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) analyticsRequestExecutorProvider).Handle);
+				__args [6] = new JniArgumentValue (loggerProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) loggerProvider).Handle);
 				// Creation is split into start and finish so the handle can be attached between
 				// them, letting Java calls back into this object during construction find its
 				// managed peer.
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __w);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				// Adopts the new local reference as this object's handle; the local reference is
 				// given up afterwards, so it must not be used again.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __w);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				// Keeps each managed provider reachable until the native call returns, so
 				// collection cannot release the Java object behind a handle already placed in the
