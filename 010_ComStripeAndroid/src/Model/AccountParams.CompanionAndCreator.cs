@@ -117,8 +117,7 @@ namespace Com.Stripe.Android.Model {
 				__args [0] = new global::Java.Interop.JniArgumentValue (tosShownAndAccepted);
 				// The returned local reference is owned by the new wrapper through
 				// TransferLocalRef; a null Java result yields a null managed object.
-				global::Com.Stripe.Android.Model.AccountParams? __result = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(Z)Lcom/stripe/android/model/AccountParams;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				return __result;
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(Z)Lcom/stripe/android/model/AccountParams;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 
 			/// <summary>Creates an instance of AccountParams for the given business type.</summary>
@@ -137,8 +136,7 @@ namespace Com.Stripe.Android.Model {
 					// The call is nonvirtual, so it always binds to the companion's own create
 					// overload selected by this exact signature, never to a subclass override.
 					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(ZLcom/stripe/android/model/AccountParams$BusinessType;)Lcom/stripe/android/model/AccountParams;", this, __args);
-					global::Com.Stripe.Android.Model.AccountParams? __result = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps businessType alive until Java has finished with its handle.
 					global::System.GC.KeepAlive (businessType);
@@ -159,8 +157,7 @@ namespace Com.Stripe.Android.Model {
 					// optional company details.
 					__args [1] = new global::Java.Interop.JniArgumentValue ((company == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) company).Handle);
 					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(ZLcom/stripe/android/model/AccountParams$BusinessTypeParams$Company;)Lcom/stripe/android/model/AccountParams;", this, __args);
-					global::Com.Stripe.Android.Model.AccountParams? __result = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps company alive until the native call has returned.
 					global::System.GC.KeepAlive (company);
@@ -180,8 +177,7 @@ namespace Com.Stripe.Android.Model {
 					// A null individual is passed through as a Java null reference.
 					__args [1] = new global::Java.Interop.JniArgumentValue ((individual == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) individual).Handle);
 					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(ZLcom/stripe/android/model/AccountParams$BusinessTypeParams$Individual;)Lcom/stripe/android/model/AccountParams;", this, __args);
-					global::Com.Stripe.Android.Model.AccountParams? __result = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.AccountParams> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps individual alive until the native call has returned.
 					global::System.GC.KeepAlive (individual);
@@ -291,8 +287,7 @@ namespace Com.Stripe.Android.Model {
 					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", this, __args);
 					// The result is typed as Java.Lang.Object to match the Parcelable.Creator
 					// contract; callers cast it to AccountParams.
-					global::Java.Lang.Object? __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps parcel alive until createFromParcel has returned.
 					global::System.GC.KeepAlive (parcel);
@@ -307,8 +302,7 @@ namespace Com.Stripe.Android.Model {
 				// JNIEnv.GetArray copies the Java array into a managed array and takes ownership
 				// of the local reference; for example NewArray(3) yields three elements, typically
 				// null.
-				global::Java.Lang.Object[]? __result = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("newArray.(I)[Ljava/lang/Object;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
-				return __result;
+				return (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("newArray.(I)[Ljava/lang/Object;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
 			}
 
 		}
