@@ -141,7 +141,7 @@ namespace Com.Stripe.Android.Networking
 			// The managed collection is copied into a new Java Set before the call, so later
 			// changes to productUsageTokens do not reach the Java side. This local reference
 			// belongs to the method and is released in finally.
-			IntPtr __jarr_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
+			IntPtr native_productUsageTokens = global::Android.Runtime.JavaSet<string?>.ToLocalJniHandle (productUsageTokens);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
 				__args [0] = new JniArgumentValue (appContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) appContext).Handle);
@@ -149,7 +149,7 @@ namespace Com.Stripe.Android.Networking
 				__args [2] = new JniArgumentValue (workContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) workContext).Handle);
 				// Passes the converted Set handle instead of a wrapper handle, since ICollection
 				// has no Java peer of its own.
-				__args [3] = new JniArgumentValue (__jarr_productUsageTokens);
+				__args [3] = new JniArgumentValue (native_productUsageTokens);
 				__args [4] = new JniArgumentValue (paymentAnalyticsRequestFactory == null ? IntPtr.Zero : ((global::Java.Lang.Object) paymentAnalyticsRequestFactory).Handle);
 				__args [5] = new JniArgumentValue (analyticsRequestExecutor == null ? IntPtr.Zero : ((global::Java.Lang.Object) analyticsRequestExecutor).Handle);
 				__args [6] = new JniArgumentValue (logger == null ? IntPtr.Zero : ((global::Java.Lang.Object) logger).Handle);
@@ -159,7 +159,7 @@ namespace Com.Stripe.Android.Networking
 			} finally {
 				// Frees the temporary Set reference on every path, including exceptions, so
 				// repeated calls do not use up the JNI local reference table.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (__jarr_productUsageTokens);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_productUsageTokens);
 				global::System.GC.KeepAlive (appContext);
 				global::System.GC.KeepAlive (publishableKeyProvider);
 				global::System.GC.KeepAlive (workContext);
