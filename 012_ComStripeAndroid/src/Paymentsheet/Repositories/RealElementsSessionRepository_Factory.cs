@@ -75,9 +75,9 @@ namespace Com.Stripe.Android.Paymentsheet.Repositories
                 // signature in the same order.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
                 // A null provider is passed to Java as a null reference rather than rejected here.
-                __args[0] = new JniArgumentValue(((global::Java.Lang.Object)stripeRepositoryProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)stripeRepositoryProvider).Handle);
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)lazyPaymentConfigProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)lazyPaymentConfigProvider).Handle);
-                __args[2] = new JniArgumentValue(((global::Java.Lang.Object)workContextProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)workContextProvider).Handle);
+                __args[0] = new JniArgumentValue(stripeRepositoryProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)stripeRepositoryProvider).Handle);
+                __args[1] = new JniArgumentValue(lazyPaymentConfigProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)lazyPaymentConfigProvider).Handle);
+                __args[2] = new JniArgumentValue(workContextProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)workContextProvider).Handle);
                 // Construction is split in two so the handle is set on this wrapper between the
                 // start and finish steps; the signature string must match the Register attribute
                 // exactly.
@@ -104,9 +104,9 @@ namespace Com.Stripe.Android.Paymentsheet.Repositories
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
-                __args[0] = new JniArgumentValue(((global::Java.Lang.Object)stripeRepositoryProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)stripeRepositoryProvider).Handle);
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)lazyPaymentConfigProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)lazyPaymentConfigProvider).Handle);
-                __args[2] = new JniArgumentValue(((global::Java.Lang.Object)workContextProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)workContextProvider).Handle);
+                __args[0] = new JniArgumentValue(stripeRepositoryProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)stripeRepositoryProvider).Handle);
+                __args[1] = new JniArgumentValue(lazyPaymentConfigProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)lazyPaymentConfigProvider).Handle);
+                __args[2] = new JniArgumentValue(workContextProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)workContextProvider).Handle);
                 // Static lookup key is "name.signature"; changing either part breaks method
                 // resolution at call time.
                 var __rm = _members.StaticMethods.InvokeObjectMethod("create.(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)Lcom/stripe/android/paymentsheet/repositories/RealElementsSessionRepository_Factory;", __args);
@@ -142,9 +142,9 @@ namespace Com.Stripe.Android.Paymentsheet.Repositories
                 JniArgumentValue* __args = stackalloc JniArgumentValue[3];
                 // Interface arguments are cast to Java.Lang.Object to reach their JNI handle; null
                 // becomes a Java null.
-                __args[0] = new JniArgumentValue(((global::Java.Lang.Object)stripeRepository) == null ? IntPtr.Zero : ((global::Java.Lang.Object)stripeRepository).Handle);
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)lazyPaymentConfig) == null ? IntPtr.Zero : ((global::Java.Lang.Object)lazyPaymentConfig).Handle);
-                __args[2] = new JniArgumentValue(((global::Java.Lang.Object)workContext) == null ? IntPtr.Zero : ((global::Java.Lang.Object)workContext).Handle);
+                __args[0] = new JniArgumentValue(stripeRepository == null ? IntPtr.Zero : ((global::Java.Lang.Object)stripeRepository).Handle);
+                __args[1] = new JniArgumentValue(lazyPaymentConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object)lazyPaymentConfig).Handle);
+                __args[2] = new JniArgumentValue(workContext == null ? IntPtr.Zero : ((global::Java.Lang.Object)workContext).Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("newInstance.(Lcom/stripe/android/networking/StripeRepository;Ljavax/inject/Provider;Lkotlin/coroutines/CoroutineContext;)Ljava/lang/Object;", __args);
                 return global::Java.Lang.Object.GetObject<Java.Lang.Object>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }

@@ -71,11 +71,11 @@ namespace Com.Stripe.Android.Paymentsheet.Paymentdatacollection.Polling
                 // would pass the wrong providers.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[5];
                 // A null provider reaches Java as a null reference; no check is made here.
-                __args[0] = new JniArgumentValue(((global::Java.Lang.Object)argsProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)argsProvider).Handle);
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)pollerProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)pollerProvider).Handle);
-                __args[2] = new JniArgumentValue(((global::Java.Lang.Object)timeProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)timeProvider).Handle);
-                __args[3] = new JniArgumentValue(((global::Java.Lang.Object)dispatcherProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)dispatcherProvider).Handle);
-                __args[4] = new JniArgumentValue(((global::Java.Lang.Object)savedStateHandleProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)savedStateHandleProvider).Handle);
+                __args[0] = new JniArgumentValue(argsProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)argsProvider).Handle);
+                __args[1] = new JniArgumentValue(pollerProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)pollerProvider).Handle);
+                __args[2] = new JniArgumentValue(timeProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)timeProvider).Handle);
+                __args[3] = new JniArgumentValue(dispatcherProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)dispatcherProvider).Handle);
+                __args[4] = new JniArgumentValue(savedStateHandleProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)savedStateHandleProvider).Handle);
                 // Start and finish are separate so the handle is attached to this wrapper in
                 // between.
                 var __r = _members.InstanceMethods.StartCreateInstance("(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)V", this.GetType(), __args);
@@ -104,11 +104,11 @@ namespace Com.Stripe.Android.Paymentsheet.Paymentdatacollection.Polling
                 JniArgumentValue* __args = stackalloc JniArgumentValue[5];
                 // Same argument order as the constructor; each provider's handle is read at this
                 // point.
-                __args[0] = new JniArgumentValue(((global::Java.Lang.Object)argsProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)argsProvider).Handle);
-                __args[1] = new JniArgumentValue(((global::Java.Lang.Object)pollerProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)pollerProvider).Handle);
-                __args[2] = new JniArgumentValue(((global::Java.Lang.Object)timeProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)timeProvider).Handle);
-                __args[3] = new JniArgumentValue(((global::Java.Lang.Object)dispatcherProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)dispatcherProvider).Handle);
-                __args[4] = new JniArgumentValue(((global::Java.Lang.Object)savedStateHandleProvider) == null ? IntPtr.Zero : ((global::Java.Lang.Object)savedStateHandleProvider).Handle);
+                __args[0] = new JniArgumentValue(argsProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)argsProvider).Handle);
+                __args[1] = new JniArgumentValue(pollerProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)pollerProvider).Handle);
+                __args[2] = new JniArgumentValue(timeProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)timeProvider).Handle);
+                __args[3] = new JniArgumentValue(dispatcherProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)dispatcherProvider).Handle);
+                __args[4] = new JniArgumentValue(savedStateHandleProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object)savedStateHandleProvider).Handle);
                 // Static call keyed by "create." and the full signature; the string must match the
                 // Register attribute.
                 var __rm = _members.StaticMethods.InvokeObjectMethod("create.(Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;Ljavax/inject/Provider;)Lcom/stripe/android/paymentsheet/paymentdatacollection/polling/PollingViewModel_Factory;", __args);
