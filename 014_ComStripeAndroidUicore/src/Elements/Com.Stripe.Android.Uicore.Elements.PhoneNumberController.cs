@@ -58,7 +58,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 		/// parameter keeps it apart from the plain constructor and may be passed as null.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/Set;ZZLkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-		public unsafe PhoneNumberController (string? initialPhoneNumber, string? initiallySelectedCountryCode, global::System.Collections.ICollection? overrideCountryCodes, bool showOptionalLabel, bool acceptAnyInput, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (((global::System.IntPtr) 0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe PhoneNumberController (string? initialPhoneNumber, string? initiallySelectedCountryCode, global::System.Collections.ICollection? overrideCountryCodes, bool showOptionalLabel, bool acceptAnyInput, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the runtime already bound this wrapper to a Java object, for
 			// instance when a managed subclass was activated from Java, so creating a second Java
@@ -142,7 +142,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.uicore.elements']/class[@name='PhoneNumberController.Companion']/constructor[@name='PhoneNumberController.Companion' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.internal.DefaultConstructorMarker']]"
 			[global::Android.Runtime.Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-			public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (((global::System.IntPtr) 0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// The handle is already set when the runtime created this wrapper from Java, so no
 				// new instance is made.

@@ -197,7 +197,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 
 				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='ParameterDestination']/class[@name='Api']/class[@name='Creator']/constructor[@name='ParameterDestination.Api.Creator' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe Creator () : base (((global::System.IntPtr) 0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+				public unsafe Creator () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 				{
 					// If the Java side already created this instance and the runtime is now
 					// building its wrapper, the handle is set. Returning early avoids creating a
@@ -416,7 +416,7 @@ namespace Com.Stripe.Android.Uicore.Elements
 
 				// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.android.uicore.elements']/interface[@name='ParameterDestination']/class[@name='Local']/class[@name='Creator']/constructor[@name='ParameterDestination.Local.Creator' and count(parameter)=0]"
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public unsafe Creator () : base (((global::System.IntPtr) 0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+				public unsafe Creator () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 				{
 					// A handle that is already set means the Java side created this Creator first.
 					// Skip allocation so the wrapper stays bound to that object.
