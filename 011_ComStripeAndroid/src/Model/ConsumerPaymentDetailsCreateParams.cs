@@ -106,8 +106,7 @@ namespace Com.Stripe.Android.Model
 					// Copy returns a new Java object built from the three given values; this
 					// instance stays unchanged. The returned local reference is handed over to the
 					// wrapper.
-					global::Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams.BankAccount __retval = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams.BankAccount> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-					return __retval;
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams.BankAccount> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_bankAccountId);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_billingAddress);
@@ -133,8 +132,7 @@ namespace Com.Stripe.Android.Model
 				// toParamMap is abstract in the Java interface, so it is dispatched virtually; the
 				// returned Java map is wrapped, and its local reference is handed over to the
 				// wrapper.
-				global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> __retval = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				return __retval;
+				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/interface[@name='ConsumerPaymentDetailsCreateParams']/class[@name='BankAccount']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
@@ -213,8 +211,7 @@ namespace Com.Stripe.Android.Model
 						__args [0] = new global::Java.Interop.JniArgumentValue ((parcel == null) ? IntPtr.Zero : ((global::Java.Lang.Object) parcel).Handle);
 						// Returns the plain object the Java creator builds; callers cast it to
 						// BankAccount themselves.
-						global::Java.Lang.Object __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-						return __retval;
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 						global::System.GC.KeepAlive (parcel);
 					}
@@ -229,8 +226,7 @@ namespace Com.Stripe.Android.Model
 					__args [0] = new global::Java.Interop.JniArgumentValue (size);
 					// The returned Java array is copied into a managed array of wrappers; its
 					// local reference is handed over and released by the conversion.
-					global::Java.Lang.Object[] __retval = (global::Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
-					return __retval;
+					return (global::Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
 				}
 
 			}
@@ -346,8 +342,7 @@ namespace Com.Stripe.Android.Model
 						__args [0] = new global::Java.Interop.JniArgumentValue (native_paymentMethodCreateParams);
 						// The result is a map of maps: each key maps to a nested parameter map,
 						// and both levels are wrapped as dictionaries.
-						global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>> __retval = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-						return __retval;
+						return global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_paymentMethodCreateParams);
 						global::System.GC.KeepAlive (paymentMethodCreateParams);
@@ -399,8 +394,7 @@ namespace Com.Stripe.Android.Model
 					__args [1] = new global::Java.Interop.JniArgumentValue (native_email);
 					__args [2] = new global::Java.Interop.JniArgumentValue (active);
 					// Builds a new Card from the given values; this instance is left as it was.
-					global::Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams.Card __retval = global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams.Card> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-					return __retval;
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams.Card> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cardPaymentMethodCreateParamsMap);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_email);
@@ -422,8 +416,7 @@ namespace Com.Stripe.Android.Model
 			{
 				const string __id = "toParamMap.()Ljava/util/Map;";
 				// Dispatched as an abstract call, the same as BankAccount.ToParamMap.
-				global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> __retval = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				return __retval;
+				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.android.model']/interface[@name='ConsumerPaymentDetailsCreateParams']/class[@name='Card']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
@@ -496,8 +489,7 @@ namespace Com.Stripe.Android.Model
 						__args [0] = new global::Java.Interop.JniArgumentValue ((parcel == null) ? IntPtr.Zero : ((global::Java.Lang.Object) parcel).Handle);
 						// The result is returned as a plain object; callers cast it to Card
 						// themselves.
-						global::Java.Lang.Object __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-						return __retval;
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 						global::System.GC.KeepAlive (parcel);
 					}
@@ -511,8 +503,7 @@ namespace Com.Stripe.Android.Model
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new global::Java.Interop.JniArgumentValue (size);
 					// Same array conversion as the BankAccount creator, for Card elements.
-					global::Java.Lang.Object[] __retval = (global::Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
-					return __retval;
+					return (global::Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
 				}
 
 			}
