@@ -577,8 +577,7 @@ namespace Com.Stripe.Android.Model {
 			// DoNotTransfer is used because the JNI callback does not own native__this. Taking
 			// ownership would release a reference belonging to the Java caller.
 			var __this = global::Java.Lang.Object.GetObject<Com.Stripe.Android.Model.IConsumerPaymentDetailsCreateParams> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			int __result = __this.DescribeContents ();
-			return __result;
+			return __this.DescribeContents ();
 		}
 
 		public int DescribeContents ()
