@@ -12,17 +12,17 @@ static class PaymentModel
 {
 	class ConsumersApi : Java.Lang.Object, IConsumersApiService
 	{
-		public Java.Lang.Object? AttachLinkConsumerToLinkAccountSession (string? s, string? c, string? r, ApiRequest.Options? o, IContinuation? k) => null;
-		public Java.Lang.Object? ConfirmConsumerVerification (string? s, string? code, string? r, VerificationType? t, ApiRequest.Options? o, IContinuation? k) => null;
-		public Java.Lang.Object? CreatePaymentDetails (string? s, IConsumerPaymentDetailsCreateParams? p, string? r, ApiRequest.Options? o, IContinuation? k) => null;
-		public Java.Lang.Object? LookupConsumerSession (string? email, string? r, ApiRequest.Options? o, IContinuation? k)
+		public Java.Lang.Object? AttachLinkConsumerToLinkAccountSession (string? consumerSessionClientSecret, string? clientSecret, string? requestSurface, ApiRequest.Options? requestOptions, IContinuation? p4) => null;
+		public Java.Lang.Object? ConfirmConsumerVerification (string? consumerSessionClientSecret, string? verificationCode, string? requestSurface, VerificationType? type, ApiRequest.Options? requestOptions, IContinuation? p5) => null;
+		public Java.Lang.Object? CreatePaymentDetails (string? consumerSessionClientSecret, IConsumerPaymentDetailsCreateParams? paymentDetailsCreateParams, string? requestSurface, ApiRequest.Options? requestOptions, IContinuation? p4) => null;
+		public Java.Lang.Object? LookupConsumerSession (string? email, string? requestSurface, ApiRequest.Options? requestOptions, IContinuation? p3)
 		{
-			Console.WriteLine ($"LookupConsumerSession: email {email}, surface {r}, options {o}, continuation {k}");
+			Console.WriteLine ($"LookupConsumerSession: email {email}, surface {requestSurface}, options {requestOptions}, continuation {p3}");
 			return "consumer-session";
 		}
-		public Java.Lang.Object? SharePaymentDetails (string? s, string? id, string? t, string? phone, string? r, ApiRequest.Options? o, IDictionary<string, Java.Lang.Object>? extra, IContinuation? k) => null;
-		public Java.Lang.Object? SignUp (string? email, string? phone, string? country, string? name, Java.Util.Locale? l, Java.Lang.Long? amount, string? currency, string? pi, string? si, string? r, ConsumerSignUpConsentAction? a, ApiRequest.Options? o, IContinuation? k) => null;
-		public Java.Lang.Object? StartConsumerVerification (string? s, Java.Util.Locale? l, string? r, VerificationType? t, CustomEmailType? e, string? m, ApiRequest.Options? o, IContinuation? k) => null;
+		public Java.Lang.Object? SharePaymentDetails (string? consumerSessionClientSecret, string? paymentDetailsId, string? expectedPaymentMethodType, string? billingPhone, string? requestSurface, ApiRequest.Options? requestOptions, IDictionary<string, Java.Lang.Object>? extraParams, IContinuation? p7) => null;
+		public Java.Lang.Object? SignUp (string? email, string? phoneNumber, string? country, string? name, Java.Util.Locale? locale, Java.Lang.Long? amount, string? currency, string? paymentIntentId, string? setupIntentId, string? requestSurface, ConsumerSignUpConsentAction? consentAction, ApiRequest.Options? requestOptions, IContinuation? p12) => null;
+		public Java.Lang.Object? StartConsumerVerification (string? consumerSessionClientSecret, Java.Util.Locale? locale, string? requestSurface, VerificationType? type, CustomEmailType? customEmailType, string? connectionsMerchantName, ApiRequest.Options? requestOptions, IContinuation? p7) => null;
 	}
 
 	public static void Run ()

@@ -42,13 +42,13 @@ public class PaymentModelTests
 	class Service : Java.Lang.Object, IConsumersApiService
 	{
 		public readonly List<string> Seen = new List<string> ();
-		public Java.Lang.Object? AttachLinkConsumerToLinkAccountSession (string? s, string? c, string? r, ApiRequest.Options? o, IContinuation? k) => null;
-		public Java.Lang.Object? ConfirmConsumerVerification (string? s, string? code, string? r, VerificationType? t, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("confirm " + code + " " + (t == VerificationType.Email)); return null; }
-		public Java.Lang.Object? CreatePaymentDetails (string? s, IConsumerPaymentDetailsCreateParams? p, string? r, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("create " + p!.GetType ().Name); return null; }
-		public Java.Lang.Object? LookupConsumerSession (string? email, string? r, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("lookup " + email + " " + r + " " + (k != null)); return "session"; }
-		public Java.Lang.Object? SharePaymentDetails (string? s, string? id, string? t, string? phone, string? r, ApiRequest.Options? o, IDictionary<string, Java.Lang.Object>? extra, IContinuation? k) => null;
-		public Java.Lang.Object? SignUp (string? email, string? phone, string? country, string? name, Java.Util.Locale? l, Java.Lang.Long? amount, string? currency, string? pi, string? si, string? r, ConsumerSignUpConsentAction? a, ApiRequest.Options? o, IContinuation? k) { Seen.Add ("signUp " + email + " " + amount!.LongValue ()); return null; }
-		public Java.Lang.Object? StartConsumerVerification (string? s, Java.Util.Locale? l, string? r, VerificationType? t, CustomEmailType? e, string? m, ApiRequest.Options? o, IContinuation? k) => null;
+		public Java.Lang.Object? AttachLinkConsumerToLinkAccountSession (string? consumerSessionClientSecret, string? clientSecret, string? requestSurface, ApiRequest.Options? requestOptions, IContinuation? p4) => null;
+		public Java.Lang.Object? ConfirmConsumerVerification (string? consumerSessionClientSecret, string? verificationCode, string? requestSurface, VerificationType? type, ApiRequest.Options? requestOptions, IContinuation? p5) { Seen.Add ("confirm " + verificationCode + " " + (type == VerificationType.Email)); return null; }
+		public Java.Lang.Object? CreatePaymentDetails (string? consumerSessionClientSecret, IConsumerPaymentDetailsCreateParams? paymentDetailsCreateParams, string? requestSurface, ApiRequest.Options? requestOptions, IContinuation? p4) { Seen.Add ("create " + paymentDetailsCreateParams!.GetType ().Name); return null; }
+		public Java.Lang.Object? LookupConsumerSession (string? email, string? requestSurface, ApiRequest.Options? requestOptions, IContinuation? p3) { Seen.Add ("lookup " + email + " " + requestSurface + " " + (p3 != null)); return "session"; }
+		public Java.Lang.Object? SharePaymentDetails (string? consumerSessionClientSecret, string? paymentDetailsId, string? expectedPaymentMethodType, string? billingPhone, string? requestSurface, ApiRequest.Options? requestOptions, IDictionary<string, Java.Lang.Object>? extraParams, IContinuation? p7) => null;
+		public Java.Lang.Object? SignUp (string? email, string? phoneNumber, string? country, string? name, Java.Util.Locale? locale, Java.Lang.Long? amount, string? currency, string? paymentIntentId, string? setupIntentId, string? requestSurface, ConsumerSignUpConsentAction? consentAction, ApiRequest.Options? requestOptions, IContinuation? p12) { Seen.Add ("signUp " + email + " " + amount!.LongValue ()); return null; }
+		public Java.Lang.Object? StartConsumerVerification (string? consumerSessionClientSecret, Java.Util.Locale? locale, string? requestSurface, VerificationType? type, CustomEmailType? customEmailType, string? connectionsMerchantName, ApiRequest.Options? requestOptions, IContinuation? p7) => null;
 	}
 
 	[Fact]
