@@ -18,13 +18,13 @@ static class Link
 	class Coordinator : Java.Lang.Object, ILinkConfigurationCoordinator
 	{
 		public IStateFlow? EmailFlow => null;
-		public Java.Lang.Object? AttachNewCardToAccount (LinkConfiguration? c, PaymentMethodCreateParams? p, IContinuation? k) => null;
-		public IFlow? GetAccountStatusFlow (LinkConfiguration? c) => null;
-		public LinkComponent? GetComponent (LinkConfiguration? c) => null;
-		public Java.Lang.Object? LogOut (LinkConfiguration? c, IContinuation? k) => null;
-		public Java.Lang.Object? SignInWithUserInput (LinkConfiguration? c, UserInput? u, IContinuation? k)
+		public Java.Lang.Object? AttachNewCardToAccount (LinkConfiguration? configuration, PaymentMethodCreateParams? paymentMethodCreateParams, IContinuation? p2) => null;
+		public IFlow? GetAccountStatusFlow (LinkConfiguration? configuration) => null;
+		public LinkComponent? GetComponent (LinkConfiguration? configuration) => null;
+		public Java.Lang.Object? LogOut (LinkConfiguration? configuration, IContinuation? p1) => null;
+		public Java.Lang.Object? SignInWithUserInput (LinkConfiguration? configuration, UserInput? userInput, IContinuation? p2)
 		{
-			Console.WriteLine ($"LinkConfigurationCoordinator.signInWithUserInput: {c?.GetType ().Name}, {u?.GetType ().Name}");
+			Console.WriteLine ($"LinkConfigurationCoordinator.signInWithUserInput: {configuration?.GetType ().Name}, {userInput?.GetType ().Name}");
 			return new Java.Lang.Boolean (true);
 		}
 	}

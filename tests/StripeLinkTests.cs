@@ -42,11 +42,11 @@ public class StripeLinkTests
 	{
 		public readonly List<string> Seen = new ();
 		public IStateFlow? EmailFlow => FromJava.Make<IStateFlow> ("kotlinx/coroutines/flow/StateFlow");
-		public Java.Lang.Object? AttachNewCardToAccount (LinkConfiguration? c, PaymentMethodCreateParams? p, IContinuation? k) { Seen.Add ($"attach {p?.GetType ().Name}"); return null; }
-		public IFlow? GetAccountStatusFlow (LinkConfiguration? c) { Seen.Add ("status"); return null; }
-		public LinkComponent? GetComponent (LinkConfiguration? c) => null;
-		public Java.Lang.Object? LogOut (LinkConfiguration? c, IContinuation? k) { Seen.Add ($"logOut {k != null}"); return null; }
-		public Java.Lang.Object? SignInWithUserInput (LinkConfiguration? c, UserInput? u, IContinuation? k) { Seen.Add ($"signIn {u?.GetType ().Name}"); return new Java.Lang.Boolean (true); }
+		public Java.Lang.Object? AttachNewCardToAccount (LinkConfiguration? configuration, PaymentMethodCreateParams? paymentMethodCreateParams, IContinuation? p2) { Seen.Add ($"attach {paymentMethodCreateParams?.GetType ().Name}"); return null; }
+		public IFlow? GetAccountStatusFlow (LinkConfiguration? configuration) { Seen.Add ("status"); return null; }
+		public LinkComponent? GetComponent (LinkConfiguration? configuration) => null;
+		public Java.Lang.Object? LogOut (LinkConfiguration? configuration, IContinuation? p1) { Seen.Add ($"logOut {p1 != null}"); return null; }
+		public Java.Lang.Object? SignInWithUserInput (LinkConfiguration? configuration, UserInput? userInput, IContinuation? p2) { Seen.Add ($"signIn {userInput?.GetType ().Name}"); return new Java.Lang.Boolean (true); }
 	}
 
 	// 9.1 (J→C#)
