@@ -34,8 +34,8 @@ public class BraintreeTests
 	class Callbacks : Java.Lang.Object, IThreeDSecureResultCallback, IThreeDSecurePrepareLookupCallback
 	{
 		public readonly List<object?> Got = new List<object?> ();
-		public void OnResult (ThreeDSecureResult? r, Java.Lang.Exception? e) => Got.AddRange (new object? [] { r, e });
-		public void OnResult (ThreeDSecureRequest? r, string? clientData, Java.Lang.Exception? e) => Got.AddRange (new object? [] { r, clientData, e });
+		public void OnResult (ThreeDSecureResult? threeDSecureResult, Java.Lang.Exception? error) => Got.AddRange (new object? [] { threeDSecureResult, error });
+		public void OnResult (ThreeDSecureRequest? request, string? clientData, Java.Lang.Exception? error) => Got.AddRange (new object? [] { request, clientData, error });
 	}
 
 	[Fact]

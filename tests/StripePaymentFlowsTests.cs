@@ -137,10 +137,10 @@ public class StripePaymentFlowsTests
 	class BankLauncher : Java.Lang.Object, ICollectBankAccountLauncher
 	{
 		public readonly List<string> Seen = new List<string> ();
-		public void PresentWithDeferredPayment (string? k, string? a, ICollectBankAccountConfiguration c, string? e, string? cu, string? o, Java.Lang.Integer amount, string? currency) => Seen.Add ("payment " + currency);
+		public void PresentWithDeferredPayment (string? publishableKey, string? stripeAccountId, ICollectBankAccountConfiguration configuration, string? elementsSessionId, string? customerId, string? onBehalfOf, Java.Lang.Integer amount, string? currency) => Seen.Add ("payment " + currency);
 		public void PresentWithDeferredSetup (string publishableKey, string? stripeAccountId, ICollectBankAccountConfiguration configuration, string? elementsSessionId, string customerId, string? onBehalfOf) => Seen.Add ("setup " + customerId);
-		public void PresentWithPaymentIntent (string? k, string? a, string? clientSecret, ICollectBankAccountConfiguration c) => Seen.Add ("pi " + clientSecret);
-		public void PresentWithSetupIntent (string? k, string? a, string? clientSecret, ICollectBankAccountConfiguration c) => Seen.Add ("si " + clientSecret);
+		public void PresentWithPaymentIntent (string? publishableKey, string? stripeAccountId, string? clientSecret, ICollectBankAccountConfiguration configuration) => Seen.Add ("pi " + clientSecret);
+		public void PresentWithSetupIntent (string? publishableKey, string? stripeAccountId, string? clientSecret, ICollectBankAccountConfiguration configuration) => Seen.Add ("si " + clientSecret);
 		public void Unregister () => Seen.Add ("unregister");
 	}
 

@@ -78,7 +78,7 @@ public class TwilioVideoTests
 		public void OnVideoTrackSubscriptionFailed (RemoteParticipant? p0, RemoteVideoTrackPublication? p1, TwilioException? p2) { }
 		public void OnVideoTrackUnpublished (RemoteParticipant? p0, RemoteVideoTrackPublication? p1) { }
 		public void OnVideoTrackUnsubscribed (RemoteParticipant? p0, RemoteVideoTrackPublication? p1, RemoteVideoTrack? p2) { }
-		public void OnNetworkQualityLevelChanged (RemoteParticipant? p, NetworkQualityLevel? level) => Seen.Add ("quality " + level!.GetType ().Name);
+		public void OnNetworkQualityLevelChanged (RemoteParticipant? remoteParticipant, NetworkQualityLevel? networkQualityLevel) => Seen.Add ("quality " + networkQualityLevel!.GetType ().Name);
 	}
 
 	[Fact]
