@@ -17,10 +17,10 @@ static class Financialconnections
 	public static void Run ()
 	{
 		Console.WriteLine ("== 008 financial connections ==");
-		var p = new JavaX.Inject.IProvider [6];
-		for (int i = 0; i < p.Length; i++)
-			p [i] = new Provider ("dependency " + i);
-		var factory = AccountUpdateRequiredViewModel_Factory.Create (p [0], p [1], p [2], p [3], p [4], p [5]);
+		var providers = new JavaX.Inject.IProvider [6];
+		for (int i = 0; i < providers.Length; i++)
+			providers [i] = new Provider ("dependency " + i);
+		var factory = AccountUpdateRequiredViewModel_Factory.Create (providers [0], providers [1], providers [2], providers [3], providers [4], providers [5]);
 		// The factory's Java side asks a provider it was handed for its value.
 		var provided = Vm.Invoke (Vm.LastArgument ("create", 5), "get", "()Ljava/lang/Object;");
 		Console.WriteLine ($"provider get: {provided}");
