@@ -93,7 +93,7 @@ namespace Android.Runtime
 
 	public partial class JavaSet<T> : HashSet<T>
 	{
-		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => JavaSet.ToLocalJniHandle ((ICollection?) items?.ToList ());
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => JavaSet.ToLocalJniHandle (items?.ToList ());
 
 		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{

@@ -287,7 +287,7 @@ namespace Java.Interop
 			var javaName = typeof (TResult).GetCustomAttributes (typeof (RegisterAttribute), false) is RegisterAttribute [] { Length: > 0 } a ? a [0].Name : null;
 			if (javaName != null && !Vm.IsInstanceOf (instance.Handle, javaName))
 				throw new InvalidCastException ($"{Vm.Get (instance.Handle)?.ClassName} is not a {javaName}.");
-			return (TResult?) (object?) Java.Lang.Object.GetObject (instance.Handle, JniHandleOwnership.DoNotTransfer, typeof (TResult));
+			return (TResult?) Java.Lang.Object.GetObject (instance.Handle, JniHandleOwnership.DoNotTransfer, typeof (TResult));
 		}
 	}
 
