@@ -47,7 +47,7 @@ public class StripeCoreTests
 		protected override string XStripeUserAgent => "{\"lang\":\"kotlin\"}";
 	}
 
-	// 7.1 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void AppAndSdkIdentityReachJava ()
 	{
@@ -74,7 +74,7 @@ public class StripeCoreTests
 		public long MaxDuration (int maxRetries) => maxRetries * 1000L;
 	}
 
-	// 7.2 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void NetworkClientAsksTheCSharpRetryDelaySupplier ()
 	{
@@ -111,7 +111,6 @@ public class StripeCoreTests
 		public string EventName => "sheet_shown";
 	}
 
-	// 7.3
 	[Fact]
 	public void AnalyticsRequestIsExecutedThroughTheCSharpNetworkClient ()
 	{
@@ -139,7 +138,7 @@ public class StripeCoreTests
 		public Java.Lang.Object? Delete (string id, IContinuation p1) => Stored.Remove (id);
 	}
 
-	// 7.4 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void QueuedAnalyticsUseTheCSharpStorage ()
 	{
@@ -162,7 +161,6 @@ public class StripeCoreTests
 		Assert.Same (Vm.Get (workManager.Handle), Vm.Calls.Last (c => c.Name == "<init>").Args [4]);
 	}
 
-	// 7.5
 	[Fact]
 	public void StorageCallsReachJava ()
 	{
@@ -185,7 +183,7 @@ public class StripeCoreTests
 		public void LogWarningWithoutPii (string message) => Lines.Add ("user " + message);
 	}
 
-	// 7.6 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void LoggersWorkBothWays ()
 	{
@@ -218,7 +216,7 @@ public class StripeCoreTests
 		public void Inject (IInjectable injectable) => Injected = injectable;
 	}
 
-	// 7.7 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void InjectorRegistryIsDrivenFromJava ()
 	{
@@ -240,7 +238,6 @@ public class StripeCoreTests
 		Assert.Contains (Vm.Calls, c => c.Member.StartsWith ("bindsLinearRetryDelaySupplier."));
 	}
 
-	// 7.8
 	[Fact]
 	public void DurationsAndFeatureFlagsReachJava ()
 	{
@@ -272,7 +269,7 @@ public class StripeCoreTests
 		public FraudDetectionDataRequest Create (FraudDetectionData? arg) => FromJava.Make<FraudDetectionDataRequest> ("com/stripe/android/core/frauddetection/FraudDetectionDataRequest");
 	}
 
-	// 7.9 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void FraudDetectionContractsAreCalledFromJava ()
 	{
@@ -294,7 +291,6 @@ public class StripeCoreTests
 		Assert.True (Called ("com/stripe/android/core/frauddetection/FraudDetectionDataRepository", "refresh.()V"));
 	}
 
-	// 7.10
 	[Fact]
 	public void StringsAndHelpersReachJava ()
 	{

@@ -49,7 +49,7 @@ public class StripeLinkTests
 		public Java.Lang.Object? SignInWithUserInput (LinkConfiguration? configuration, UserInput? userInput, IContinuation? p2) { Seen.Add ($"signIn {userInput?.GetType ().Name}"); return new Java.Lang.Boolean (true); }
 	}
 
-	// 9.1 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void TheLinkSessionCallsACSharpCoordinator ()
 	{
@@ -70,7 +70,7 @@ public class StripeLinkTests
 		Assert.Equal (new [] { "signIn UserInputInvoker", "attach PaymentMethodCreateParams", "logOut True", "status" }, coordinator.Seen);
 	}
 
-	// 9.1: a coordinator of the Java side, called through its Invoker
+	// A coordinator of the Java side, called through its Invoker
 	[Fact]
 	public void AJavaCoordinatorIsCalledThroughItsInvoker ()
 	{
@@ -82,7 +82,6 @@ public class StripeLinkTests
 		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<ILinkConfigurationCoordinator> (Vm.NewObject (Config), JniHandleOwnership.TransferLocalRef));
 	}
 
-	// 9.2
 	[Fact]
 	public void TheStoreMarksAndClearsLinkUse ()
 	{
@@ -97,7 +96,6 @@ public class StripeLinkTests
 		Assert.True (Called ("com/stripe/android/link/account/LinkStore", "<init>.(Landroid/content/Context;)V", context));
 	}
 
-	// 9.3
 	[Fact]
 	public void SignUpStateValuesAndTheInlineViewModel ()
 	{
@@ -111,7 +109,6 @@ public class StripeLinkTests
 		Assert.True (Called ("com/stripe/android/link/ui/inline/InlineSignupViewModel_Factory", "get.(Lcom/stripe/android/link/ui/inline/LinkSignupMode;)Landroidx/lifecycle/ViewModel;", mode));
 	}
 
-	// 9.4
 	[Fact]
 	public void PaymentDetailsHelpersAskJava ()
 	{
@@ -123,7 +120,6 @@ public class StripeLinkTests
 		Assert.True (Called ("com/stripe/android/link/model/ConsumerPaymentDetailsKtxKt", "getRemoveLabel.(Lcom/stripe/android/model/ConsumerPaymentDetails$PaymentDetails;)I", bank));
 	}
 
-	// 9.5
 	[Fact]
 	public void FactoriesAndInjectorsReachJava ()
 	{
@@ -140,7 +136,6 @@ public class StripeLinkTests
 		Assert.True (Called ("com/stripe/android/link/LinkActivityViewModel_Factory_MembersInjector", "injectViewModel.(Ljava/lang/Object;Landroidx/lifecycle/ViewModel;)V", manager, model));
 	}
 
-	// 9.6
 	[Fact]
 	public void ModuleProvidersReachJava ()
 	{
@@ -164,7 +159,7 @@ public class StripeLinkTests
 		public ILinkAnalyticsComponent? Build () => new Component ();
 	}
 
-	// 9.7 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void JavaBuildsTheCSharpAnalyticsComponent ()
 	{
@@ -179,7 +174,7 @@ public class StripeLinkTests
 		Assert.True (Called ("com/stripe/android/link/LinkActivityResult", "writeToParcel.(Landroid/os/Parcel;I)V", parcel, 0));
 	}
 
-	// 9.7: a component of the Java side, read through its Invoker
+	// A component of the Java side, read through its Invoker
 	[Fact]
 	public void AJavaAnalyticsComponentIsReadThroughItsInvoker ()
 	{

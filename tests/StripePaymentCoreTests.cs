@@ -71,7 +71,6 @@ public class StripePaymentCoreTests
 
 	static T Java<T> (string cls) where T : class, IJavaObject => FromJava.Make<T> (cls);
 
-	// 10.1
 	[Fact]
 	public void CreatePaymentMethodAnswersThroughTheCallback ()
 	{
@@ -88,7 +87,6 @@ public class StripePaymentCoreTests
 		Assert.IsType<PaymentMethod> (sync);
 	}
 
-	// 10.2
 	[Fact]
 	public void TokensSourcesFilesAndRadarReachJava ()
 	{
@@ -116,7 +114,6 @@ public class StripePaymentCoreTests
 			Assert.Contains (Vm.Calls, c => c.Class == "com/stripe/android/Stripe" && c.Name == name);
 	}
 
-	// 10.3
 	[Fact]
 	public void RetrieveUpdateAndVerifyReachJava ()
 	{
@@ -138,7 +135,6 @@ public class StripePaymentCoreTests
 		Assert.True (Stripe ("verifySetupIntentWithMicrodeposits.(Ljava/lang/String;Ljava/lang/String;Lcom/stripe/android/ApiResultCallback;)V", "seti_1_secret_2", "SM11AA", callback));
 	}
 
-	// 10.4
 	[Fact]
 	public void ConfirmThenActivityResultReachesTheCallback ()
 	{
@@ -166,7 +162,6 @@ public class StripePaymentCoreTests
 		Assert.IsType<SetupIntentResult> (setup.Result);
 	}
 
-	// 10.5
 	[Fact]
 	public void SuspendFormsResumeTheContinuation ()
 	{
@@ -181,7 +176,6 @@ public class StripePaymentCoreTests
 		Assert.Same (pm, continuation.Result);
 	}
 
-	// 10.15
 	[Fact]
 	public void PaymentMethodParamsAreBuiltOnTheJavaSide ()
 	{
@@ -204,7 +198,6 @@ public class StripePaymentCoreTests
 		Assert.IsType<PaymentMethodCreateParams> (ach);
 	}
 
-	// 10.16
 	[Fact]
 	public void ReturnedModelsAreReadAndParcelled ()
 	{
@@ -236,7 +229,6 @@ public class StripePaymentCoreTests
 		Assert.Equal ("com/stripe/android/model/StripeIntent$NextActionData$DisplayVoucherDetails", Vm.Get (voucher.Handle)!.ClassName);
 	}
 
-	// 10.22
 	[Fact]
 	public void RepositoryCallsTakeAContinuation ()
 	{

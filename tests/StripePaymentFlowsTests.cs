@@ -21,7 +21,7 @@ using Kotlin.Coroutines;
 using StandIn;
 using Xunit;
 
-// Part 010 (StripePaymentCore), jobs 10.6-10.8 and 10.17-10.21: payment launcher, ephemeral keys,
+// Part 010 (StripePaymentCore): payment launcher, ephemeral keys,
 // customer session, bank account, Google Pay, authenticators, polling, card ranges.
 public class StripePaymentFlowsTests
 {

@@ -50,7 +50,7 @@ public class StripePaymentSheetCustomerTests
 		public void OnAddressLauncherResult (AddressLauncherResult addressLauncherResult) => Got = addressLauncherResult;
 	}
 
-	// 12.6 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void TheCustomerSheetHandsItsResultToACSharpCallback ()
 	{
@@ -75,7 +75,7 @@ public class StripePaymentSheetCustomerTests
 		Assert.Equal ("getSelection.()Lcom/stripe/android/customersheet/PaymentOptionSelection;", Vm.Calls.Last ().Member);
 	}
 
-	// 12.7 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void TheCustomerAdapterAsksCSharpProvidersForKeyAndSecret ()
 	{
@@ -96,7 +96,7 @@ public class StripePaymentSheetCustomerTests
 		Assert.Equal ("com/stripe/android/customersheet/CustomerAdapter$Result", key.ClassName);
 	}
 
-	// 12.7: the list of payment method types may be left out
+	// The list of payment method types may be left out
 	[Fact]
 	public void ANullListOfPaymentMethodTypesReachesJavaAsNull ()
 	{
@@ -104,7 +104,7 @@ public class StripePaymentSheetCustomerTests
 		Assert.Equal (new object? [] { null, null, null, null }, Call ("create").Args);
 	}
 
-	// 12.8 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void TheAddressElementHandsItsResultToACSharpCallback ()
 	{
@@ -121,7 +121,6 @@ public class StripePaymentSheetCustomerTests
 		Assert.Same (J (details), set.Args [0]);
 	}
 
-	// 12.9
 	[Fact]
 	public void TheFactoriesWireTheirDependencies ()
 	{

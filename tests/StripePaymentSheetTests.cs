@@ -51,7 +51,7 @@ public class StripePaymentSheetTests
 
 	static object Sent (string cls) => Vm.Get (Vm.NewObject (cls))!;
 
-	// 12.1 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void ThePaymentSheetIsPresentedAndItsResultReachesCSharp ()
 	{
@@ -76,7 +76,6 @@ public class StripePaymentSheetTests
 		Assert.True (Called (Ps, "presentWithIntentConfiguration.(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration;)V", intent));
 	}
 
-	// 12.2
 	[Fact]
 	public void TheConfigurationIsBuiltOnItsOwnJavaClasses ()
 	{
@@ -113,7 +112,7 @@ public class StripePaymentSheetTests
 		Assert.True (Called (Ps + "$PrimaryButton", "<init>.()V"));
 	}
 
-	// 12.3 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void TheFlowControllerIsConfiguredPresentedAndConfirmed ()
 	{
@@ -137,7 +136,7 @@ public class StripePaymentSheetTests
 		Assert.True (Called (Fc, "confirm.()V"));
 	}
 
-	// 12.4 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void AnIntentIsCreatedInCSharpWhenJavaAsks ()
 	{
@@ -164,7 +163,7 @@ public class StripePaymentSheetTests
 		Assert.True (Called (Ps, "presentWithIntentConfiguration.(Lcom/stripe/android/paymentsheet/PaymentSheet$IntentConfiguration;Lcom/stripe/android/paymentsheet/PaymentSheet$Configuration;)V", intent, null));
 	}
 
-	// 12.5 (J→C#)
+	// (J→C#)
 	[Fact]
 	public void AnExternalPaymentMethodIsConfirmedInCSharp ()
 	{
@@ -179,7 +178,6 @@ public class StripePaymentSheetTests
 		Assert.Equal ("external_paypal", ((JavaObject) ((IList<object?>) list.Value!) [0]!).Value);
 	}
 
-	// 12.10
 	[Fact]
 	public void UiHelpersAskJava ()
 	{

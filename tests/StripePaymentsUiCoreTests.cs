@@ -37,7 +37,7 @@ public class StripePaymentsUiCoreTests
 
 	static IDictionary<IdentifierSpec, string> Values (IdentifierSpec key, string value) => new Dictionary<IdentifierSpec, string> { [key] = value };
 
-	[Fact] // 13.1
+	[Fact]
 	public void FormControllerHandsOutItsFlows ()
 	{
 		var layout = new LayoutSpec (new List<FormItemSpec> ());
@@ -58,7 +58,7 @@ public class StripePaymentsUiCoreTests
 		Assert.IsType<FormController> (subcomponent.FormController);
 	}
 
-	[Fact] // 13.2
+	[Fact]
 	public void SpecsAreTransformedIntoElements ()
 	{
 		var repository = FromJava.Make<AddressRepository> ("com/stripe/android/uicore/address/AddressRepository");
@@ -75,7 +75,7 @@ public class StripePaymentsUiCoreTests
 		Assert.Same (Vm.Get (spec.Handle), Assert.Single (list));
 	}
 
-	[Fact] // 13.3
+	[Fact]
 	public void LayoutAndPaymentMethodSpecsReachJava ()
 	{
 		var spec = new AfterpayClearpayTextSpec (id);
@@ -93,7 +93,7 @@ public class StripePaymentsUiCoreTests
 		Assert.Same (Vm.Get (resources.Handle), Logged (U + "forms/resources/injection/ResourceRepositoryModule_ProvidesLpmRepositoryFactory", "providesLpmRepository.(Landroid/content/res/Resources;)Lcom/stripe/android/ui/core/forms/resources/LpmRepository;").Args [0]);
 	}
 
-	[Fact] // 13.4
+	[Fact]
 	public void FieldSpecsTransformIntoSections ()
 	{
 		Assert.IsType<SectionElement> (new ContactInformationSpec (true, false, true).Transform (Values (id, "a@b.c")));
@@ -118,7 +118,7 @@ public class StripePaymentsUiCoreTests
 		Assert.Same (Vm.Get (field.Handle), Logged (E + "PlaceholderSpec", "<init>.(Lcom/stripe/android/uicore/elements/IdentifierSpec;Lcom/stripe/android/ui/core/elements/PlaceholderSpec$PlaceholderField;)V").Args [1]);
 	}
 
-	[Fact] // 13.5
+	[Fact]
 	public void TextMandateAndAfterpayElements ()
 	{
 		Assert.NotNull (new StaticTextSpec (id, 17).Transform ());
@@ -142,7 +142,7 @@ public class StripePaymentsUiCoreTests
 		Assert.Same (Vm.Get (resources.Handle), Logged (E + "AfterpayClearpayHeaderElement", "getLabel.(Landroid/content/res/Resources;)Ljava/lang/String;").Args [0]);
 	}
 
-	[Fact] // 13.6
+	[Fact]
 	public void CvcControllerTakesTheTypedValue ()
 	{
 		var config = FromJava.Make<CvcConfig> (E + "CvcConfig");
@@ -158,7 +158,7 @@ public class StripePaymentsUiCoreTests
 		Assert.NotNull (element.Controller);
 	}
 
-	[Fact] // 13.7
+	[Fact]
 	public void SaveForFutureUseControllerElementAndSpec ()
 	{
 		var controller = new SaveForFutureUseController (true);
@@ -178,7 +178,7 @@ public class StripePaymentsUiCoreTests
 		public override IdentifierSpec? Identifier => null;
 	}
 
-	[Fact] // 13.8
+	[Fact]
 	public void JavaReadsACustomRenderableElement ()
 	{
 		var element = new CustomElement (id);
@@ -187,7 +187,7 @@ public class StripePaymentsUiCoreTests
 		Assert.Null (Vm.Invoke (element.Handle, "getIdentifier", "()Lcom/stripe/android/uicore/elements/IdentifierSpec;"));
 	}
 
-	[Fact] // 13.9
+	[Fact]
 	public void NextActionSpecJoinsBothAssociations ()
 	{
 		var confirm = FromJava.Make<ConfirmResponseStatusSpecs> (E + "ConfirmResponseStatusSpecs");
@@ -209,7 +209,7 @@ public class StripePaymentsUiCoreTests
 		public void OnCardNumberCompleted () => Completed++;
 	}
 
-	[Fact] // 13.10
+	[Fact]
 	public void CardNumberCompletedReachesCSharp ()
 	{
 		var reporter = new Reporter ();

@@ -36,7 +36,7 @@ public class StripeUicoreTests
 		public override string? Filter (string? userTyped) => string.Concat (userTyped!.Where (char.IsDigit));
 	}
 
-	[Fact] // 14.1
+	[Fact]
 	public void TextFieldConfigFiltersWhatJavaTypesAndControllerReportsState ()
 	{
 		var config = new DigitsConfig ();
@@ -75,7 +75,7 @@ public class StripeUicoreTests
 		public string? GetSelectedItemLabel (int index) => DisplayItems! [index];
 	}
 
-	[Fact] // 14.2
+	[Fact]
 	public void DropdownConfigAnswersJavaAndControllerTakesTheSelection ()
 	{
 		var config = new Countries ();
@@ -93,7 +93,7 @@ public class StripeUicoreTests
 		Assert.Same (Vm.Get (controller.Handle), Logged (E + "AdministrativeAreaElement", "<init>.(Lcom/stripe/android/uicore/elements/IdentifierSpec;Lcom/stripe/android/uicore/elements/DropdownFieldController;)V").Args [1]);
 	}
 
-	[Fact] // 14.3
+	[Fact]
 	public void PhoneNumberControllerComesFromTheCompanion ()
 	{
 		var companion = FromJava.Make<PhoneNumberController.Companion> (E + "PhoneNumberController$Companion");
@@ -109,7 +109,7 @@ public class StripeUicoreTests
 		Assert.Same (Vm.Get (controller.Handle), Logged (E + "PhoneNumberElement", "<init>.(Lcom/stripe/android/uicore/elements/IdentifierSpec;Lcom/stripe/android/uicore/elements/PhoneNumberController;)V").Args [1]);
 	}
 
-	[Fact] // 14.4
+	[Fact]
 	public void CheckboxAndSameAsShippingPassTheirValues ()
 	{
 		var label = new CheckboxFieldController.LabelResource (12, "Acme");
@@ -139,7 +139,7 @@ public class StripeUicoreTests
 		public override void SetRawValue (IDictionary<IdentifierSpec, string?>? rawValuesMap) => Seen = rawValuesMap;
 	}
 
-	[Fact] // 14.5
+	[Fact]
 	public void SectionFieldsWrittenInCSharpAreCalledFromJava ()
 	{
 		var note = new NoteElement (id);
@@ -173,7 +173,7 @@ public class StripeUicoreTests
 			AutocompleteCountries.Contains (country) && isPlacesAvailable.Invoke ();
 	}
 
-	[Fact] // 14.6
+	[Fact]
 	public void AddressElementAndAutocompleteTypeCalledFromJava ()
 	{
 		var places = new DefaultIsPlacesAvailable ();
@@ -200,7 +200,7 @@ public class StripeUicoreTests
 		Assert.Contains (Vm.Calls, c => c.Class == E + "AddressTextFieldController" && c.Member == "launchAutocompleteScreen.()V");
 	}
 
-	[Fact] // 14.7
+	[Fact]
 	public void AddressSchemaRegistryGivesTheSchemasOfACountry ()
 	{
 		var schemas = AddressSchemaRegistry.Instance.Get ("JP");
@@ -217,7 +217,7 @@ public class StripeUicoreTests
 		Assert.Equal ("100-0001", Str (((IEnumerable<object?>) examples.Value!).Single ()));
 	}
 
-	[Fact] // 14.8
+	[Fact]
 	public void ThemeDefaultsAndPrimaryButtonStyle ()
 	{
 		var defaults = StripeThemeDefaults.Instance;
@@ -238,7 +238,7 @@ public class StripeUicoreTests
 			Logged ("com/stripe/android/uicore/StripeThemeKt", "getBackgroundColor.(Lcom/stripe/android/uicore/PrimaryButtonStyle;Landroid/content/Context;)I").Args);
 	}
 
-	[Fact] // 14.9
+	[Fact]
 	public void CurrencyFormatterPassesAmountCurrencyAndLocale ()
 	{
 		var formatter = CurrencyFormatter.Instance;
@@ -260,7 +260,7 @@ public class StripeUicoreTests
 		public void ResumeWith (Java.Lang.Object? result) => Result = result;
 	}
 
-	[Fact] // 14.10 (J→C#)
+	[Fact] // (J→C#)
 	public void BottomSheetStateResumesACSharpContinuationWithTheDismissal ()
 	{
 		const string S = "com/stripe/android/uicore/elements/bottomsheet/StripeBottomSheetState";
@@ -276,7 +276,7 @@ public class StripeUicoreTests
 		Assert.Same (dismissal, completion.Result);
 	}
 
-	[Fact] // 14.11
+	[Fact]
 	public void ExtractActivityAndParameterDestinations ()
 	{
 		var context = FromJava.Make<Context> ("android/content/Context");
